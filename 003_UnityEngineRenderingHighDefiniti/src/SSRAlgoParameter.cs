@@ -1,0 +1,9 @@
+using System;
+
+namespace UnityEngine.Rendering.HighDefinition
+{
+    [Serializable]
+    public sealed class SSRAlgoParameter : VolumeParameter<ScreenSpaceReflectionAlgorithm>
+    {
+    }
+}

@@ -1,0 +1,11 @@
+public enum AllAchievements
+{
+  DISCLAIMER,
+  TAPERECORDER,
+  PERDANUL,
+  BOBER,
+  PRANK,
+  PUNCAKES,
+  KUPLINOV,
+  BILLY,
+}

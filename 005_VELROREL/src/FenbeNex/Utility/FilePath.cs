@@ -1,0 +1,11 @@
+using System;
+
+namespace FenbeNex.Utility
+{
+  [Serializable]
+  public enum FilePath
+  {
+    GameDataPath,
+    DocumentsPath,
+  }
+}

@@ -1,0 +1,128 @@
+using System.IO;
+using System.IO.Compression;
+using System.Text;
+using Newtonsoft.Json;
+using UnityEngine;
+using UnityEngine.SceneManagement;
+
+public class SaveManager : MonoBehaviour
+{
+	public static SaveManager Instance;
+
+	public PlayerData playerData;
+
+	public string saveFilePath;
+
+	private void Awake()
+	{
+		if (Instance == null)
+		{
+			Instance = this;
+			gameObject.hideFlags = HideFlags.HideAndDontSave;
+			DontDestroyOnLoad(gameObject);
+		}
+		else
+		{
+			gameObject.hideFlags = HideFlags.HideAndDontSave;
+			Destroy(gameObject);
+		}
+	}
+
+	private void Start()
+	{
+		LoadGame();
+	}
+
+	private void Update()
+	{
+	}
+
+	public void SaveGame()
+	{
+		string text = JsonConvert.SerializeObject(playerData);
+		byte[] bytes = Encoding.ASCII.GetBytes(text);
+		byte[] array = new byte[65536];
+		MemoryStream memoryStream = new MemoryStream(bytes);
+		FileStream fileStream = new FileStream(saveFilePath, FileMode.Create);
+		DeflateStream deflateStream = new DeflateStream(fileStream, CompressionMode.Compress, false);
+		int num;
+		while ((num = memoryStream.Read(array, 0, 65536)) > 0)
+		{
+			deflateStream.Write(array, 0, num);
+		}
+		deflateStream.Flush();
+		fileStream.Flush();
+		deflateStream.Close();
+		fileStream.Close();
+		memoryStream.Close();
+	}
+
+	public void LoadGame()
+	{
+		if (!File.Exists(saveFilePath))
+		{
+			playerData = new PlayerData();
+			return;
+		}
+		byte[] array = new byte[65536];
+		MemoryStream memoryStream = new MemoryStream();
+		FileStream fileStream = new FileStream(saveFilePath, FileMode.Open);
+		DeflateStream deflateStream = new DeflateStream(fileStream, CompressionMode.Decompress, false);
+		int num;
+		while ((num = deflateStream.Read(array, 0, 65536)) > 0)
+		{
+			memoryStream.Write(array, 0, num);
+		}
+		deflateStream.Close();
+		fileStream.Close();
+		string text = Encoding.ASCII.GetString(memoryStream.ToArray());
+		memoryStream.Close();
+		playerData = JsonConvert.DeserializeObject<PlayerData>(text);
+		if (playerData == null)
+		{
+			playerData = new PlayerData();
+		}
+	}
+
+	public void DeleteSaveFile()
+	{
+		if (File.Exists(saveFilePath))
+		{
+			File.Delete(saveFilePath);
+		}
+		playerData = new PlayerData();
+	}
+
+	public void SaveLevel()
+	{
+		playerData.level = SceneManager.GetActiveScene().name;
+		SaveGame();
+	}
+
+	public string GetSavedLevel()
+	{
+		return playerData.level;
+	}
+
+	public void SaveLanguage(string code)
+	{
+		playerData.language = code;
+		SaveGame();
+	}
+
+	public string GetLanguage()
+	{
+		return playerData.language;
+	}
+
+	public bool GetLanguagePicked()
+	{
+		return playerData.languagePicked;
+	}
+
+	public void SaveEndGame()
+	{
+		playerData.gameFinished = true;
+		SaveGame();
+	}
+}

@@ -1,0 +1,10 @@
+namespace VELROREL.Player
+{
+  public enum CameraShakeState
+  {
+    FadingIn,
+    FadingOut,
+    Sustained,
+    Inactive,
+  }
+}

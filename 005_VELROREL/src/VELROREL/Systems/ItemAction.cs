@@ -1,0 +1,10 @@
+namespace VELROREL.Systems
+{
+  public enum ItemAction
+  {
+    None,
+    Increase,
+    Decrease,
+    ItemValue,
+  }
+}

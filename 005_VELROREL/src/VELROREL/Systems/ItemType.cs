@@ -1,0 +1,11 @@
+namespace VELROREL.Systems
+{
+  public enum ItemType
+  {
+    Normal,
+    Heal,
+    ItemPart,
+    Weapon,
+    Bullets,
+  }
+}

@@ -1,0 +1,9 @@
+namespace VELROREL.Systems
+{
+  public enum SurfaceID
+  {
+    Tag,
+    Texture,
+    TexOrTag,
+  }
+}

@@ -1,0 +1,9 @@
+namespace VELROREL.Systems
+{
+  public enum Type_Axis
+  {
+    AxisX,
+    AxisY,
+    AxisZ,
+  }
+}

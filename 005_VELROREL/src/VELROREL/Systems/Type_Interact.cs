@@ -1,0 +1,8 @@
+namespace VELROREL.Systems
+{
+  public enum Type_Interact
+  {
+    Mouse,
+    Animation,
+  }
+}

@@ -1,0 +1,9 @@
+namespace VELROREL.Systems
+{
+  public enum Type_Use
+  {
+    Normal,
+    Locked,
+    Jammed,
+  }
+}

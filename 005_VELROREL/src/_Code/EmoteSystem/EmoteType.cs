@@ -1,0 +1,11 @@
+namespace _Code.EmoteSystem
+{
+  public enum EmoteType
+  {
+    neutral,
+    smile,
+    sad,
+    angry,
+    dead,
+  }
+}

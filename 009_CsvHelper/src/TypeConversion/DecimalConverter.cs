@@ -1,0 +1,51 @@
+using System;
+using CsvHelper.Configuration;
+using Il2CppInterop.Common.Attributes;
+using Il2CppInterop.Runtime;
+
+namespace CsvHelper.TypeConversion;
+
+public class DecimalConverter : DefaultTypeConverter
+{
+    static DecimalConverter()
+    {
+        Il2CppClassPointerStore<DecimalConverter>.NativeClassPtr = IL2CPP.GetIl2CppClass("Yarn.CsvHelper.dll", "CsvHelper.TypeConversion", "DecimalConverter");
+        IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<DecimalConverter>.NativeClassPtr);
+        DecimalConverter.NativeMethodInfoPtr_ConvertFromString_Public_Virtual_Object_String_IReaderRow_MemberMapData_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<DecimalConverter>.NativeClassPtr, 100663479);
+        DecimalConverter.NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<DecimalConverter>.NativeClassPtr, 100663480);
+    }
+
+    [CallerCount(0)]
+    [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 691150, XrefRangeEnd = 691159, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+    public unsafe override Il2CppSystem.Object ConvertFromString(string text, IReaderRow row, MemberMapData memberMapData)
+    {
+        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+        IntPtr intPtr = default(IntPtr);
+        IntPtr* ptr = stackalloc IntPtr[3];
+        *ptr = IL2CPP.ManagedStringToIl2Cpp(text);
+        ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(row);
+        ptr[2] = IL2CPP.Il2CppObjectBaseToPtr(memberMapData);
+        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), DecimalConverter.NativeMethodInfoPtr_ConvertFromString_Public_Virtual_Object_String_IReaderRow_MemberMapData_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+        Il2CppException.RaiseExceptionIfNecessary(intPtr);
+        IntPtr intPtr3 = intPtr2;
+        return (intPtr2 != IntPtr.Zero) ? new Il2CppSystem.Object(intPtr3) : null;
+    }
+
+    [CallerCount(1907)]
+    [CachedScanResults(RefRangeStart = 1, RefRangeEnd = 1908, XrefRangeStart = 1, XrefRangeEnd = 1908, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+    public unsafe DecimalConverter()
+        : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<DecimalConverter>.NativeClassPtr))
+    {
+        IntPtr intPtr = default(IntPtr);
+        IL2CPP.il2cpp_runtime_invoke(DecimalConverter.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+        Il2CppException.RaiseExceptionIfNecessary(intPtr);
+    }
+
+    private static readonly IntPtr NativeMethodInfoPtr_ConvertFromString_Public_Virtual_Object_String_IReaderRow_MemberMapData_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
+    public DecimalConverter(IntPtr pointer) : base(pointer)
+    {
+    }
+}

@@ -1,0 +1,11 @@
+namespace CLDRPlurals;
+
+public enum PluralCase
+{
+	Zero,
+	One,
+	Two,
+	Few,
+	Many,
+	Other
+}

@@ -1,0 +1,11 @@
+using System;
+
+namespace Yarn.Markup;
+
+public enum MarkupValueType
+{
+	Integer,
+	Float,
+	String,
+	Bool
+}

@@ -1,0 +1,9 @@
+namespace Yarn.Markup;
+
+public enum TagType
+{
+	Open,
+	Close,
+	SelfClosing,
+	CloseAll
+}

@@ -1,0 +1,59 @@
+using Il2CppInterop.Common;
+using Il2CppInterop.Common.Attributes;
+using Il2CppInterop.Common.XrefScans;
+using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.Injection;
+using Il2CppInterop.Runtime.Runtime;
+using System;
+using System.Collections.Generic;
+using System.Diagnostics.CodeAnalysis;
+
+namespace Yarn
+{
+	public sealed class NodeStartHandler : Il2CppSystem.MulticastDelegate
+	{
+		private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_Object_IntPtr_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Invoke_Public_Virtual_New_Void_String_0;
+
+		[CallerCount(1)]
+		[CachedScanResults(RefRangeStart = 61200, RefRangeEnd = 61201, XrefRangeStart = 61200, XrefRangeEnd = 61201, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+		public unsafe void Invoke(string startedNodeName)
+		{
+			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IntPtr value = default(IntPtr);
+			void** intPtr = stackalloc void*[1];
+			*intPtr = (void*)IL2CPP.ManagedStringToIl2Cpp(startedNodeName);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Invoke_Public_Virtual_New_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref value);
+			Il2CppException.RaiseExceptionIfNecessary(value);
+		}
+
+		static NodeStartHandler()
+		{
+			Il2CppClassPointerStore<NodeStartHandler>.NativeClassPtr = IL2CPP.GetIl2CppClass("YarnSpinner.dll", "Yarn", "NodeStartHandler");
+			NativeMethodInfoPtr__ctor_Public_Void_Object_IntPtr_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NodeStartHandler>.NativeClassPtr, 100663395);
+			NativeMethodInfoPtr_Invoke_Public_Virtual_New_Void_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NodeStartHandler>.NativeClassPtr, 100663396);
+		}
+
+		public NodeStartHandler(IntPtr pointer)
+			: base(pointer)
+		{
+		}
+
+		public static implicit operator NodeStartHandler(Action<string> a)
+		{
+			return DelegateSupport.ConvertDelegate<NodeStartHandler>(a);
+		}
+
+		public static NodeStartHandler operator +(NodeStartHandler a, NodeStartHandler b)
+		{
+			return Il2CppSystem.Delegate.Combine(a, b).Cast<NodeStartHandler>();
+		}
+
+		public static NodeStartHandler operator -(NodeStartHandler a, NodeStartHandler b)
+		{
+			Il2CppSystem.Delegate obj = Il2CppSystem.Delegate.Remove(a, b);
+			return (obj != null) ? obj.Cast<NodeStartHandler>() : null;
+		}
+	}
+}
