@@ -25,4 +25,21 @@ public partial class TrackAsset : PlayableAsset
 		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
+
+	static TrackAsset()
+	{
+		Il2CppClassPointerStore<TrackAsset>.NativeClassPtr = IL2CPP.GetIl2CppClass("Unity.Timeline.dll", "UnityEngine.Timeline", "TrackAsset");
+		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<TrackAsset>.NativeClassPtr);
+		NativeMethodInfoPtr_CanCreateMixerRecursive_Private_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<TrackAsset>.NativeClassPtr, false, "CanCreateMixerRecursive", "System.Boolean");
+		NativeMethodInfoPtr__ctor_Protected_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<TrackAsset>.NativeClassPtr, false, ".ctor", "System.Void");
+	}
+
+	public TrackAsset(IntPtr pointer)
+		: base(pointer)
+	{
+	}
+
+	private static readonly IntPtr NativeMethodInfoPtr_CanCreateMixerRecursive_Private_Boolean_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Protected_Void_0;
 }

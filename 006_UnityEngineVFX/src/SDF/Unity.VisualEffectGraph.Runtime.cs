@@ -4,8 +4,32 @@ namespace UnityEngine.VFX.SDF
 {
     public partial class MeshToSDFBaker : Il2CppSystem.Object
     {
+        static MeshToSDFBaker()
+        {
+            Il2CppInterop.Runtime.Il2CppClassPointerStore<MeshToSDFBaker>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("Unity.VisualEffectGraph.Runtime.dll", "UnityEngine.VFX.SDF", "MeshToSDFBaker");
+        }
+
+        public MeshToSDFBaker(IntPtr pointer) : base(pointer)
+        {
+        }
+
         public partial class Kernels : Il2CppSystem.Object
         {
+            private static readonly IntPtr NativeFieldInfoPtr_chooseDirectionTriangleOnly;
+
+            private static readonly IntPtr NativeFieldInfoPtr_surfaceClosing;
+
+            static Kernels()
+            {
+                Il2CppInterop.Runtime.Il2CppClassPointerStore<Kernels>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppNestedType(Il2CppInterop.Runtime.Il2CppClassPointerStore<MeshToSDFBaker>.NativeClassPtr, "Kernels");
+                NativeFieldInfoPtr_chooseDirectionTriangleOnly = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Kernels>.NativeClassPtr, "chooseDirectionTriangleOnly");
+                NativeFieldInfoPtr_surfaceClosing = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Kernels>.NativeClassPtr, "surfaceClosing");
+            }
+
+            public Kernels(IntPtr pointer) : base(pointer)
+            {
+            }
+
             public unsafe int chooseDirectionTriangleOnly
             {
                 get

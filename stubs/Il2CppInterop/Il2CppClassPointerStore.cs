@@ -1,0 +1,50 @@
+// Stand-in for Il2CppInterop's class pointer store (Il2CppInterop is served by no registry
+// here): one native class pointer per managed type.
+using System;
+using System.Runtime.CompilerServices;
+using Il2CppRuntime;
+
+namespace Il2CppInterop.Runtime
+{
+	public static class Il2CppClassPointerStore<T>
+	{
+		private static IntPtr nativeClassPtr;
+
+		/// <summary>Reading it runs T's static constructor first, which registers T's class.</summary>
+		public static IntPtr NativeClassPtr
+		{
+			get
+			{
+				RuntimeHelpers.RunClassConstructor(typeof(T).TypeHandle);
+				if (nativeClassPtr == IntPtr.Zero)
+				{
+					IntPtr builtIn = BuiltInClass(typeof(T));
+					if (builtIn != IntPtr.Zero)
+					{
+						NativeClassPtr = builtIn;
+					}
+				}
+				return nativeClassPtr;
+			}
+			set
+			{
+				nativeClassPtr = value;
+				Host.BindManagedType(value, typeof(T));
+			}
+		}
+
+		/// <summary>The corlib classes that the runtime knows without a proxy registering them.</summary>
+		private static IntPtr BuiltInClass(Type type)
+		{
+			if (type.IsPrimitive || type == typeof(string) || type == typeof(object) || type == typeof(decimal))
+			{
+				return Host.GetClass("mscorlib.dll", "System", type == typeof(object) ? "Object" : type.Name);
+			}
+			if (type.IsEnum)
+			{
+				return Host.GetClass("Enum", type.Namespace ?? "", type.Name);
+			}
+			return IntPtr.Zero;
+		}
+	}
+}

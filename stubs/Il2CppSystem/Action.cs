@@ -1,0 +1,45 @@
+// Stand-in for the game's corlib delegate proxies (Il2CppSystem.Action and friends): the
+// delegate object is native; a managed delegate converted to it runs when the game invokes it.
+using System;
+using Il2CppInterop.Runtime;
+
+namespace Il2CppSystem
+{
+	public class Delegate : Object
+	{
+		static Delegate()
+		{
+			Il2CppClassPointerStore<Delegate>.NativeClassPtr = IL2CPP.GetIl2CppClass("mscorlib.dll", "System", "Delegate");
+		}
+
+		public Delegate(IntPtr pointer) : base(pointer)
+		{
+		}
+	}
+
+	public class MulticastDelegate : Delegate
+	{
+		static MulticastDelegate()
+		{
+			Il2CppClassPointerStore<MulticastDelegate>.NativeClassPtr = IL2CPP.GetIl2CppClass("mscorlib.dll", "System", "MulticastDelegate");
+		}
+
+		public MulticastDelegate(IntPtr pointer) : base(pointer)
+		{
+		}
+	}
+
+	public class Action<T> : MulticastDelegate
+	{
+		static Action()
+		{
+			Il2CppClassPointerStore<Action<T>>.NativeClassPtr = IL2CPP.il2cpp_class_from_type(Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(IL2CPP.GetIl2CppClass("mscorlib.dll", "System", "Action`1"))).MakeGenericType(new Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<Type>(new Type[] { Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr)) })).TypeHandle.value);
+		}
+
+		public Action(IntPtr pointer) : base(pointer)
+		{
+		}
+
+		public static implicit operator Action<T>(System.Action<T> action) => DelegateSupport.ConvertDelegate<Action<T>>(action);
+	}
+}

@@ -1,0 +1,174 @@
+// Stand-in for the Unity engine (not rebuilt): game objects and components as plain state.
+using System;
+using System.Collections;
+using Il2CppInterop.Runtime;
+
+namespace UnityEngine
+{
+	public class GameObject : Object
+	{
+		static GameObject()
+		{
+			Il2CppClassPointerStore<GameObject>.NativeClassPtr = IL2CPP.GetIl2CppClass("UnityEngine.CoreModule.dll", "UnityEngine", "GameObject");
+		}
+
+		public GameObject(IntPtr pointer) : base(pointer)
+		{
+		}
+
+		public GameObject(string name) : base(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<GameObject>.NativeClassPtr))
+		{
+			this.name = name;
+			Engine.Add(this);
+		}
+
+		public GameObject gameObject => this;
+
+		public bool activeSelf => EngineState.Active;
+
+		public void SetActive(bool value) => EngineState.Active = value;
+
+		/// <summary>Adds a script: the engine creates it, then runs its Awake and OnEnable.</summary>
+		public T AddComponent<T>() where T : Component, new()
+		{
+			var component = new T();
+			Engine.Attach(this, component);
+			return component;
+		}
+
+		public T GetComponent<T>() where T : Component
+		{
+			foreach (Component c in EngineState.Components)
+			{
+				if (c is T t)
+				{
+					return t;
+				}
+			}
+			return null;
+		}
+	}
+
+	public class Component : Object
+	{
+		static Component()
+		{
+			Il2CppClassPointerStore<Component>.NativeClassPtr = IL2CPP.GetIl2CppClass("UnityEngine.CoreModule.dll", "UnityEngine", "Component");
+		}
+
+		public Component(IntPtr pointer) : base(pointer)
+		{
+		}
+
+		public Component()
+		{
+		}
+
+		public GameObject gameObject
+		{
+			get
+			{
+				IntPtr owner = EngineState.GameObject;
+				return owner == IntPtr.Zero ? null : new GameObject(owner);
+			}
+		}
+
+		public T GetComponent<T>() where T : Component => gameObject?.GetComponent<T>();
+	}
+
+	public class Behaviour : Component
+	{
+		static Behaviour()
+		{
+			Il2CppClassPointerStore<Behaviour>.NativeClassPtr = IL2CPP.GetIl2CppClass("UnityEngine.CoreModule.dll", "UnityEngine", "Behaviour");
+		}
+
+		public Behaviour(IntPtr pointer) : base(pointer)
+		{
+		}
+
+		public Behaviour()
+		{
+		}
+
+		public bool enabled
+		{
+			get => EngineState.Enabled;
+			set => EngineState.Enabled = value;
+		}
+	}
+
+	public class MonoBehaviour : Behaviour
+	{
+		static MonoBehaviour()
+		{
+			Il2CppClassPointerStore<MonoBehaviour>.NativeClassPtr = IL2CPP.GetIl2CppClass("UnityEngine.CoreModule.dll", "UnityEngine", "MonoBehaviour");
+		}
+
+		public MonoBehaviour(IntPtr pointer) : base(pointer)
+		{
+		}
+
+		public MonoBehaviour()
+		{
+		}
+
+		public Coroutine StartCoroutine(IEnumerator routine) => Engine.StartCoroutine(this, routine);
+
+		public void StopCoroutine(Coroutine routine) => Engine.StopCoroutine(routine);
+
+		public void StopAllCoroutines() => Engine.StopCoroutines(this);
+	}
+
+	public sealed class Coroutine
+	{
+		internal Coroutine(MonoBehaviour owner, IEnumerator routine)
+		{
+			Owner = owner;
+			Routine = routine;
+		}
+
+		internal MonoBehaviour Owner { get; }
+
+		internal IEnumerator Routine { get; }
+
+		internal object Waiting;
+
+		internal float WaitUntilTime;
+
+		internal bool Done;
+	}
+
+	public class YieldInstruction
+	{
+	}
+
+	public sealed class WaitForSeconds : YieldInstruction
+	{
+		public WaitForSeconds(float seconds)
+		{
+			Seconds = seconds;
+		}
+
+		internal float Seconds { get; }
+	}
+
+	public sealed class WaitUntil
+	{
+		public WaitUntil(Func<bool> predicate)
+		{
+			Predicate = predicate;
+		}
+
+		internal Func<bool> Predicate { get; }
+	}
+
+	public static class Time
+	{
+		public static float time { get; internal set; }
+
+		public static float deltaTime { get; internal set; } = 1f / 60f;
+
+		public static float timeScale { get; set; } = 1f;
+	}
+}

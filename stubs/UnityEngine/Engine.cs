@@ -1,0 +1,171 @@
+// Stand-in for the Unity engine's player loop (not rebuilt): creates scripts, calls their
+// Awake, OnEnable and Start, then Update once a frame, by name as the engine does (private or
+// public), and advances coroutines (null, WaitForSeconds, WaitUntil).
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.Reflection;
+
+namespace UnityEngine
+{
+	public static class Engine
+	{
+		private static readonly List<GameObject> Objects = new List<GameObject>();
+		private static readonly List<MonoBehaviour> Scripts = new List<MonoBehaviour>();
+		private static readonly List<MonoBehaviour> NotStarted = new List<MonoBehaviour>();
+		private static readonly List<Coroutine> Coroutines = new List<Coroutine>();
+
+		public static int FrameCount { get; private set; }
+
+		internal static void Add(GameObject gameObject)
+		{
+			Objects.Add(gameObject);
+		}
+
+		internal static void Attach(GameObject gameObject, Component component)
+		{
+			component.EngineState.GameObject = gameObject.Pointer;
+			component.name = gameObject.name;
+			gameObject.EngineState.Components.Add(component);
+			if (component is MonoBehaviour script)
+			{
+				Scripts.Add(script);
+				NotStarted.Add(script);
+				Send(script, "Awake");
+				if (!script.EngineState.Destroyed)
+				{
+					Send(script, "OnEnable");
+				}
+			}
+		}
+
+		/// <summary>Calls a message method by name, as the engine does: private or public, in the script's own class or a base.</summary>
+		public static void Send(Component script, string message)
+		{
+			for (Type t = script.GetType(); t != null && t != typeof(MonoBehaviour); t = t.BaseType)
+			{
+				MethodInfo method = t.GetMethod(message, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly, null, Type.EmptyTypes, null);
+				if (method != null)
+				{
+					object result = method.Invoke(script, null);
+					if (result is IEnumerator routine && script is MonoBehaviour behaviour)
+					{
+						StartCoroutine(behaviour, routine);
+					}
+					return;
+				}
+			}
+		}
+
+		internal static void Destroy(Object obj)
+		{
+			obj.EngineState.Destroyed = true;
+			if (obj is GameObject gameObject)
+			{
+				foreach (Component c in gameObject.EngineState.Components)
+				{
+					c.EngineState.Destroyed = true;
+				}
+			}
+		}
+
+		/// <summary>Runs one frame: Start for new scripts, Update for live ones, then coroutines.</summary>
+		public static void Frame()
+		{
+			foreach (MonoBehaviour script in NotStarted.ToArray())
+			{
+				NotStarted.Remove(script);
+				if (IsLive(script))
+				{
+					Send(script, "Start");
+				}
+			}
+			foreach (MonoBehaviour script in Scripts.ToArray())
+			{
+				if (IsLive(script) && !NotStarted.Contains(script))
+				{
+					Send(script, "Update");
+				}
+			}
+			foreach (Coroutine coroutine in Coroutines.ToArray())
+			{
+				Step(coroutine);
+			}
+			Coroutines.RemoveAll(c => c.Done);
+			Time.time += Time.deltaTime;
+			FrameCount++;
+		}
+
+		private static bool IsLive(MonoBehaviour script)
+		{
+			if (script.EngineState.Destroyed || !script.enabled)
+			{
+				return false;
+			}
+			GameObject owner = script.gameObject;
+			return owner == null || owner.activeSelf;
+		}
+
+		internal static Coroutine StartCoroutine(MonoBehaviour owner, IEnumerator routine)
+		{
+			var coroutine = new Coroutine(owner, routine);
+			Coroutines.Add(coroutine);
+			Step(coroutine);
+			return coroutine;
+		}
+
+		internal static void StopCoroutine(Coroutine coroutine)
+		{
+			if (coroutine != null)
+			{
+				coroutine.Done = true;
+			}
+		}
+
+		internal static void StopCoroutines(MonoBehaviour owner)
+		{
+			foreach (Coroutine c in Coroutines)
+			{
+				if (c.Owner == owner)
+				{
+					c.Done = true;
+				}
+			}
+		}
+
+		private static void Step(Coroutine coroutine)
+		{
+			if (coroutine.Done || coroutine.Owner.EngineState.Destroyed)
+			{
+				coroutine.Done = true;
+				return;
+			}
+			switch (coroutine.Waiting)
+			{
+				case WaitForSeconds _ when Time.time < coroutine.WaitUntilTime:
+					return;
+				case WaitUntil until when !until.Predicate():
+					return;
+			}
+			if (!coroutine.Routine.MoveNext())
+			{
+				coroutine.Done = true;
+				return;
+			}
+			coroutine.Waiting = coroutine.Routine.Current;
+			if (coroutine.Waiting is WaitForSeconds wait)
+			{
+				coroutine.WaitUntilTime = Time.time + wait.Seconds;
+			}
+		}
+
+		/// <summary>Runs a number of frames.</summary>
+		public static void Run(int frames)
+		{
+			for (int i = 0; i < frames; i++)
+			{
+				Frame();
+			}
+		}
+	}
+}

@@ -1,0 +1,98 @@
+// Stand-in for the Unity engine (not rebuilt): the object model that plain scripts call, with
+// no rendering, physics or audio. State lives with the native object, keyed by its pointer,
+// so every proxy of one object sees it.
+using System;
+using System.Collections.Generic;
+using Il2CppInterop.Runtime;
+
+namespace UnityEngine
+{
+	[Flags]
+	public enum HideFlags
+	{
+		None = 0,
+		HideInHierarchy = 1,
+		HideInInspector = 2,
+		DontSaveInEditor = 4,
+		NotEditable = 8,
+		DontSaveInBuild = 16,
+		DontUnloadUnusedAsset = 32,
+		DontSave = 52,
+		HideAndDontSave = 61
+	}
+
+	public class Object : Il2CppSystem.Object
+	{
+		/// <summary>Engine-side state of one native object.</summary>
+		internal sealed class State
+		{
+			public string Name = "";
+			public HideFlags HideFlags;
+			public bool Destroyed;
+			public bool DontDestroyOnLoad;
+			public IntPtr GameObject;
+			public readonly List<Component> Components = new List<Component>();
+			public bool Active = true;
+			public bool Enabled = true;
+		}
+
+		private static readonly Dictionary<IntPtr, State> States = new Dictionary<IntPtr, State>();
+
+		internal State EngineState
+		{
+			get
+			{
+				lock (States)
+				{
+					if (!States.TryGetValue(Pointer, out State state))
+					{
+						state = new State();
+						States[Pointer] = state;
+					}
+					return state;
+				}
+			}
+		}
+
+		static Object()
+		{
+			Il2CppClassPointerStore<Object>.NativeClassPtr = IL2CPP.GetIl2CppClass("UnityEngine.CoreModule.dll", "UnityEngine", "Object");
+		}
+
+		public Object(IntPtr pointer) : base(pointer)
+		{
+		}
+
+		public Object()
+		{
+		}
+
+		public string name
+		{
+			get => EngineState.Name;
+			set => EngineState.Name = value;
+		}
+
+		public HideFlags hideFlags
+		{
+			get => EngineState.HideFlags;
+			set => EngineState.HideFlags = value;
+		}
+
+		public static void Destroy(Object obj)
+		{
+			if (obj != null)
+			{
+				Engine.Destroy(obj);
+			}
+		}
+
+		public static void DontDestroyOnLoad(Object target)
+		{
+			if (target != null)
+			{
+				target.EngineState.DontDestroyOnLoad = true;
+			}
+		}
+	}
+}
