@@ -18,4 +18,6 @@ public class PlayerData : Il2CppSystem.Object
 	public string lang;
 
 	public bool pickedLanguage;
+
+	public bool gameFinished;
 }

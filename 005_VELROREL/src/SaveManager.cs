@@ -95,29 +95,29 @@ public class SaveManager : MonoBehaviour
 
 	public void SaveLevel()
 	{
-		playerData.level = SceneManager.GetActiveScene().name;
+		playerData.currentLevel = SceneManager.GetActiveScene().name;
 		SaveGame();
 	}
 
 	public string GetSavedLevel()
 	{
-		return playerData.level;
+		return playerData.currentLevel;
 	}
 
 	public void SaveLanguage(string code)
 	{
-		playerData.language = code;
+		playerData.lang = code;
 		SaveGame();
 	}
 
 	public string GetLanguage()
 	{
-		return playerData.language;
+		return playerData.lang;
 	}
 
 	public bool GetLanguagePicked()
 	{
-		return playerData.languagePicked;
+		return playerData.pickedLanguage;
 	}
 
 	public void SaveEndGame()

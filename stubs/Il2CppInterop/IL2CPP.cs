@@ -30,7 +30,7 @@ namespace Il2CppInterop.Runtime
 
 		public static IntPtr Il2CppObjectBaseToPtrNotNull(Il2CppObjectBase obj)
 		{
-			if (obj == null)
+			if (obj == null || obj.Pointer == IntPtr.Zero)
 			{
 				throw new NullReferenceException();
 			}

@@ -91,7 +91,7 @@ namespace Il2CppInterop.Runtime.InteropTypes.Arrays
 		{
 		}
 
-		public Il2CppStructArray(T[] values) : this(values.Length)
+		public Il2CppStructArray(T[] values) : this((long)values.Length)
 		{
 			Fill(values);
 		}
@@ -115,7 +115,7 @@ namespace Il2CppInterop.Runtime.InteropTypes.Arrays
 		{
 		}
 
-		public Il2CppReferenceArray(T[] values) : this(values.Length)
+		public Il2CppReferenceArray(T[] values) : this((long)values.Length)
 		{
 			Fill(values);
 		}
@@ -143,7 +143,7 @@ namespace Il2CppInterop.Runtime.InteropTypes.Arrays
 		{
 		}
 
-		public Il2CppStringArray(string[] values) : this(values.Length)
+		public Il2CppStringArray(string[] values) : this((long)values.Length)
 		{
 			Fill(values);
 		}

@@ -1,6 +1,6 @@
-extern alias NJ;
 // Stand-in for Il2CppInterop's proxy base (Il2CppInterop is served by no registry here):
 // a managed object that stands for one native object.
+extern alias NJ;
 using System;
 using Il2CppRuntime;
 

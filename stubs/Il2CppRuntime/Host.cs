@@ -434,10 +434,14 @@ namespace Il2CppRuntime
 			m.Body = body;
 		}
 
+		/// <summary>Told of every call that reaches the runtime (the start program prints them).</summary>
+		public static event Action<NativeMethod, IntPtr> Invoked;
+
 		public static IntPtr Invoke(IntPtr method, IntPtr obj, void** args, out IntPtr exc)
 		{
 			exc = IntPtr.Zero;
 			NativeMethod m = MethodOf(method);
+			Invoked?.Invoke(m, obj);
 			MethodBody body = m?.Body;
 			if (body == null)
 			{

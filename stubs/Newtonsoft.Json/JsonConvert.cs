@@ -1,7 +1,7 @@
-extern alias NJ;
 // Stand-in for Newtonsoft.Json as the game ships it: plain source calls JsonConvert, while the
 // proxies pass JToken as a native object. The JSON work is handed on to the served
 // Newtonsoft.Json package (referenced under the alias NJ).
+extern alias NJ;
 using System;
 using Il2CppInterop.Runtime;
 

@@ -10,3 +10,4 @@ namespace UnityEngine.Scripting.APIUpdating { internal static class NamespaceMar
 namespace UnityEngineInternal { internal static class NamespaceMarker { } }
 namespace Unity.Mathematics { internal static class NamespaceMarker { } }
 namespace UnityEngine.VFX.Utility { internal static class NamespaceMarker { } }
+namespace UnityEngine.Rendering.PostProcessing { internal static class NamespaceMarker { } }
