@@ -80,3 +80,10 @@ namespace Il2CppInterop.Runtime.InteropTypes.Fields
 	{
 	}
 }
+
+namespace Il2CppInterop.Runtime.Runtime.VersionSpecific.MethodInfo
+{
+	internal static class NamespaceMarker
+	{
+	}
+}

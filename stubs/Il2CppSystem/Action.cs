@@ -2,6 +2,7 @@
 // delegate object is native; a managed delegate converted to it runs when the game invokes it.
 using System;
 using Il2CppInterop.Runtime;
+using Il2CppRuntime;
 
 namespace Il2CppSystem
 {
@@ -14,6 +15,27 @@ namespace Il2CppSystem
 
 		public Delegate(IntPtr pointer) : base(pointer)
 		{
+		}
+
+		/// <summary>A new native delegate of a's class that runs a's and then b's managed targets.</summary>
+		public static Delegate Combine(Delegate a, Delegate b)
+		{
+			if (a == null || b == null)
+			{
+				return a ?? b;
+			}
+			return new Delegate(Host.NewDelegate(IL2CPP.il2cpp_object_get_class(a.Pointer), System.Delegate.Combine(Host.DelegateOf(a.Pointer), Host.DelegateOf(b.Pointer))));
+		}
+
+		/// <summary>A new native delegate of source's class without value's managed targets; null when none is left.</summary>
+		public static Delegate Remove(Delegate source, Delegate value)
+		{
+			if (source == null || value == null)
+			{
+				return source;
+			}
+			System.Delegate rest = System.Delegate.Remove(Host.DelegateOf(source.Pointer), Host.DelegateOf(value.Pointer));
+			return rest == null ? null : new Delegate(Host.NewDelegate(IL2CPP.il2cpp_object_get_class(source.Pointer), rest));
 		}
 	}
 
@@ -41,5 +63,17 @@ namespace Il2CppSystem
 		}
 
 		public static implicit operator Action<T>(System.Action<T> action) => DelegateSupport.ConvertDelegate<Action<T>>(action);
+	}
+
+	public class Action<T1, T2> : MulticastDelegate
+	{
+		static Action()
+		{
+			Il2CppClassPointerStore<Action<T1, T2>>.NativeClassPtr = IL2CPP.il2cpp_class_from_type(Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(IL2CPP.GetIl2CppClass("mscorlib.dll", "System", "Action`2"))).MakeGenericType(new Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<Type>(new Type[] { Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T1>.NativeClassPtr)), Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T2>.NativeClassPtr)) })).TypeHandle.value);
+		}
+
+		public Action(IntPtr pointer) : base(pointer)
+		{
+		}
 	}
 }

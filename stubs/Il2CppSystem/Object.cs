@@ -21,6 +21,9 @@ namespace Il2CppSystem
 		public Object()
 		{
 		}
+
+		/// <summary>System.Object.Equals of the game: the same native object.</summary>
+		public virtual bool Equals(Object obj) => obj != null && obj.Pointer == Pointer;
 	}
 
 	public class ValueType : Object

@@ -4,7 +4,7 @@ namespace Google.Protobuf.Reflection
     {
         [global::Il2CppInterop.Common.Attributes.CallerCount(0)]
         [global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 595770, XrefRangeEnd = 595784, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-        public unsafe ExtensionCollection(global::Google.Protobuf.Reflection.FileDescriptor file, global::Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<global::Google.Protobuf.Reflection.Extension> extensions) : this(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<ExtensionCollection>.NativeClassPtr))
+        public unsafe ExtensionCollection(global::Google.Protobuf.Reflection.FileDescriptor file, global::Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<global::Google.Protobuf.Extension> extensions) : this(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<ExtensionCollection>.NativeClassPtr))
         {
             void* ptr = stackalloc global::System.IntPtr[2];
             *(global::System.IntPtr*)ptr = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(file);
@@ -15,7 +15,7 @@ namespace Google.Protobuf.Reflection
 
         [global::Il2CppInterop.Common.Attributes.CallerCount(0)]
         [global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 595784, XrefRangeEnd = 595798, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-        public unsafe ExtensionCollection(global::Google.Protobuf.Reflection.MessageDescriptor message, global::Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<global::Google.Protobuf.Reflection.Extension> extensions) : this(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<ExtensionCollection>.NativeClassPtr))
+        public unsafe ExtensionCollection(global::Google.Protobuf.Reflection.MessageDescriptor message, global::Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<global::Google.Protobuf.Extension> extensions) : this(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<ExtensionCollection>.NativeClassPtr))
         {
             void* ptr = stackalloc global::System.IntPtr[2];
             *(global::System.IntPtr*)ptr = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(message);
@@ -507,15 +507,15 @@ namespace Google.Protobuf.Reflection
             {
             }
 
-            public unsafe global::Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<global::Google.Protobuf.Reflection.Extension> extensions
+            public unsafe global::Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<global::Google.Protobuf.Extension> extensions
             {
                 get
                 {
                     global::System.IntPtr value = *(global::System.IntPtr*)((byte*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(__c__DisplayClass2_0.NativeFieldInfoPtr_extensions));
-                    global::Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<global::Google.Protobuf.Reflection.Extension> result;
+                    global::Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<global::Google.Protobuf.Extension> result;
                     if (value != global::System.IntPtr.Zero)
                     {
-                        result = new global::Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<global::Google.Protobuf.Reflection.Extension>(value);
+                        result = new global::Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<global::Google.Protobuf.Extension>(value);
                     }
                     else
                     {
@@ -588,15 +588,15 @@ namespace Google.Protobuf.Reflection
             {
             }
 
-            public unsafe global::Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<global::Google.Protobuf.Reflection.Extension> extensions
+            public unsafe global::Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<global::Google.Protobuf.Extension> extensions
             {
                 get
                 {
                     global::System.IntPtr value = *(global::System.IntPtr*)((byte*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(__c__DisplayClass3_0.NativeFieldInfoPtr_extensions));
-                    global::Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<global::Google.Protobuf.Reflection.Extension> result;
+                    global::Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<global::Google.Protobuf.Extension> result;
                     if (value != global::System.IntPtr.Zero)
                     {
-                        result = new global::Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<global::Google.Protobuf.Reflection.Extension>(value);
+                        result = new global::Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<global::Google.Protobuf.Extension>(value);
                     }
                     else
                     {

@@ -5,7 +5,6 @@ using Il2CppInterop.Runtime.Injection;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Google.Protobuf;
 using Google.Protobuf.Collections;
-using Google.Protobuf.Compatibility;
 using Google.Protobuf.Reflection;
 namespace Google.Protobuf.WellKnownTypes
 {

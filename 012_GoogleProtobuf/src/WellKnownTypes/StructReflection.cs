@@ -2,7 +2,6 @@ using System;
 using System.Runtime.CompilerServices;
 using System.Runtime.Versioning;
 using Google.Protobuf.Collections;
-using Google.Protobuf.Compatibility;
 using Google.Protobuf.Reflection;
 using Google.Protobuf;
 using Il2CppInterop.Common.Attributes;
