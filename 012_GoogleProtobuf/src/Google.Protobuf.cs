@@ -23,7 +23,7 @@ namespace Google.Protobuf {
             Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc;
             IntPtr* args = stackalloc IntPtr[1];
-            *args = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(ctx);
+            *args = Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(ctx));
             IntPtr num = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Invoke_Public_Virtual_New_TValue_byref_ParseContext_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
             return Il2CppInterop.Runtime.IL2CPP.PointerToValueGeneric<TValue>(num, false, true);

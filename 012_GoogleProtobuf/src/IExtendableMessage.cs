@@ -12,34 +12,34 @@ namespace Google.Protobuf;
 
 public class IExtendableMessage<T> : Il2CppObjectBase
 {
-	private sealed class MethodInfoStoreGeneric_GetExtension_Public_Abstract_Virtual_New_TValue_Extension_2_T_TValue_0
+	private sealed class MethodInfoStoreGeneric_GetExtension_Public_Abstract_Virtual_New_TValue_Extension_2_T_TValue_0<TValue>
 	{
-		internal static IntPtr Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new MethodInfo(IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_GetExtension_Public_Abstract_Virtual_New_TValue_Extension_2_T_TValue_0, Il2CppClassPointerStore<IExtendableMessage<T>>.NativeClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[1] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr)) }))));
+		internal static IntPtr Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new MethodInfo(IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_GetExtension_Public_Abstract_Virtual_New_TValue_Extension_2_T_TValue_0, Il2CppClassPointerStore<IExtendableMessage<T>>.NativeClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[1] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TValue>.NativeClassPtr)) }))));
 	}
 
-	private sealed class MethodInfoStoreGeneric_GetExtension_Public_Abstract_Virtual_New_RepeatedField_1_TValue_RepeatedExtension_2_T_TValue_0
+	private sealed class MethodInfoStoreGeneric_GetExtension_Public_Abstract_Virtual_New_RepeatedField_1_TValue_RepeatedExtension_2_T_TValue_0<TValue>
 	{
-		internal static IntPtr Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new MethodInfo(IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_GetExtension_Public_Abstract_Virtual_New_RepeatedField_1_TValue_RepeatedExtension_2_T_TValue_0, Il2CppClassPointerStore<IExtendableMessage<T>>.NativeClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[1] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr)) }))));
+		internal static IntPtr Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new MethodInfo(IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_GetExtension_Public_Abstract_Virtual_New_RepeatedField_1_TValue_RepeatedExtension_2_T_TValue_0, Il2CppClassPointerStore<IExtendableMessage<T>>.NativeClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[1] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TValue>.NativeClassPtr)) }))));
 	}
 
-	private sealed class MethodInfoStoreGeneric_GetOrInitializeExtension_Public_Abstract_Virtual_New_RepeatedField_1_TValue_RepeatedExtension_2_T_TValue_0
+	private sealed class MethodInfoStoreGeneric_GetOrInitializeExtension_Public_Abstract_Virtual_New_RepeatedField_1_TValue_RepeatedExtension_2_T_TValue_0<TValue>
 	{
-		internal static IntPtr Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new MethodInfo(IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_GetOrInitializeExtension_Public_Abstract_Virtual_New_RepeatedField_1_TValue_RepeatedExtension_2_T_TValue_0, Il2CppClassPointerStore<IExtendableMessage<T>>.NativeClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[1] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr)) }))));
+		internal static IntPtr Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new MethodInfo(IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_GetOrInitializeExtension_Public_Abstract_Virtual_New_RepeatedField_1_TValue_RepeatedExtension_2_T_TValue_0, Il2CppClassPointerStore<IExtendableMessage<T>>.NativeClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[1] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TValue>.NativeClassPtr)) }))));
 	}
 
-	private sealed class MethodInfoStoreGeneric_SetExtension_Public_Abstract_Virtual_New_Void_Extension_2_T_TValue_TValue_0
+	private sealed class MethodInfoStoreGeneric_SetExtension_Public_Abstract_Virtual_New_Void_Extension_2_T_TValue_TValue_0<TValue>
 	{
-		internal static IntPtr Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new MethodInfo(IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_SetExtension_Public_Abstract_Virtual_New_Void_Extension_2_T_TValue_TValue_0, Il2CppClassPointerStore<IExtendableMessage<T>>.NativeClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[1] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr)) }))));
+		internal static IntPtr Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new MethodInfo(IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_SetExtension_Public_Abstract_Virtual_New_Void_Extension_2_T_TValue_TValue_0, Il2CppClassPointerStore<IExtendableMessage<T>>.NativeClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[1] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TValue>.NativeClassPtr)) }))));
 	}
 
-	private sealed class MethodInfoStoreGeneric_HasExtension_Public_Abstract_Virtual_New_Boolean_Extension_2_T_TValue_0
+	private sealed class MethodInfoStoreGeneric_HasExtension_Public_Abstract_Virtual_New_Boolean_Extension_2_T_TValue_0<TValue>
 	{
-		internal static IntPtr Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new MethodInfo(IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_HasExtension_Public_Abstract_Virtual_New_Boolean_Extension_2_T_TValue_0, Il2CppClassPointerStore<IExtendableMessage<T>>.NativeClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[1] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr)) }))));
+		internal static IntPtr Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new MethodInfo(IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_HasExtension_Public_Abstract_Virtual_New_Boolean_Extension_2_T_TValue_0, Il2CppClassPointerStore<IExtendableMessage<T>>.NativeClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[1] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TValue>.NativeClassPtr)) }))));
 	}
 
-	private sealed class MethodInfoStoreGeneric_ClearExtension_Public_Abstract_Virtual_New_Void_Extension_2_T_TValue_0
+	private sealed class MethodInfoStoreGeneric_ClearExtension_Public_Abstract_Virtual_New_Void_Extension_2_T_TValue_0<TValue>
 	{
-		internal static IntPtr Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new MethodInfo(IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_ClearExtension_Public_Abstract_Virtual_New_Void_Extension_2_T_TValue_0, Il2CppClassPointerStore<IExtendableMessage<T>>.NativeClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[1] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr)) }))));
+		internal static IntPtr Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new MethodInfo(IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_ClearExtension_Public_Abstract_Virtual_New_Void_Extension_2_T_TValue_0, Il2CppClassPointerStore<IExtendableMessage<T>>.NativeClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[1] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TValue>.NativeClassPtr)) }))));
 	}
 
 	private static readonly IntPtr NativeMethodInfoPtr_GetExtension_Public_Abstract_Virtual_New_TValue_Extension_2_T_TValue_0;
@@ -60,7 +60,7 @@ public class IExtendableMessage<T> : Il2CppObjectBase
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr* args = stackalloc IntPtr[1];
 		*args = IL2CPP.Il2CppObjectBaseToPtr(extension);
-		IntPtr value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), IExtendableMessage<TValue>.MethodInfoStoreGeneric_GetExtension_Public_Abstract_Virtual_New_TValue_Extension_2_T_TValue_0.Pointer), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exc);
+		IntPtr value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), MethodInfoStoreGeneric_GetExtension_Public_Abstract_Virtual_New_TValue_Extension_2_T_TValue_0<TValue>.Pointer), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return IL2CPP.PointerToValueGeneric<TValue>(value, false, true);
 	}
@@ -71,7 +71,7 @@ public class IExtendableMessage<T> : Il2CppObjectBase
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr* args = stackalloc IntPtr[1];
 		*args = IL2CPP.Il2CppObjectBaseToPtr(extension);
-		IntPtr value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), IExtendableMessage<TValue>.MethodInfoStoreGeneric_GetExtension_Public_Abstract_Virtual_New_RepeatedField_1_TValue_RepeatedExtension_2_T_TValue_0.Pointer), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exc);
+		IntPtr value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), MethodInfoStoreGeneric_GetExtension_Public_Abstract_Virtual_New_RepeatedField_1_TValue_RepeatedExtension_2_T_TValue_0<TValue>.Pointer), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return ((value == IntPtr.Zero) ? null : new RepeatedField<TValue>(value));
 	}
@@ -82,7 +82,7 @@ public class IExtendableMessage<T> : Il2CppObjectBase
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr* args = stackalloc IntPtr[1];
 		*args = IL2CPP.Il2CppObjectBaseToPtr(extension);
-		IntPtr value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), IExtendableMessage<TValue>.MethodInfoStoreGeneric_GetOrInitializeExtension_Public_Abstract_Virtual_New_RepeatedField_1_TValue_RepeatedExtension_2_T_TValue_0.Pointer), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exc);
+		IntPtr value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), MethodInfoStoreGeneric_GetOrInitializeExtension_Public_Abstract_Virtual_New_RepeatedField_1_TValue_RepeatedExtension_2_T_TValue_0<TValue>.Pointer), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return ((value == IntPtr.Zero) ? null : new RepeatedField<TValue>(value));
 	}
@@ -93,7 +93,7 @@ public class IExtendableMessage<T> : Il2CppObjectBase
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr* args = stackalloc IntPtr[1];
 		*args = IL2CPP.Il2CppObjectBaseToPtr(extension);
-		IntPtr value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), IExtendableMessage<TValue>.MethodInfoStoreGeneric_HasExtension_Public_Abstract_Virtual_New_Boolean_Extension_2_T_TValue_0.Pointer), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exc);
+		IntPtr value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), MethodInfoStoreGeneric_HasExtension_Public_Abstract_Virtual_New_Boolean_Extension_2_T_TValue_0<TValue>.Pointer), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(value);
 	}
@@ -104,7 +104,7 @@ public class IExtendableMessage<T> : Il2CppObjectBase
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr* args = stackalloc IntPtr[1];
 		*args = IL2CPP.Il2CppObjectBaseToPtr(extension);
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), IExtendableMessage<TValue>.MethodInfoStoreGeneric_ClearExtension_Public_Abstract_Virtual_New_Void_Extension_2_T_TValue_0.Pointer), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exc);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), MethodInfoStoreGeneric_ClearExtension_Public_Abstract_Virtual_New_Void_Extension_2_T_TValue_0<TValue>.Pointer), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 

@@ -162,7 +162,7 @@ namespace Google.Protobuf
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
             void** ptr = stackalloc void*[1];
-            *ptr = (void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)ctx);
+            *ptr = (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)ctx));
             IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MergeFrom_Public_Virtual_Final_New_Void_byref_ParseContext_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)ptr, out var exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
@@ -184,7 +184,7 @@ namespace Google.Protobuf
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
             void** ptr = stackalloc void*[1];
-            *ptr = (void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)ctx);
+            *ptr = (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)ctx));
             IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_WriteTo_Public_Virtual_Final_New_Void_byref_WriteContext_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)ptr, out var exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }

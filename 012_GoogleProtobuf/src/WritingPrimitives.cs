@@ -94,8 +94,8 @@ namespace Google.Protobuf
         {
             IntPtr __exception;
             IntPtr* __args = stackalloc IntPtr[3];
-            *(__args + 0) = IL2CPP.Il2CppObjectBaseToPtrNotNull(buffer);
-            *(__args + 1) = IL2CPP.Il2CppObjectBaseToPtrNotNull(state);
+            *(__args + 0) = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(buffer));
+            *(__args + 1) = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(state));
             *(__args + 2) = IL2CPP.ManagedStringToIl2Cpp(value);
 
             IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_WriteString_Public_Static_Void_byref_Span_1_Byte_byref_WriterInternalState_String_0, IntPtr.Zero, (void**)__args, out __exception);
@@ -108,8 +108,8 @@ namespace Google.Protobuf
         {
             IntPtr __exception;
             IntPtr* __args = stackalloc IntPtr[3];
-            *(__args + 0) = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(buffer));
-            *(__args + 1) = IL2CPP.Il2CppObjectBaseToPtrNotNull(state);
+            *(__args + 0) = IL2CPP.il2cpp_object_unbox(IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(buffer)));
+            *(__args + 1) = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(state));
             *(__args + 2) = IL2CPP.ManagedStringToIl2Cpp(value);
 
             var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_WriteStringToBuffer_Private_Static_Int32_Span_1_Byte_byref_WriterInternalState_String_0, IntPtr.Zero, (void**)__args, out __exception);
@@ -123,8 +123,8 @@ namespace Google.Protobuf
         {
             IntPtr __exception;
             IntPtr* __args = stackalloc IntPtr[3];
-            *(__args + 0) = IL2CPP.Il2CppObjectBaseToPtrNotNull(buffer);
-            *(__args + 1) = IL2CPP.Il2CppObjectBaseToPtrNotNull(state);
+            *(__args + 0) = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(buffer));
+            *(__args + 1) = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(state));
             *(__args + 2) = IL2CPP.Il2CppObjectBaseToPtr(value);
 
             IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_WriteBytes_Public_Static_Void_byref_Span_1_Byte_byref_WriterInternalState_ByteString_0, IntPtr.Zero, (void**)__args, out __exception);
@@ -137,8 +137,8 @@ namespace Google.Protobuf
         {
             IntPtr __exception;
             IntPtr* __args = stackalloc IntPtr[3];
-            *(__args + 0) = IL2CPP.Il2CppObjectBaseToPtrNotNull(buffer);
-            *(__args + 1) = IL2CPP.Il2CppObjectBaseToPtrNotNull(state);
+            *(__args + 0) = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(buffer));
+            *(__args + 1) = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(state));
             *(__args + 2) = IL2CPP.Il2CppObjectBaseToPtr(value);
 
             IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_WriteRawBytes_Public_Static_Void_byref_Span_1_Byte_byref_WriterInternalState_Il2CppStructArray_1_Byte_0, IntPtr.Zero, (void**)__args, out __exception);
@@ -151,8 +151,8 @@ namespace Google.Protobuf
         {
             IntPtr __exception;
             IntPtr* __args = stackalloc IntPtr[3];
-            *(__args + 0) = IL2CPP.Il2CppObjectBaseToPtrNotNull(buffer);
-            *(__args + 1) = IL2CPP.Il2CppObjectBaseToPtrNotNull(state);
+            *(__args + 0) = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(buffer));
+            *(__args + 1) = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(state));
             *(__args + 2) = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(value));
 
             IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_WriteRawBytes_Public_Static_Void_byref_Span_1_Byte_byref_WriterInternalState_ReadOnlySpan_1_Byte_0, IntPtr.Zero, (void**)__args, out __exception);

@@ -122,7 +122,7 @@ public sealed class ExtensionValue<T> : Il2CppSystem.Object
 	{
 		Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc = IntPtr.Zero;
-		void** obj = stackalloc void*[1] { (void*)Il2CppObjectBaseToPtrNotNull(ctx) };
+		void** obj = stackalloc void*[1] { (void*)il2cpp_object_unbox(Il2CppObjectBaseToPtrNotNull(ctx)) };
 		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MergeFrom_Public_Virtual_Final_New_Void_byref_ParseContext_0, Il2CppObjectBaseToPtrNotNull(this), obj, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
@@ -144,7 +144,7 @@ public sealed class ExtensionValue<T> : Il2CppSystem.Object
 	{
 		Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc = IntPtr.Zero;
-		void** obj = stackalloc void*[1] { (void*)Il2CppObjectBaseToPtrNotNull(ctx) };
+		void** obj = stackalloc void*[1] { (void*)il2cpp_object_unbox(Il2CppObjectBaseToPtrNotNull(ctx)) };
 		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_WriteTo_Public_Virtual_Final_New_Void_byref_WriteContext_0, Il2CppObjectBaseToPtrNotNull(this), obj, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}

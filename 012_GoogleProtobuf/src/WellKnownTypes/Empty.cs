@@ -174,7 +174,7 @@ namespace Google.Protobuf.WellKnownTypes
 				Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				nint num = default;
 				var __args = new IntPtr[1];
-				__args[0] = (IntPtr)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(output);
+				__args[0] = (IntPtr)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(output));
 				fixed (IntPtr* __arg0ptr = __args)
 				{
 					var ___retval = (IntPtr)Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Google.Protobuf.WellKnownTypes.Empty.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_byref_WriteContext_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__arg0ptr, out num);
@@ -238,7 +238,7 @@ namespace Google.Protobuf.WellKnownTypes
 				Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				nint num = default;
 				var __args = new IntPtr[1];
-				__args[0] = (IntPtr)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(input);
+				__args[0] = (IntPtr)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(input));
 				fixed (IntPtr* __arg0ptr = __args)
 				{
 					var ___retval = (IntPtr)Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Google.Protobuf.WellKnownTypes.Empty.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_byref_ParseContext_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__arg0ptr, out num);

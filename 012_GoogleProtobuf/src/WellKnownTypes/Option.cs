@@ -232,7 +232,7 @@ namespace Google.Protobuf.WellKnownTypes {
       IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
       nint exception;
       nint *args = stackalloc nint[1];
-      args[0] = IL2CPP.Il2CppObjectBaseToPtrNotNull(output);
+      args[0] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(output));
       IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_byref_WriteContext_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, out exception);
       Il2CppException.RaiseExceptionIfNecessary(exception);
     }
@@ -276,7 +276,7 @@ namespace Google.Protobuf.WellKnownTypes {
       IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
       nint exception;
       nint *args = stackalloc nint[1];
-      args[0] = IL2CPP.Il2CppObjectBaseToPtrNotNull(input);
+      args[0] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(input));
       IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_byref_ParseContext_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, out exception);
       Il2CppException.RaiseExceptionIfNecessary(exception);
     }

@@ -175,7 +175,7 @@ namespace Google.Protobuf.WellKnownTypes
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr intPtr;
             IntPtr* intPtr2 = stackalloc IntPtr[1];
-            *intPtr2 = IL2CPP.Il2CppObjectBaseToPtrNotNull(output);
+            *intPtr2 = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(output));
             IL2CPP.il2cpp_runtime_invoke(SourceContext.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_byref_WriteContext_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
@@ -222,7 +222,7 @@ namespace Google.Protobuf.WellKnownTypes
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr intPtr;
             IntPtr* intPtr2 = stackalloc IntPtr[1];
-            *intPtr2 = IL2CPP.Il2CppObjectBaseToPtrNotNull(input);
+            *intPtr2 = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(input));
             IL2CPP.il2cpp_runtime_invoke(SourceContext.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_byref_ParseContext_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }

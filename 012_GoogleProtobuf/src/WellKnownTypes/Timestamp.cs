@@ -232,7 +232,7 @@ namespace Google.Protobuf.WellKnownTypes {
             var __this = this;
             var il2cppException = default(IntPtr);
             IntPtr* __args = stackalloc IntPtr[1];
-            __args[0] = ((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)output).Pointer;
+            __args[0] = Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)output).Pointer);
             var __result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_byref_WriteContext_0, ((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)__this).Pointer, (void**)__args, out il2cppException);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(il2cppException);
         }
@@ -268,7 +268,7 @@ namespace Google.Protobuf.WellKnownTypes {
             var __this = this;
             var il2cppException = default(IntPtr);
             IntPtr* __args = stackalloc IntPtr[1];
-            __args[0] = ((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)input).Pointer;
+            __args[0] = Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)input).Pointer);
             var __result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_byref_ParseContext_0, ((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)__this).Pointer, (void**)__args, out il2cppException);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(il2cppException);
         }
