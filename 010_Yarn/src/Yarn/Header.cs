@@ -102,7 +102,7 @@ namespace Yarn
 		{
 			nint exc = default(nint);
 			void** ptr = stackalloc void*[1];
-			*ptr = IL2CPP.Il2CppObjectBaseToPtr(other);
+			*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(other);
 			var ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_Header_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) ptr, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
@@ -145,7 +145,7 @@ namespace Yarn
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				nint exc = default(nint);
 				void** ptr = stackalloc void*[1];
-				*ptr = IL2CPP.ManagedStringToIl2Cpp(value);
+				*ptr = (void*)IL2CPP.ManagedStringToIl2Cpp(value);
 				var ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Key_Public_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) ptr, ref exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 			}
@@ -170,7 +170,7 @@ namespace Yarn
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				nint exc = default(nint);
 				void** ptr = stackalloc void*[1];
-				*ptr = IL2CPP.ManagedStringToIl2Cpp(value);
+				*ptr = (void*)IL2CPP.ManagedStringToIl2Cpp(value);
 				var ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Value_Public_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) ptr, ref exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 			}
@@ -183,7 +183,7 @@ namespace Yarn
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			nint exc = default(nint);
 			void** ptr = stackalloc void*[1];
-			*ptr = IL2CPP.Il2CppObjectBaseToPtr(other);
+			*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(other);
 			var ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Equals_Public_Virtual_Boolean_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) ptr, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(ptr2);
@@ -196,7 +196,7 @@ namespace Yarn
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			nint exc = default(nint);
 			void** ptr = stackalloc void*[1];
-			*ptr = IL2CPP.Il2CppObjectBaseToPtr(other);
+			*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(other);
 			var ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Equals_Public_Virtual_Final_New_Boolean_Header_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) ptr, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(ptr2);
@@ -230,7 +230,7 @@ namespace Yarn
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			nint exc = default(nint);
 			void** ptr = stackalloc void*[1];
-			*ptr = IL2CPP.Il2CppObjectBaseToPtr(output);
+			*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(output);
 			var ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_WriteTo_Public_Virtual_Final_New_Void_CodedOutputStream_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) ptr, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
@@ -242,7 +242,7 @@ namespace Yarn
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			nint exc = default(nint);
 			void** ptr = stackalloc void*[1];
-			*ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(output);
+			*ptr = (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(output));
 			var ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_byref_WriteContext_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) ptr, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
@@ -265,7 +265,7 @@ namespace Yarn
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			nint exc = default(nint);
 			void** ptr = stackalloc void*[1];
-			*ptr = IL2CPP.Il2CppObjectBaseToPtr(other);
+			*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(other);
 			var ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MergeFrom_Public_Virtual_Final_New_Void_Header_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) ptr, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
@@ -277,7 +277,7 @@ namespace Yarn
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			nint exc = default(nint);
 			void** ptr = stackalloc void*[1];
-			*ptr = IL2CPP.Il2CppObjectBaseToPtr(input);
+			*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(input);
 			var ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MergeFrom_Public_Virtual_Final_New_Void_CodedInputStream_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) ptr, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
@@ -289,7 +289,7 @@ namespace Yarn
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			nint exc = default(nint);
 			void** ptr = stackalloc void*[1];
-			*ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(input);
+			*ptr = (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(input));
 			var ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_byref_ParseContext_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) ptr, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}

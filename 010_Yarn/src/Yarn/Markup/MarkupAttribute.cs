@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using Il2CppInterop.Runtime;
 
 #nullable enable
 
@@ -12,6 +13,35 @@ namespace Yarn.Markup
         public IReadOnlyDictionary<string, MarkupValue> Properties { get; internal set; }
 
         internal int SourcePosition { get; private set; }
+
+        private static readonly System.IntPtr NativeFieldInfoPtr__Position_k__BackingField;
+        private static readonly System.IntPtr NativeFieldInfoPtr__Length_k__BackingField;
+        private static readonly System.IntPtr NativeFieldInfoPtr__Name_k__BackingField;
+        private static readonly System.IntPtr NativeFieldInfoPtr__SourcePosition_k__BackingField;
+
+        static MarkupAttribute()
+        {
+            Il2CppClassPointerStore<MarkupAttribute>.NativeClassPtr = IL2CPP.GetIl2CppClass("YarnSpinner.dll", "Yarn.Markup", "MarkupAttribute");
+            NativeFieldInfoPtr__Position_k__BackingField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<MarkupAttribute>.NativeClassPtr, "<Position>k__BackingField");
+            NativeFieldInfoPtr__Length_k__BackingField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<MarkupAttribute>.NativeClassPtr, "<Length>k__BackingField");
+            NativeFieldInfoPtr__Name_k__BackingField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<MarkupAttribute>.NativeClassPtr, "<Name>k__BackingField");
+            NativeFieldInfoPtr__SourcePosition_k__BackingField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<MarkupAttribute>.NativeClassPtr, "<SourcePosition>k__BackingField");
+        }
+
+        /// <summary>
+        /// A native MarkupAttribute box holding this value's position, length, name and source
+        /// position (its properties stay managed), for the game's methods that take one.
+        /// </summary>
+        internal unsafe System.IntPtr ToIl2CppBox()
+        {
+            System.IntPtr box = IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<MarkupAttribute>.NativeClassPtr);
+            *(int*)((byte*)box + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Position_k__BackingField)) = Position;
+            *(int*)((byte*)box + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Length_k__BackingField)) = Length;
+            *(int*)((byte*)box + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__SourcePosition_k__BackingField)) = SourcePosition;
+            System.IntPtr name = (System.IntPtr)((byte*)box + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Name_k__BackingField));
+            IL2CPP.il2cpp_gc_wbarrier_set_field(box, name, IL2CPP.ManagedStringToIl2Cpp(Name));
+            return box;
+        }
 
         internal MarkupAttribute(int position, int length, int sourcePosition, string name, IEnumerable<MarkupProperty> properties)
         {
@@ -31,12 +61,8 @@ namespace Yarn.Markup
         }
 
         internal MarkupAttribute(MarkupAttributeMarker marker, int length)
+            : this(marker.Position, length, marker.SourcePosition, marker.Name, marker.Properties)
         {
-            this.Position = marker.Position;
-            this.Length = length;
-            this.Name = marker.Name;
-            this.Properties = marker.Properties;
-            this.SourcePosition = marker.SourcePosition;
         }
 
         public override string ToString()

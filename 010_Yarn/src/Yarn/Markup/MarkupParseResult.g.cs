@@ -91,7 +91,7 @@ namespace Yarn.Markup
             var __this = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             var __exc = IntPtr.Zero;
             IntPtr* __args = stackalloc IntPtr[1];
-            var __0_arg1 = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(attributeToDelete));
+            var __0_arg1 = IL2CPP.il2cpp_object_unbox(attributeToDelete.ToIl2CppBox());
             __args[0] = __0_arg1;
             var ___res = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DeleteRange_Public_MarkupParseResult_MarkupAttribute_0, IL2CPP.il2cpp_object_unbox(__this), (void**) __args, ref __exc);
             Il2CppException.RaiseExceptionIfNecessary(__exc);

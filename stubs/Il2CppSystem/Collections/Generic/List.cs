@@ -1,20 +1,58 @@
-// Stand-in for the game's corlib proxy Il2CppSystem.Collections.Generic.List<T> (native System.Collections.Generic.List`1):
-// used as a pointer only.
+// Stand-in for the game's corlib proxy Il2CppSystem.Collections.Generic.List<T> (native
+// System.Collections.Generic.List`1): its elements are read through the native get_Count and
+// get_Item, so that plain code can enumerate it.
 using System;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 
 namespace Il2CppSystem.Collections.Generic
 {
-	public class List<T> : Object
+	public class List<T> : Object, System.Collections.Generic.IEnumerable<T>
 	{
+		private static readonly IntPtr NativeMethodInfoPtr_get_Count;
+		private static readonly IntPtr NativeMethodInfoPtr_get_Item;
+
 		static List()
 		{
 			Il2CppClassPointerStore<List<T>>.NativeClassPtr = IL2CPP.il2cpp_class_from_type(Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(IL2CPP.GetIl2CppClass("mscorlib.dll", "System.Collections.Generic", "List`1"))).MakeGenericType(new Il2CppReferenceArray<Type>(new Type[] { Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr)) })).TypeHandle.value);
+			NativeMethodInfoPtr_get_Count = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<List<T>>.NativeClassPtr, false, "get_Count", "System.Int32");
+			NativeMethodInfoPtr_get_Item = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<List<T>>.NativeClassPtr, false, "get_Item", "T", "System.Int32");
 		}
 
 		public List(IntPtr pointer) : base(pointer)
 		{
 		}
+
+		public unsafe int Count
+		{
+			get
+			{
+				IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Count, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out IntPtr exception);
+				Il2CppException.RaiseExceptionIfNecessary(exception);
+				return *(int*)IL2CPP.il2cpp_object_unbox(result);
+			}
+		}
+
+		public unsafe T this[int index]
+		{
+			get
+			{
+				IntPtr* args = stackalloc IntPtr[1];
+				args[0] = (IntPtr)(&index);
+				IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Item, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out IntPtr exception);
+				Il2CppException.RaiseExceptionIfNecessary(exception);
+				return IL2CPP.PointerToValueGeneric<T>(result, false, true);
+			}
+		}
+
+		public System.Collections.Generic.IEnumerator<T> GetEnumerator()
+		{
+			for (int i = 0; i < Count; i++)
+			{
+				yield return this[i];
+			}
+		}
+
+		System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator() => GetEnumerator();
 	}
 }
