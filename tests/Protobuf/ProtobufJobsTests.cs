@@ -124,6 +124,9 @@ namespace Tests.Protobuf
 			IntPtr hasExtension = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<IExtendableMessage<Empty>>.NativeClassPtr, 100663511);
 			IntPtr hasIntExtension = Host.MakeGenericMethod(hasExtension, new[] { Il2CppClassPointerStore<int>.NativeClassPtr });
 			Host.SetBody(hasIntExtension, call => Host.Box(registered.Contains(call.ArgPointer(0))));
+			IntPtr cloneForEmpty = Host.MakeGenericMethod(IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ExtensionSet>.NativeClassPtr, 100663399), new[] { Il2CppClassPointerStore<Empty>.NativeClassPtr });
+			IntPtr copy = New<ExtensionSet<Empty>>();
+			Host.SetBody(cloneForEmpty, call => call.ArgPointer(0) == IntPtr.Zero ? IntPtr.Zero : copy);
 
 			var registry = new ExtensionRegistry(New<ExtensionRegistry>());
 			registry.Add(extension);
@@ -131,6 +134,7 @@ namespace Tests.Protobuf
 			Assert.True(registry.Contains(extension));
 			Assert.Equal(1, registry.Count);
 			Assert.True(new IExtendableMessage<Empty>(New<Empty>()).HasExtension(extension));
+			Assert.Equal(copy, ExtensionSet.Clone(new ExtensionSet<Empty>(New<ExtensionSet<Empty>>())).Pointer);
 		}
 
 		[Fact]
