@@ -3,6 +3,8 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Linq.Expressions;
 using System.Reflection;
+using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.InteropTypes.Arrays;
 
 namespace CsvHelper
 {
@@ -21,7 +23,7 @@ namespace CsvHelper
 		/// <param name="type">The object type to create.</param>
 		/// <param name="args">The constructor arguments.</param>
 		/// <returns>The created instance.</returns>
-		public static object CreateInstance(Type type, params object[] args) => ObjectResolver.Current.Resolve(type, args);
+		public static object CreateInstance(Type type, params object[] args) => ObjectResolver.Current.Resolve(Il2CppType.From(type), new Il2CppReferenceArray<Il2CppSystem.Object>(args.Cast<Il2CppSystem.Object>().ToArray()));
 
 		/// <summary>
 		/// Creates an instance of the given type. The constructor

@@ -15,7 +15,7 @@ namespace CsvHelper
 		/// <param name="context">The context that holds information about the current writing operation.</param>
 		/// <param name="message">The message.</param>
 		/// <param name="innerException">The inner exception.</param>
-		public WriterException(WritingContext context, string message, Exception innerException) : base(message, innerException)
+		public WriterException(WritingContext context, string message, Il2CppSystem.Exception innerException) : base(message, innerException)
 		{
 		}
 	}

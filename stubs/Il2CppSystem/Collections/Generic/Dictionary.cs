@@ -1,0 +1,19 @@
+// Stand-in for the game's corlib proxy Il2CppSystem.Collections.Generic.Dictionary<TKey, TValue> (a native dictionary, passed by pointer): one native class per argument list.
+using System;
+using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.InteropTypes.Arrays;
+
+namespace Il2CppSystem.Collections.Generic
+{
+	public class Dictionary<TKey, TValue> : Il2CppSystem.Object
+	{
+		static Dictionary()
+		{
+			Il2CppClassPointerStore<Dictionary<TKey, TValue>>.NativeClassPtr = IL2CPP.il2cpp_class_from_type(Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(IL2CPP.GetIl2CppClass("mscorlib.dll", "System.Collections.Generic", "Dictionary`2"))).MakeGenericType(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TKey>.NativeClassPtr)), Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TValue>.NativeClassPtr)) })).TypeHandle.value);
+		}
+
+		public Dictionary(IntPtr pointer) : base(pointer)
+		{
+		}
+	}
+}
