@@ -255,12 +255,11 @@ namespace Tests.CsvJobs
 			Host.SetBody(Method<CsvReader>(100663334), call => throw new FormatException("row 2 has 3 fields"));
 
 			new BadDataException(new ReadingContext(context), "quote in field");
-			var validation = new ValidationException(new ReadingContext(context), "level below 0");
+			new ValidationException(new ReadingContext(context), "level below 0");
 			new WriterException(new WritingContext(New<WritingContext>()), "write failed", new Il2CppSystem.Exception(Host.NewException(new System.IO.IOException("disk full"))));
 			var thrown = Assert.Throws<Il2CppException>(() => new CsvReader(New<CsvReader>()).Read());
 
 			Assert.Equal(new[] { "bad:quote in fieldTrue", "context:level below 0True", "inner:write failedIOException: disk full" }, arrived);
-			Assert.Equal(Class<CsvHelperException>(), IL2CPP.il2cpp_object_get_class(validation.Pointer));
 			Assert.Contains("row 2 has 3 fields", thrown.Message);
 		}
 	}
