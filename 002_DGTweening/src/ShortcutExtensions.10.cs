@@ -383,6 +383,22 @@ namespace DG.Tweening
 			private static readonly nint NativeMethodInfoPtr__DOPath_b__0_Internal_Vector3_0;
 
 			private static readonly nint NativeMethodInfoPtr__DOPath_b__1_Internal_Void_Vector3_0;
+
+			[Il2CppInterop.Common.Attributes.CallerCount(1907)]
+			[Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 1, RefRangeEnd = 1908, XrefRangeStart = 1, XrefRangeEnd = 1908, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+			public unsafe __c__DisplayClass65_0()
+				: this(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__DisplayClass65_0>.NativeClassPtr))
+			{
+				IntPtr raw_exception = default(IntPtr);
+				void* intPtr = null;
+				Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out raw_exception);
+				Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(raw_exception);
+			}
+
+			public __c__DisplayClass65_0(nint pointer)
+				: base(pointer)
+			{
+			}
 		}
 	}
 }

@@ -216,6 +216,22 @@ namespace DG.Tweening
 			private static readonly System.IntPtr NativeFieldInfoPtr_target;
 			#pragma warning restore CS0169
 
+			private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
+			[Il2CppInterop.Common.Attributes.CallerCount(1907)]
+			[Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 1, RefRangeEnd = 1908, XrefRangeStart = 1, XrefRangeEnd = 1908, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+			public unsafe __c__DisplayClass75_0() : this(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(Il2CppInterop.Runtime.Il2CppClassPointerStore<ShortcutExtensions.__c__DisplayClass75_0>.NativeClassPtr))
+			{
+				System.IntPtr obj;
+				System.IntPtr* ptr = null;
+				Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(ShortcutExtensions.__c__DisplayClass75_0.NativeMethodInfoPtr__ctor_Public_Void_0, this.Pointer, (void**)ptr, out obj);
+				Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(obj);
+			}
+
+			public __c__DisplayClass75_0(System.IntPtr pointer) : base(pointer)
+			{
+			}
+
 			public unsafe Quaternion to
 			{
 				get

@@ -62,7 +62,6 @@ namespace DG.Tweening
             private static readonly IntPtr NativeMethodInfoPtr__DONearClipPlane_b__1_Internal_Void_Single_0;
         }
         
-        [ObfuscatedName("DG.Tweening.ShortcutExtensions/<>c__DisplayClass43_0")]
         public sealed partial class __c__DisplayClass43_0 : Il2CppSystem.Object
         {
             public unsafe Transform target

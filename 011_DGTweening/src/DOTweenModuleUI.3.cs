@@ -482,6 +482,18 @@ namespace DG.Tweening
             private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
             private static readonly IntPtr NativeMethodInfoPtr__DONormalizedPos_b__0_Internal_Vector2_0;
             private static readonly IntPtr NativeMethodInfoPtr__DONormalizedPos_b__1_Internal_Void_Vector2_0;
+
+            [CallerCount(1907)]
+            [CachedScanResults(RefRangeStart = 1, RefRangeEnd = 1908, XrefRangeStart = 1, XrefRangeEnd = 1908, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+            public unsafe __c__DisplayClass30_0() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<DOTweenModuleUI.__c__DisplayClass30_0>.NativeClassPtr))
+            {
+                IntPtr exc;
+                IntPtr* parameters = null;
+                IL2CPP.il2cpp_runtime_invoke(DOTweenModuleUI.__c__DisplayClass30_0.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)parameters, out exc);
+                Il2CppException.RaiseExceptionIfNecessary(exc);
+            }
+
+            public __c__DisplayClass30_0(IntPtr pointer) : base(pointer) { }
         }
     }
 }

@@ -72,8 +72,13 @@ namespace DG.Tweening
             }
         }
 
+        [Il2CppInterop.Common.Attributes.ObfuscatedName("DG.Tweening.DOTweenModuleUI/<>c__DisplayClass36_0")]
         public sealed partial class __c__DisplayClass36_0 : Il2CppSystem.Object
         {
+            private static readonly nint NativeFieldInfoPtr_target;
+            private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_0;
+            private static readonly nint NativeMethodInfoPtr__DOFade_b__0_Internal_Color_0;
+
             [Il2CppInterop.Common.Attributes.CallerCount(1907)]
             [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 1, RefRangeEnd = 1908, XrefRangeStart = 1, XrefRangeEnd = 1908, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
             public unsafe __c__DisplayClass36_0() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<__c__DisplayClass36_0>.NativeClassPtr))

@@ -1,0 +1,19 @@
+using System;
+using Il2CppInterop.Runtime;
+
+namespace DG.Tweening
+{
+	public class Tween : Il2CppSystem.Object
+	{
+		static Tween()
+		{
+			Il2CppClassPointerStore<Tween>.NativeClassPtr = IL2CPP.GetIl2CppClass("DOTween.dll", "DG.Tweening", "Tween");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<Tween>.NativeClassPtr);
+		}
+
+		public Tween(IntPtr pointer)
+			: base(pointer)
+		{
+		}
+	}
+}
