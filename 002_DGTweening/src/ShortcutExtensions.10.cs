@@ -55,6 +55,28 @@ namespace DG.Tweening
 		[Il2CppInterop.Common.Attributes.ObfuscatedName("DG.Tweening.ShortcutExtensions/<>c__DisplayClass62_0")]
 		public sealed class __c__DisplayClass62_0 : Il2CppSystem.Object
 		{
+			static __c__DisplayClass62_0()
+			{
+				Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__DisplayClass62_0>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppNestedType(ShortcutExtensions.NativeClassPtr, "<>c__DisplayClass62_0");
+				Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__DisplayClass62_0>.NativeClassPtr);
+				NativeFieldInfoPtr_target = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__DisplayClass62_0>.NativeClassPtr, "target");
+				NativeFieldInfoPtr_startPosY = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__DisplayClass62_0>.NativeClassPtr, "startPosY");
+				NativeFieldInfoPtr_offsetYSet = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__DisplayClass62_0>.NativeClassPtr, "offsetYSet");
+				NativeFieldInfoPtr_offsetY = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__DisplayClass62_0>.NativeClassPtr, "offsetY");
+				NativeFieldInfoPtr_s = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__DisplayClass62_0>.NativeClassPtr, "s");
+				NativeFieldInfoPtr_endValue = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__DisplayClass62_0>.NativeClassPtr, "endValue");
+				NativeFieldInfoPtr_yTween = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__DisplayClass62_0>.NativeClassPtr, "yTween");
+				NativeMethodInfoPtr__ctor_Public_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__DisplayClass62_0>.NativeClassPtr, false, ".ctor", "System.Void");
+				NativeMethodInfoPtr__DOLocalJump_b__0_Internal_Vector3_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__DisplayClass62_0>.NativeClassPtr, false, "<DOLocalJump>b__0", "UnityEngine.Vector3");
+				NativeMethodInfoPtr__DOLocalJump_b__1_Internal_Void_Vector3_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__DisplayClass62_0>.NativeClassPtr, false, "<DOLocalJump>b__1", "System.Void", "UnityEngine.Vector3");
+				NativeMethodInfoPtr__DOLocalJump_b__2_Internal_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__DisplayClass62_0>.NativeClassPtr, false, "<DOLocalJump>b__2", "System.Void");
+				NativeMethodInfoPtr__DOLocalJump_b__3_Internal_Vector3_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__DisplayClass62_0>.NativeClassPtr, false, "<DOLocalJump>b__3", "UnityEngine.Vector3");
+				NativeMethodInfoPtr__DOLocalJump_b__4_Internal_Void_Vector3_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__DisplayClass62_0>.NativeClassPtr, false, "<DOLocalJump>b__4", "System.Void", "UnityEngine.Vector3");
+				NativeMethodInfoPtr__DOLocalJump_b__5_Internal_Vector3_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__DisplayClass62_0>.NativeClassPtr, false, "<DOLocalJump>b__5", "UnityEngine.Vector3");
+				NativeMethodInfoPtr__DOLocalJump_b__6_Internal_Void_Vector3_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__DisplayClass62_0>.NativeClassPtr, false, "<DOLocalJump>b__6", "System.Void", "UnityEngine.Vector3");
+				NativeMethodInfoPtr__DOLocalJump_b__7_Internal_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__DisplayClass62_0>.NativeClassPtr, false, "<DOLocalJump>b__7", "System.Void");
+			}
+
 			private static readonly nint NativeFieldInfoPtr_target;
 
 			private static readonly nint NativeFieldInfoPtr_startPosY;
@@ -266,6 +288,16 @@ namespace DG.Tweening
 		[Il2CppInterop.Common.Attributes.ObfuscatedName("DG.Tweening.ShortcutExtensions/<>c__DisplayClass63_0")]
 		public sealed class __c__DisplayClass63_0 : Il2CppSystem.Object
 		{
+			static __c__DisplayClass63_0()
+			{
+				Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__DisplayClass63_0>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppNestedType(ShortcutExtensions.NativeClassPtr, "<>c__DisplayClass63_0");
+				Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__DisplayClass63_0>.NativeClassPtr);
+				NativeFieldInfoPtr_target = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__DisplayClass63_0>.NativeClassPtr, "target");
+				NativeMethodInfoPtr__ctor_Public_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__DisplayClass63_0>.NativeClassPtr, false, ".ctor", "System.Void");
+				NativeMethodInfoPtr__DOPath_b__0_Internal_Vector3_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__DisplayClass63_0>.NativeClassPtr, false, "<DOPath>b__0", "UnityEngine.Vector3");
+				NativeMethodInfoPtr__DOPath_b__1_Internal_Void_Vector3_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__DisplayClass63_0>.NativeClassPtr, false, "<DOPath>b__1", "System.Void", "UnityEngine.Vector3");
+			}
+
 			private static readonly nint NativeFieldInfoPtr_target;
 
 			private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_0;
@@ -321,6 +353,16 @@ namespace DG.Tweening
 		[Il2CppInterop.Common.Attributes.ObfuscatedName("DG.Tweening.ShortcutExtensions/<>c__DisplayClass64_0")]
 		public sealed class __c__DisplayClass64_0 : Il2CppSystem.Object
 		{
+			static __c__DisplayClass64_0()
+			{
+				Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__DisplayClass64_0>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppNestedType(ShortcutExtensions.NativeClassPtr, "<>c__DisplayClass64_0");
+				Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__DisplayClass64_0>.NativeClassPtr);
+				NativeFieldInfoPtr_target = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__DisplayClass64_0>.NativeClassPtr, "target");
+				NativeMethodInfoPtr__ctor_Public_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__DisplayClass64_0>.NativeClassPtr, false, ".ctor", "System.Void");
+				NativeMethodInfoPtr__DOLocalPath_b__0_Internal_Vector3_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__DisplayClass64_0>.NativeClassPtr, false, "<DOLocalPath>b__0", "UnityEngine.Vector3");
+				NativeMethodInfoPtr__DOLocalPath_b__1_Internal_Void_Vector3_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__DisplayClass64_0>.NativeClassPtr, false, "<DOLocalPath>b__1", "System.Void", "UnityEngine.Vector3");
+			}
+
 			private static readonly nint NativeFieldInfoPtr_target;
 
 			private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_0;
@@ -376,6 +418,16 @@ namespace DG.Tweening
 		[Il2CppInterop.Common.Attributes.ObfuscatedName("DG.Tweening.ShortcutExtensions/<>c__DisplayClass65_0")]
 		public sealed partial class __c__DisplayClass65_0 : Il2CppSystem.Object
 		{
+			static __c__DisplayClass65_0()
+			{
+				Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__DisplayClass65_0>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppNestedType(ShortcutExtensions.NativeClassPtr, "<>c__DisplayClass65_0");
+				Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__DisplayClass65_0>.NativeClassPtr);
+				NativeFieldInfoPtr_target = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__DisplayClass65_0>.NativeClassPtr, "target");
+				NativeMethodInfoPtr__ctor_Public_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__DisplayClass65_0>.NativeClassPtr, false, ".ctor", "System.Void");
+				NativeMethodInfoPtr__DOPath_b__0_Internal_Vector3_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__DisplayClass65_0>.NativeClassPtr, false, "<DOPath>b__0", "UnityEngine.Vector3");
+				NativeMethodInfoPtr__DOPath_b__1_Internal_Void_Vector3_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__DisplayClass65_0>.NativeClassPtr, false, "<DOPath>b__1", "System.Void", "UnityEngine.Vector3");
+			}
+
 			private static readonly nint NativeFieldInfoPtr_target;
 
 			private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_0;

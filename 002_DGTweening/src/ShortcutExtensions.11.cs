@@ -13,6 +13,16 @@ namespace DG.Tweening
 		[Il2CppInterop.Common.Attributes.ObfuscatedName("DG.Tweening.ShortcutExtensions/<>c__DisplayClass7_0")]
 		public sealed class __c__DisplayClass7_0 : Il2CppSystem.Object
 		{
+			static __c__DisplayClass7_0()
+			{
+				Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__DisplayClass7_0>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppNestedType(ShortcutExtensions.NativeClassPtr, "<>c__DisplayClass7_0");
+				Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__DisplayClass7_0>.NativeClassPtr);
+				NativeFieldInfoPtr_target = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__DisplayClass7_0>.NativeClassPtr, "target");
+				NativeMethodInfoPtr__ctor_Public_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__DisplayClass7_0>.NativeClassPtr, false, ".ctor", "System.Void");
+				NativeMethodInfoPtr__DORect_b__0_Internal_Rect_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__DisplayClass7_0>.NativeClassPtr, false, "<DORect>b__0", "UnityEngine.Rect");
+				NativeMethodInfoPtr__DORect_b__1_Internal_Void_Rect_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__DisplayClass7_0>.NativeClassPtr, false, "<DORect>b__1", "System.Void", "UnityEngine.Rect");
+			}
+
 			#pragma warning disable CS0169
 			private static readonly System.IntPtr NativeFieldInfoPtr_target;
 			#pragma warning restore CS0169
@@ -78,6 +88,16 @@ namespace DG.Tweening
 		[Il2CppInterop.Common.Attributes.ObfuscatedName("DG.Tweening.ShortcutExtensions/<>c__DisplayClass8_0")]
 		public sealed class __c__DisplayClass8_0 : Il2CppSystem.Object
 		{
+			static __c__DisplayClass8_0()
+			{
+				Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__DisplayClass8_0>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppNestedType(ShortcutExtensions.NativeClassPtr, "<>c__DisplayClass8_0");
+				Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__DisplayClass8_0>.NativeClassPtr);
+				NativeFieldInfoPtr_target = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__DisplayClass8_0>.NativeClassPtr, "target");
+				NativeMethodInfoPtr__ctor_Public_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__DisplayClass8_0>.NativeClassPtr, false, ".ctor", "System.Void");
+				NativeMethodInfoPtr__DOShakePosition_b__0_Internal_Vector3_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__DisplayClass8_0>.NativeClassPtr, false, "<DOShakePosition>b__0", "UnityEngine.Vector3");
+				NativeMethodInfoPtr__DOShakePosition_b__1_Internal_Void_Vector3_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__DisplayClass8_0>.NativeClassPtr, false, "<DOShakePosition>b__1", "System.Void", "UnityEngine.Vector3");
+			}
+
 			#pragma warning disable CS0169
 			private static readonly System.IntPtr NativeFieldInfoPtr_target;
 			#pragma warning restore CS0169
@@ -143,6 +163,16 @@ namespace DG.Tweening
 		[Il2CppInterop.Common.Attributes.ObfuscatedName("DG.Tweening.ShortcutExtensions/<>c__DisplayClass9_0")]
 		public sealed class __c__DisplayClass9_0 : Il2CppSystem.Object
 		{
+			static __c__DisplayClass9_0()
+			{
+				Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__DisplayClass9_0>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppNestedType(ShortcutExtensions.NativeClassPtr, "<>c__DisplayClass9_0");
+				Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__DisplayClass9_0>.NativeClassPtr);
+				NativeFieldInfoPtr_target = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__DisplayClass9_0>.NativeClassPtr, "target");
+				NativeMethodInfoPtr__ctor_Public_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__DisplayClass9_0>.NativeClassPtr, false, ".ctor", "System.Void");
+				NativeMethodInfoPtr__DOShakePosition_b__0_Internal_Vector3_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__DisplayClass9_0>.NativeClassPtr, false, "<DOShakePosition>b__0", "UnityEngine.Vector3");
+				NativeMethodInfoPtr__DOShakePosition_b__1_Internal_Void_Vector3_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__DisplayClass9_0>.NativeClassPtr, false, "<DOShakePosition>b__1", "System.Void", "UnityEngine.Vector3");
+			}
+
 			#pragma warning disable CS0169
 			private static readonly System.IntPtr NativeFieldInfoPtr_target;
 			#pragma warning restore CS0169
@@ -211,6 +241,15 @@ namespace DG.Tweening
 		[Il2CppInterop.Common.Attributes.ObfuscatedName("DG.Tweening.ShortcutExtensions/<>c__DisplayClass75_0")]
 		public sealed class __c__DisplayClass75_0 : Il2CppSystem.Object
 		{
+			static __c__DisplayClass75_0()
+			{
+				Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__DisplayClass75_0>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppNestedType(ShortcutExtensions.NativeClassPtr, "<>c__DisplayClass75_0");
+				Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__DisplayClass75_0>.NativeClassPtr);
+				NativeFieldInfoPtr_to = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__DisplayClass75_0>.NativeClassPtr, "to");
+				NativeFieldInfoPtr_target = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__DisplayClass75_0>.NativeClassPtr, "target");
+				NativeMethodInfoPtr__ctor_Public_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__DisplayClass75_0>.NativeClassPtr, false, ".ctor", "System.Void");
+			}
+
 			#pragma warning disable CS0169
 			private static readonly System.IntPtr NativeFieldInfoPtr_to;
 			private static readonly System.IntPtr NativeFieldInfoPtr_target;
@@ -273,6 +312,17 @@ namespace DG.Tweening
 		[Il2CppInterop.Common.Attributes.ObfuscatedName("DG.Tweening.ShortcutExtensions/<>c__DisplayClass76_0")]
 		public sealed class __c__DisplayClass76_0 : Il2CppSystem.Object
 		{
+			static __c__DisplayClass76_0()
+			{
+				Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__DisplayClass76_0>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppNestedType(ShortcutExtensions.NativeClassPtr, "<>c__DisplayClass76_0");
+				Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__DisplayClass76_0>.NativeClassPtr);
+				NativeFieldInfoPtr_to = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__DisplayClass76_0>.NativeClassPtr, "to");
+				NativeFieldInfoPtr_target = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__DisplayClass76_0>.NativeClassPtr, "target");
+				NativeMethodInfoPtr__ctor_Public_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__DisplayClass76_0>.NativeClassPtr, false, ".ctor", "System.Void");
+				NativeMethodInfoPtr__DOBlendablePunchRotation_b__0_Internal_Vector3_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__DisplayClass76_0>.NativeClassPtr, false, "<DOBlendablePunchRotation>b__0", "UnityEngine.Vector3");
+				NativeMethodInfoPtr__DOBlendablePunchRotation_b__1_Internal_Void_Vector3_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__DisplayClass76_0>.NativeClassPtr, false, "<DOBlendablePunchRotation>b__1", "System.Void", "UnityEngine.Vector3");
+			}
+
 			#pragma warning disable CS0169
 			private static readonly System.IntPtr NativeFieldInfoPtr_to;
 			private static readonly System.IntPtr NativeFieldInfoPtr_target;
@@ -351,6 +401,17 @@ namespace DG.Tweening
 		[Il2CppInterop.Common.Attributes.ObfuscatedName("DG.Tweening.ShortcutExtensions/<>c__DisplayClass77_0")]
 		public sealed class __c__DisplayClass77_0 : Il2CppSystem.Object
 		{
+			static __c__DisplayClass77_0()
+			{
+				Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__DisplayClass77_0>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppNestedType(ShortcutExtensions.NativeClassPtr, "<>c__DisplayClass77_0");
+				Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__DisplayClass77_0>.NativeClassPtr);
+				NativeFieldInfoPtr_to = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__DisplayClass77_0>.NativeClassPtr, "to");
+				NativeFieldInfoPtr_target = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__DisplayClass77_0>.NativeClassPtr, "target");
+				NativeMethodInfoPtr__ctor_Public_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__DisplayClass77_0>.NativeClassPtr, false, ".ctor", "System.Void");
+				NativeMethodInfoPtr__DOBlendableScaleBy_b__0_Internal_Vector3_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__DisplayClass77_0>.NativeClassPtr, false, "<DOBlendableScaleBy>b__0", "UnityEngine.Vector3");
+				NativeMethodInfoPtr__DOBlendableScaleBy_b__1_Internal_Void_Vector3_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__DisplayClass77_0>.NativeClassPtr, false, "<DOBlendableScaleBy>b__1", "System.Void", "UnityEngine.Vector3");
+			}
+
 			#pragma warning disable CS0169
 			private static readonly System.IntPtr NativeFieldInfoPtr_to;
 			private static readonly System.IntPtr NativeFieldInfoPtr_target;

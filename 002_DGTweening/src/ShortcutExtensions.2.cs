@@ -16,6 +16,16 @@ public static partial class ShortcutExtensions
 	[ObfuscatedName("DG.Tweening.ShortcutExtensions/<>c__DisplayClass1_0")]
 	public sealed class __c__DisplayClass1_0 : Il2CppSystem.Object
 	{
+		static __c__DisplayClass1_0()
+		{
+			Il2CppClassPointerStore<__c__DisplayClass1_0>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(ShortcutExtensions.NativeClassPtr, "<>c__DisplayClass1_0");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<__c__DisplayClass1_0>.NativeClassPtr);
+			NativeFieldInfoPtr_target = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__DisplayClass1_0>.NativeClassPtr, "target");
+			NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass1_0>.NativeClassPtr, false, ".ctor", "System.Void");
+			NativeMethodInfoPtr__DOColor_b__0_Internal_Color_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass1_0>.NativeClassPtr, false, "<DOColor>b__0", "UnityEngine.Color");
+			NativeMethodInfoPtr__DOColor_b__1_Internal_Void_Color_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass1_0>.NativeClassPtr, false, "<DOColor>b__1", "System.Void", "UnityEngine.Color");
+		}
+
 		private static readonly IntPtr NativeFieldInfoPtr_target;
 
 		private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
@@ -122,6 +132,16 @@ public static partial class ShortcutExtensions
 	[ObfuscatedName("DG.Tweening.ShortcutExtensions/<>c__DisplayClass16_0")]
 	public sealed class __c__DisplayClass16_0 : Il2CppSystem.Object
 	{
+		static __c__DisplayClass16_0()
+		{
+			Il2CppClassPointerStore<__c__DisplayClass16_0>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(ShortcutExtensions.NativeClassPtr, "<>c__DisplayClass16_0");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<__c__DisplayClass16_0>.NativeClassPtr);
+			NativeFieldInfoPtr_target = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__DisplayClass16_0>.NativeClassPtr, "target");
+			NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass16_0>.NativeClassPtr, false, ".ctor", "System.Void");
+			NativeMethodInfoPtr__DOColor_b__0_Internal_Color_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass16_0>.NativeClassPtr, false, "<DOColor>b__0", "UnityEngine.Color");
+			NativeMethodInfoPtr__DOColor_b__1_Internal_Void_Color_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass16_0>.NativeClassPtr, false, "<DOColor>b__1", "System.Void", "UnityEngine.Color");
+		}
+
 		private static readonly IntPtr NativeFieldInfoPtr_target;
 
 		private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
@@ -185,6 +205,17 @@ public static partial class ShortcutExtensions
 	[ObfuscatedName("DG.Tweening.ShortcutExtensions/<>c__DisplayClass17_0")]
 	public sealed class __c__DisplayClass17_0 : Il2CppSystem.Object
 	{
+		static __c__DisplayClass17_0()
+		{
+			Il2CppClassPointerStore<__c__DisplayClass17_0>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(ShortcutExtensions.NativeClassPtr, "<>c__DisplayClass17_0");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<__c__DisplayClass17_0>.NativeClassPtr);
+			NativeFieldInfoPtr_target = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__DisplayClass17_0>.NativeClassPtr, "target");
+			NativeFieldInfoPtr_property = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__DisplayClass17_0>.NativeClassPtr, "property");
+			NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass17_0>.NativeClassPtr, false, ".ctor", "System.Void");
+			NativeMethodInfoPtr__DOColor_b__0_Internal_Color_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass17_0>.NativeClassPtr, false, "<DOColor>b__0", "UnityEngine.Color");
+			NativeMethodInfoPtr__DOColor_b__1_Internal_Void_Color_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass17_0>.NativeClassPtr, false, "<DOColor>b__1", "System.Void", "UnityEngine.Color");
+		}
+
 		private static readonly IntPtr NativeFieldInfoPtr_target;
 
 		private static readonly IntPtr NativeFieldInfoPtr_property;
@@ -266,6 +297,17 @@ public static partial class ShortcutExtensions
 	[ObfuscatedName("DG.Tweening.ShortcutExtensions/<>c__DisplayClass18_0")]
 	public sealed class __c__DisplayClass18_0 : Il2CppSystem.Object
 	{
+		static __c__DisplayClass18_0()
+		{
+			Il2CppClassPointerStore<__c__DisplayClass18_0>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(ShortcutExtensions.NativeClassPtr, "<>c__DisplayClass18_0");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<__c__DisplayClass18_0>.NativeClassPtr);
+			NativeFieldInfoPtr_target = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__DisplayClass18_0>.NativeClassPtr, "target");
+			NativeFieldInfoPtr_propertyID = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__DisplayClass18_0>.NativeClassPtr, "propertyID");
+			NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass18_0>.NativeClassPtr, false, ".ctor", "System.Void");
+			NativeMethodInfoPtr__DOColor_b__0_Internal_Color_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass18_0>.NativeClassPtr, false, "<DOColor>b__0", "UnityEngine.Color");
+			NativeMethodInfoPtr__DOColor_b__1_Internal_Void_Color_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass18_0>.NativeClassPtr, false, "<DOColor>b__1", "System.Void", "UnityEngine.Color");
+		}
+
 		private static readonly IntPtr NativeFieldInfoPtr_target;
 
 		private static readonly IntPtr NativeFieldInfoPtr_propertyID;
@@ -347,6 +389,16 @@ public static partial class ShortcutExtensions
 	[ObfuscatedName("DG.Tweening.ShortcutExtensions/<>c__DisplayClass19_0")]
 	public sealed class __c__DisplayClass19_0 : Il2CppSystem.Object
 	{
+		static __c__DisplayClass19_0()
+		{
+			Il2CppClassPointerStore<__c__DisplayClass19_0>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(ShortcutExtensions.NativeClassPtr, "<>c__DisplayClass19_0");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<__c__DisplayClass19_0>.NativeClassPtr);
+			NativeFieldInfoPtr_target = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__DisplayClass19_0>.NativeClassPtr, "target");
+			NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass19_0>.NativeClassPtr, false, ".ctor", "System.Void");
+			NativeMethodInfoPtr__DOFade_b__0_Internal_Color_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass19_0>.NativeClassPtr, false, "<DOFade>b__0", "UnityEngine.Color");
+			NativeMethodInfoPtr__DOFade_b__1_Internal_Void_Color_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass19_0>.NativeClassPtr, false, "<DOFade>b__1", "System.Void", "UnityEngine.Color");
+		}
+
 		private static readonly IntPtr NativeFieldInfoPtr_target;
 
 		private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
@@ -410,6 +462,17 @@ public static partial class ShortcutExtensions
 	[ObfuscatedName("DG.Tweening.ShortcutExtensions/<>c__DisplayClass20_0")]
 	public sealed partial class __c__DisplayClass20_0 : Il2CppSystem.Object
 	{
+		static __c__DisplayClass20_0()
+		{
+			Il2CppClassPointerStore<__c__DisplayClass20_0>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(ShortcutExtensions.NativeClassPtr, "<>c__DisplayClass20_0");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<__c__DisplayClass20_0>.NativeClassPtr);
+			NativeFieldInfoPtr_target = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__DisplayClass20_0>.NativeClassPtr, "target");
+			NativeFieldInfoPtr_property = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__DisplayClass20_0>.NativeClassPtr, "property");
+			NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass20_0>.NativeClassPtr, false, ".ctor", "System.Void");
+			NativeMethodInfoPtr__DOFade_b__0_Internal_Color_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass20_0>.NativeClassPtr, false, "<DOFade>b__0", "UnityEngine.Color");
+			NativeMethodInfoPtr__DOFade_b__1_Internal_Void_Color_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass20_0>.NativeClassPtr, false, "<DOFade>b__1", "System.Void", "UnityEngine.Color");
+		}
+
 		private static readonly IntPtr NativeFieldInfoPtr_target;
 
 		private static readonly IntPtr NativeFieldInfoPtr_property;

@@ -16,6 +16,16 @@ namespace DG.Tweening
         [ObfuscatedName("DG.Tweening.ShortcutExtensions/<>c__DisplayClass59_0")]
         public sealed class __c__DisplayClass59_0 : Il2CppSystem.Object
         {
+            static __c__DisplayClass59_0()
+            {
+                Il2CppClassPointerStore<__c__DisplayClass59_0>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(ShortcutExtensions.NativeClassPtr, "<>c__DisplayClass59_0");
+                IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<__c__DisplayClass59_0>.NativeClassPtr);
+                NativeFieldInfoPtr_target = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__DisplayClass59_0>.NativeClassPtr, "target");
+                NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass59_0>.NativeClassPtr, false, ".ctor", "System.Void");
+                NativeMethodInfoPtr__DOShakeScale_b__0_Internal_Vector3_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass59_0>.NativeClassPtr, false, "<DOShakeScale>b__0", "UnityEngine.Vector3");
+                NativeMethodInfoPtr__DOShakeScale_b__1_Internal_Void_Vector3_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass59_0>.NativeClassPtr, false, "<DOShakeScale>b__1", "System.Void", "UnityEngine.Vector3");
+            }
+
             private static readonly IntPtr NativeFieldInfoPtr_target;
             private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
             private static readonly IntPtr NativeMethodInfoPtr__DOShakeScale_b__0_Internal_Vector3_0;

@@ -55,6 +55,17 @@ namespace DG.Tweening
 		[ObfuscatedName("DG.Tweening.ShortcutExtensions/<>c__DisplayClass21_0")]
 		public sealed class __c__DisplayClass21_0 : Il2CppSystem.Object
 		{
+			static __c__DisplayClass21_0()
+			{
+				Il2CppClassPointerStore<__c__DisplayClass21_0>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(ShortcutExtensions.NativeClassPtr, "<>c__DisplayClass21_0");
+				IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<__c__DisplayClass21_0>.NativeClassPtr);
+				NativeFieldInfoPtr_target = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__DisplayClass21_0>.NativeClassPtr, "target");
+				NativeFieldInfoPtr_propertyID = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__DisplayClass21_0>.NativeClassPtr, "propertyID");
+				NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass21_0>.NativeClassPtr, false, ".ctor", "System.Void");
+				NativeMethodInfoPtr__DOFade_b__0_Internal_Color_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass21_0>.NativeClassPtr, false, "<DOFade>b__0", "UnityEngine.Color");
+				NativeMethodInfoPtr__DOFade_b__1_Internal_Void_Color_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass21_0>.NativeClassPtr, false, "<DOFade>b__1", "System.Void", "UnityEngine.Color");
+			}
+
 			private static readonly IntPtr NativeFieldInfoPtr_target;
 
 			private static readonly IntPtr NativeFieldInfoPtr_propertyID;
@@ -132,6 +143,17 @@ namespace DG.Tweening
 		[ObfuscatedName("DG.Tweening.ShortcutExtensions/<>c__DisplayClass22_0")]
 		public sealed class __c__DisplayClass22_0 : Il2CppSystem.Object
 		{
+			static __c__DisplayClass22_0()
+			{
+				Il2CppClassPointerStore<__c__DisplayClass22_0>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(ShortcutExtensions.NativeClassPtr, "<>c__DisplayClass22_0");
+				IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<__c__DisplayClass22_0>.NativeClassPtr);
+				NativeFieldInfoPtr_target = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__DisplayClass22_0>.NativeClassPtr, "target");
+				NativeFieldInfoPtr_property = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__DisplayClass22_0>.NativeClassPtr, "property");
+				NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass22_0>.NativeClassPtr, false, ".ctor", "System.Void");
+				NativeMethodInfoPtr__DOFloat_b__0_Internal_Single_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass22_0>.NativeClassPtr, false, "<DOFloat>b__0", "System.Single");
+				NativeMethodInfoPtr__DOFloat_b__1_Internal_Void_Single_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass22_0>.NativeClassPtr, false, "<DOFloat>b__1", "System.Void", "System.Single");
+			}
+
 			private static readonly IntPtr NativeFieldInfoPtr_target;
 
 			private static readonly IntPtr NativeFieldInfoPtr_property;
@@ -210,6 +232,17 @@ namespace DG.Tweening
 		[ObfuscatedName("DG.Tweening.ShortcutExtensions/<>c__DisplayClass23_0")]
 		public sealed class __c__DisplayClass23_0 : Il2CppSystem.Object
 		{
+			static __c__DisplayClass23_0()
+			{
+				Il2CppClassPointerStore<__c__DisplayClass23_0>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(ShortcutExtensions.NativeClassPtr, "<>c__DisplayClass23_0");
+				IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<__c__DisplayClass23_0>.NativeClassPtr);
+				NativeFieldInfoPtr_target = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__DisplayClass23_0>.NativeClassPtr, "target");
+				NativeFieldInfoPtr_propertyID = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__DisplayClass23_0>.NativeClassPtr, "propertyID");
+				NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass23_0>.NativeClassPtr, false, ".ctor", "System.Void");
+				NativeMethodInfoPtr__DOFloat_b__0_Internal_Single_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass23_0>.NativeClassPtr, false, "<DOFloat>b__0", "System.Single");
+				NativeMethodInfoPtr__DOFloat_b__1_Internal_Void_Single_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass23_0>.NativeClassPtr, false, "<DOFloat>b__1", "System.Void", "System.Single");
+			}
+
 			private static readonly IntPtr NativeFieldInfoPtr_target;
 
 			private static readonly IntPtr NativeFieldInfoPtr_propertyID;
@@ -287,6 +320,16 @@ namespace DG.Tweening
 		[ObfuscatedName("DG.Tweening.ShortcutExtensions/<>c__DisplayClass24_0")]
 		public sealed class __c__DisplayClass24_0 : Il2CppSystem.Object
 		{
+			static __c__DisplayClass24_0()
+			{
+				Il2CppClassPointerStore<__c__DisplayClass24_0>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(ShortcutExtensions.NativeClassPtr, "<>c__DisplayClass24_0");
+				IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<__c__DisplayClass24_0>.NativeClassPtr);
+				NativeFieldInfoPtr_target = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__DisplayClass24_0>.NativeClassPtr, "target");
+				NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass24_0>.NativeClassPtr, false, ".ctor", "System.Void");
+				NativeMethodInfoPtr__DOOffset_b__0_Internal_Vector2_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass24_0>.NativeClassPtr, false, "<DOOffset>b__0", "UnityEngine.Vector2");
+				NativeMethodInfoPtr__DOOffset_b__1_Internal_Void_Vector2_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass24_0>.NativeClassPtr, false, "<DOOffset>b__1", "System.Void", "UnityEngine.Vector2");
+			}
+
 			private static readonly IntPtr NativeFieldInfoPtr_target;
 
 			private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
@@ -349,6 +392,17 @@ namespace DG.Tweening
 		[ObfuscatedName("DG.Tweening.ShortcutExtensions/<>c__DisplayClass25_0")]
 		public sealed class __c__DisplayClass25_0 : Il2CppSystem.Object
 		{
+			static __c__DisplayClass25_0()
+			{
+				Il2CppClassPointerStore<__c__DisplayClass25_0>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(ShortcutExtensions.NativeClassPtr, "<>c__DisplayClass25_0");
+				IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<__c__DisplayClass25_0>.NativeClassPtr);
+				NativeFieldInfoPtr_target = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__DisplayClass25_0>.NativeClassPtr, "target");
+				NativeFieldInfoPtr_property = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__DisplayClass25_0>.NativeClassPtr, "property");
+				NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass25_0>.NativeClassPtr, false, ".ctor", "System.Void");
+				NativeMethodInfoPtr__DOOffset_b__0_Internal_Vector2_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass25_0>.NativeClassPtr, false, "<DOOffset>b__0", "UnityEngine.Vector2");
+				NativeMethodInfoPtr__DOOffset_b__1_Internal_Void_Vector2_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass25_0>.NativeClassPtr, false, "<DOOffset>b__1", "System.Void", "UnityEngine.Vector2");
+			}
+
 			private static readonly IntPtr NativeFieldInfoPtr_target;
 
 			private static readonly IntPtr NativeFieldInfoPtr_property;
@@ -427,6 +481,16 @@ namespace DG.Tweening
 		[ObfuscatedName("DG.Tweening.ShortcutExtensions/<>c__DisplayClass26_0")]
 		public sealed partial class __c__DisplayClass26_0 : Il2CppSystem.Object
 		{
+			static __c__DisplayClass26_0()
+			{
+				Il2CppClassPointerStore<__c__DisplayClass26_0>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(ShortcutExtensions.NativeClassPtr, "<>c__DisplayClass26_0");
+				IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<__c__DisplayClass26_0>.NativeClassPtr);
+				NativeFieldInfoPtr_target = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__DisplayClass26_0>.NativeClassPtr, "target");
+				NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass26_0>.NativeClassPtr, false, ".ctor", "System.Void");
+				NativeMethodInfoPtr__DOTiling_b__0_Internal_Vector2_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass26_0>.NativeClassPtr, false, "<DOTiling>b__0", "UnityEngine.Vector2");
+				NativeMethodInfoPtr__DOTiling_b__1_Internal_Void_Vector2_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass26_0>.NativeClassPtr, false, "<DOTiling>b__1", "System.Void", "UnityEngine.Vector2");
+			}
+
 			private static readonly IntPtr NativeFieldInfoPtr_target;
 
 			private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;

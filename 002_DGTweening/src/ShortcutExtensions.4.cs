@@ -48,6 +48,17 @@ public static partial class ShortcutExtensions
 	[ObfuscatedName("DG.Tweening.ShortcutExtensions/<>c__DisplayClass27_0")]
 	public sealed class __c__DisplayClass27_0 : Il2CppSystem.Object
 	{
+		static __c__DisplayClass27_0()
+		{
+			Il2CppClassPointerStore<__c__DisplayClass27_0>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(ShortcutExtensions.NativeClassPtr, "<>c__DisplayClass27_0");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<__c__DisplayClass27_0>.NativeClassPtr);
+			NativeFieldInfoPtr_target = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__DisplayClass27_0>.NativeClassPtr, "target");
+			NativeFieldInfoPtr_property = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__DisplayClass27_0>.NativeClassPtr, "property");
+			NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass27_0>.NativeClassPtr, false, ".ctor", "System.Void");
+			NativeMethodInfoPtr__DOTiling_b__0_Internal_Vector2_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass27_0>.NativeClassPtr, false, "<DOTiling>b__0", "UnityEngine.Vector2");
+			NativeMethodInfoPtr__DOTiling_b__1_Internal_Void_Vector2_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass27_0>.NativeClassPtr, false, "<DOTiling>b__1", "System.Void", "UnityEngine.Vector2");
+		}
+
 		private static readonly IntPtr NativeFieldInfoPtr_target;
 
 		private static readonly IntPtr NativeFieldInfoPtr_property;
@@ -117,6 +128,17 @@ public static partial class ShortcutExtensions
 	[ObfuscatedName("DG.Tweening.ShortcutExtensions/<>c__DisplayClass28_0")]
 	public sealed class __c__DisplayClass28_0 : Il2CppSystem.Object
 	{
+		static __c__DisplayClass28_0()
+		{
+			Il2CppClassPointerStore<__c__DisplayClass28_0>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(ShortcutExtensions.NativeClassPtr, "<>c__DisplayClass28_0");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<__c__DisplayClass28_0>.NativeClassPtr);
+			NativeFieldInfoPtr_target = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__DisplayClass28_0>.NativeClassPtr, "target");
+			NativeFieldInfoPtr_property = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__DisplayClass28_0>.NativeClassPtr, "property");
+			NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass28_0>.NativeClassPtr, false, ".ctor", "System.Void");
+			NativeMethodInfoPtr__DOVector_b__0_Internal_Vector4_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass28_0>.NativeClassPtr, false, "<DOVector>b__0", "UnityEngine.Vector4");
+			NativeMethodInfoPtr__DOVector_b__1_Internal_Void_Vector4_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass28_0>.NativeClassPtr, false, "<DOVector>b__1", "System.Void", "UnityEngine.Vector4");
+		}
+
 		private static readonly IntPtr NativeFieldInfoPtr_target;
 
 		private static readonly IntPtr NativeFieldInfoPtr_property;
@@ -186,6 +208,17 @@ public static partial class ShortcutExtensions
 	[ObfuscatedName("DG.Tweening.ShortcutExtensions/<>c__DisplayClass29_0")]
 	public sealed class __c__DisplayClass29_0 : Il2CppSystem.Object
 	{
+		static __c__DisplayClass29_0()
+		{
+			Il2CppClassPointerStore<__c__DisplayClass29_0>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(ShortcutExtensions.NativeClassPtr, "<>c__DisplayClass29_0");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<__c__DisplayClass29_0>.NativeClassPtr);
+			NativeFieldInfoPtr_target = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__DisplayClass29_0>.NativeClassPtr, "target");
+			NativeFieldInfoPtr_propertyID = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__DisplayClass29_0>.NativeClassPtr, "propertyID");
+			NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass29_0>.NativeClassPtr, false, ".ctor", "System.Void");
+			NativeMethodInfoPtr__DOVector_b__0_Internal_Vector4_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass29_0>.NativeClassPtr, false, "<DOVector>b__0", "UnityEngine.Vector4");
+			NativeMethodInfoPtr__DOVector_b__1_Internal_Void_Vector4_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass29_0>.NativeClassPtr, false, "<DOVector>b__1", "System.Void", "UnityEngine.Vector4");
+		}
+
 		private static readonly IntPtr NativeFieldInfoPtr_target;
 
 		private static readonly IntPtr NativeFieldInfoPtr_propertyID;
@@ -254,6 +287,16 @@ public static partial class ShortcutExtensions
 	[ObfuscatedName("DG.Tweening.ShortcutExtensions/<>c__DisplayClass2_0")]
 	public sealed class __c__DisplayClass2_0 : Il2CppSystem.Object
 	{
+		static __c__DisplayClass2_0()
+		{
+			Il2CppClassPointerStore<__c__DisplayClass2_0>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(ShortcutExtensions.NativeClassPtr, "<>c__DisplayClass2_0");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<__c__DisplayClass2_0>.NativeClassPtr);
+			NativeFieldInfoPtr_target = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__DisplayClass2_0>.NativeClassPtr, "target");
+			NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass2_0>.NativeClassPtr, false, ".ctor", "System.Void");
+			NativeMethodInfoPtr__DOFarClipPlane_b__0_Internal_Single_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass2_0>.NativeClassPtr, false, "<DOFarClipPlane>b__0", "System.Single");
+			NativeMethodInfoPtr__DOFarClipPlane_b__1_Internal_Void_Single_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass2_0>.NativeClassPtr, false, "<DOFarClipPlane>b__1", "System.Void", "System.Single");
+		}
+
 		private static readonly IntPtr NativeFieldInfoPtr_target;
 
 		private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
@@ -307,6 +350,16 @@ public static partial class ShortcutExtensions
 	[ObfuscatedName("DG.Tweening.ShortcutExtensions/<>c__DisplayClass30_0")]
 	public sealed class __c__DisplayClass30_0 : Il2CppSystem.Object
 	{
+		static __c__DisplayClass30_0()
+		{
+			Il2CppClassPointerStore<__c__DisplayClass30_0>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(ShortcutExtensions.NativeClassPtr, "<>c__DisplayClass30_0");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<__c__DisplayClass30_0>.NativeClassPtr);
+			NativeFieldInfoPtr_target = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__DisplayClass30_0>.NativeClassPtr, "target");
+			NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass30_0>.NativeClassPtr, false, ".ctor", "System.Void");
+			NativeMethodInfoPtr__DOResize_b__0_Internal_Vector2_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass30_0>.NativeClassPtr, false, "<DOResize>b__0", "UnityEngine.Vector2");
+			NativeMethodInfoPtr__DOResize_b__1_Internal_Void_Vector2_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass30_0>.NativeClassPtr, false, "<DOResize>b__1", "System.Void", "UnityEngine.Vector2");
+		}
+
 		private static readonly IntPtr NativeFieldInfoPtr_target;
 
 		private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
@@ -360,6 +413,16 @@ public static partial class ShortcutExtensions
 	[ObfuscatedName("DG.Tweening.ShortcutExtensions/<>c__DisplayClass31_0")]
 	public sealed partial class __c__DisplayClass31_0 : Il2CppSystem.Object
 	{
+		static __c__DisplayClass31_0()
+		{
+			Il2CppClassPointerStore<__c__DisplayClass31_0>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(ShortcutExtensions.NativeClassPtr, "<>c__DisplayClass31_0");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<__c__DisplayClass31_0>.NativeClassPtr);
+			NativeFieldInfoPtr_target = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__DisplayClass31_0>.NativeClassPtr, "target");
+			NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass31_0>.NativeClassPtr, false, ".ctor", "System.Void");
+			NativeMethodInfoPtr__DOTime_b__0_Internal_Single_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass31_0>.NativeClassPtr, false, "<DOTime>b__0", "System.Single");
+			NativeMethodInfoPtr__DOTime_b__1_Internal_Void_Single_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass31_0>.NativeClassPtr, false, "<DOTime>b__1", "System.Void", "System.Single");
+		}
+
 		private static readonly IntPtr NativeFieldInfoPtr_target;
 
 		private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;

@@ -16,6 +16,28 @@ namespace DG.Tweening
 		[ObfuscatedName("DG.Tweening.ShortcutExtensions/<>c__DisplayClass61_0")]
 		public sealed partial class __c__DisplayClass61_0 : Il2CppSystem.Object
 		{
+			static __c__DisplayClass61_0()
+			{
+				Il2CppClassPointerStore<__c__DisplayClass61_0>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(ShortcutExtensions.NativeClassPtr, "<>c__DisplayClass61_0");
+				IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<__c__DisplayClass61_0>.NativeClassPtr);
+				NativeFieldInfoPtr_target = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__DisplayClass61_0>.NativeClassPtr, "target");
+				NativeFieldInfoPtr_startPosY = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__DisplayClass61_0>.NativeClassPtr, "startPosY");
+				NativeFieldInfoPtr_offsetYSet = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__DisplayClass61_0>.NativeClassPtr, "offsetYSet");
+				NativeFieldInfoPtr_offsetY = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__DisplayClass61_0>.NativeClassPtr, "offsetY");
+				NativeFieldInfoPtr_s = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__DisplayClass61_0>.NativeClassPtr, "s");
+				NativeFieldInfoPtr_endValue = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__DisplayClass61_0>.NativeClassPtr, "endValue");
+				NativeFieldInfoPtr_yTween = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__DisplayClass61_0>.NativeClassPtr, "yTween");
+				NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass61_0>.NativeClassPtr, false, ".ctor", "System.Void");
+				NativeMethodInfoPtr__DOJump_b__0_Internal_Vector3_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass61_0>.NativeClassPtr, false, "<DOJump>b__0", "UnityEngine.Vector3");
+				NativeMethodInfoPtr__DOJump_b__1_Internal_Void_Vector3_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass61_0>.NativeClassPtr, false, "<DOJump>b__1", "System.Void", "UnityEngine.Vector3");
+				NativeMethodInfoPtr__DOJump_b__2_Internal_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass61_0>.NativeClassPtr, false, "<DOJump>b__2", "System.Void");
+				NativeMethodInfoPtr__DOJump_b__3_Internal_Vector3_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass61_0>.NativeClassPtr, false, "<DOJump>b__3", "UnityEngine.Vector3");
+				NativeMethodInfoPtr__DOJump_b__4_Internal_Void_Vector3_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass61_0>.NativeClassPtr, false, "<DOJump>b__4", "System.Void", "UnityEngine.Vector3");
+				NativeMethodInfoPtr__DOJump_b__5_Internal_Vector3_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass61_0>.NativeClassPtr, false, "<DOJump>b__5", "UnityEngine.Vector3");
+				NativeMethodInfoPtr__DOJump_b__6_Internal_Void_Vector3_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass61_0>.NativeClassPtr, false, "<DOJump>b__6", "System.Void", "UnityEngine.Vector3");
+				NativeMethodInfoPtr__DOJump_b__7_Internal_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass61_0>.NativeClassPtr, false, "<DOJump>b__7", "System.Void");
+			}
+
 			private static readonly IntPtr NativeFieldInfoPtr_target;
 			private static readonly IntPtr NativeFieldInfoPtr_startPosY;
 			private static readonly IntPtr NativeFieldInfoPtr_offsetYSet;

@@ -47,6 +47,16 @@ public static partial class ShortcutExtensions
 	[Il2CppInterop.Common.Attributes.ObfuscatedName("DG.Tweening.ShortcutExtensions/<>c__DisplayClass32_0")]
 	public sealed class __c__DisplayClass32_0 : Il2CppSystem.Object
 	{
+		static __c__DisplayClass32_0()
+		{
+			Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__DisplayClass32_0>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppNestedType(ShortcutExtensions.NativeClassPtr, "<>c__DisplayClass32_0");
+			Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__DisplayClass32_0>.NativeClassPtr);
+			NativeFieldInfoPtr_target = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__DisplayClass32_0>.NativeClassPtr, "target");
+			NativeMethodInfoPtr__ctor_Public_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__DisplayClass32_0>.NativeClassPtr, false, ".ctor", "System.Void");
+			NativeMethodInfoPtr__DOMove_b__0_Internal_Vector3_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__DisplayClass32_0>.NativeClassPtr, false, "<DOMove>b__0", "UnityEngine.Vector3");
+			NativeMethodInfoPtr__DOMove_b__1_Internal_Void_Vector3_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__DisplayClass32_0>.NativeClassPtr, false, "<DOMove>b__1", "System.Void", "UnityEngine.Vector3");
+		}
+
 		private static readonly nint NativeFieldInfoPtr_target;
 
 		private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_0;
@@ -107,6 +117,16 @@ public static partial class ShortcutExtensions
 	[Il2CppInterop.Common.Attributes.ObfuscatedName("DG.Tweening.ShortcutExtensions/<>c__DisplayClass33_0")]
 	public sealed class __c__DisplayClass33_0 : Il2CppSystem.Object
 	{
+		static __c__DisplayClass33_0()
+		{
+			Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__DisplayClass33_0>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppNestedType(ShortcutExtensions.NativeClassPtr, "<>c__DisplayClass33_0");
+			Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__DisplayClass33_0>.NativeClassPtr);
+			NativeFieldInfoPtr_target = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__DisplayClass33_0>.NativeClassPtr, "target");
+			NativeMethodInfoPtr__ctor_Public_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__DisplayClass33_0>.NativeClassPtr, false, ".ctor", "System.Void");
+			NativeMethodInfoPtr__DOMoveX_b__0_Internal_Vector3_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__DisplayClass33_0>.NativeClassPtr, false, "<DOMoveX>b__0", "UnityEngine.Vector3");
+			NativeMethodInfoPtr__DOMoveX_b__1_Internal_Void_Vector3_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__DisplayClass33_0>.NativeClassPtr, false, "<DOMoveX>b__1", "System.Void", "UnityEngine.Vector3");
+		}
+
 		private static readonly nint NativeFieldInfoPtr_target;
 
 		private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_0;
@@ -167,6 +187,16 @@ public static partial class ShortcutExtensions
 	[Il2CppInterop.Common.Attributes.ObfuscatedName("DG.Tweening.ShortcutExtensions/<>c__DisplayClass34_0")]
 	public sealed class __c__DisplayClass34_0 : Il2CppSystem.Object
 	{
+		static __c__DisplayClass34_0()
+		{
+			Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__DisplayClass34_0>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppNestedType(ShortcutExtensions.NativeClassPtr, "<>c__DisplayClass34_0");
+			Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__DisplayClass34_0>.NativeClassPtr);
+			NativeFieldInfoPtr_target = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__DisplayClass34_0>.NativeClassPtr, "target");
+			NativeMethodInfoPtr__ctor_Public_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__DisplayClass34_0>.NativeClassPtr, false, ".ctor", "System.Void");
+			NativeMethodInfoPtr__DOMoveY_b__0_Internal_Vector3_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__DisplayClass34_0>.NativeClassPtr, false, "<DOMoveY>b__0", "UnityEngine.Vector3");
+			NativeMethodInfoPtr__DOMoveY_b__1_Internal_Void_Vector3_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__DisplayClass34_0>.NativeClassPtr, false, "<DOMoveY>b__1", "System.Void", "UnityEngine.Vector3");
+		}
+
 		private static readonly nint NativeFieldInfoPtr_target;
 
 		private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_0;
@@ -227,6 +257,16 @@ public static partial class ShortcutExtensions
 	[Il2CppInterop.Common.Attributes.ObfuscatedName("DG.Tweening.ShortcutExtensions/<>c__DisplayClass35_0")]
 	public sealed class __c__DisplayClass35_0 : Il2CppSystem.Object
 	{
+		static __c__DisplayClass35_0()
+		{
+			Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__DisplayClass35_0>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppNestedType(ShortcutExtensions.NativeClassPtr, "<>c__DisplayClass35_0");
+			Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__DisplayClass35_0>.NativeClassPtr);
+			NativeFieldInfoPtr_target = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__DisplayClass35_0>.NativeClassPtr, "target");
+			NativeMethodInfoPtr__ctor_Public_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__DisplayClass35_0>.NativeClassPtr, false, ".ctor", "System.Void");
+			NativeMethodInfoPtr__DOMoveZ_b__0_Internal_Vector3_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__DisplayClass35_0>.NativeClassPtr, false, "<DOMoveZ>b__0", "UnityEngine.Vector3");
+			NativeMethodInfoPtr__DOMoveZ_b__1_Internal_Void_Vector3_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__DisplayClass35_0>.NativeClassPtr, false, "<DOMoveZ>b__1", "System.Void", "UnityEngine.Vector3");
+		}
+
 		private static readonly nint NativeFieldInfoPtr_target;
 
 		private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_0;
@@ -287,6 +327,16 @@ public static partial class ShortcutExtensions
 	[Il2CppInterop.Common.Attributes.ObfuscatedName("DG.Tweening.ShortcutExtensions/<>c__DisplayClass36_0")]
 	public sealed class __c__DisplayClass36_0 : Il2CppSystem.Object
 	{
+		static __c__DisplayClass36_0()
+		{
+			Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__DisplayClass36_0>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppNestedType(ShortcutExtensions.NativeClassPtr, "<>c__DisplayClass36_0");
+			Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__DisplayClass36_0>.NativeClassPtr);
+			NativeFieldInfoPtr_target = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__DisplayClass36_0>.NativeClassPtr, "target");
+			NativeMethodInfoPtr__ctor_Public_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__DisplayClass36_0>.NativeClassPtr, false, ".ctor", "System.Void");
+			NativeMethodInfoPtr__DOLocalMove_b__0_Internal_Vector3_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__DisplayClass36_0>.NativeClassPtr, false, "<DOLocalMove>b__0", "UnityEngine.Vector3");
+			NativeMethodInfoPtr__DOLocalMove_b__1_Internal_Void_Vector3_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__DisplayClass36_0>.NativeClassPtr, false, "<DOLocalMove>b__1", "System.Void", "UnityEngine.Vector3");
+		}
+
 		private static readonly nint NativeFieldInfoPtr_target;
 
 		private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_0;
@@ -347,6 +397,16 @@ public static partial class ShortcutExtensions
 	[Il2CppInterop.Common.Attributes.ObfuscatedName("DG.Tweening.ShortcutExtensions/<>c__DisplayClass37_0")]
 	public sealed class __c__DisplayClass37_0 : Il2CppSystem.Object
 	{
+		static __c__DisplayClass37_0()
+		{
+			Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__DisplayClass37_0>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppNestedType(ShortcutExtensions.NativeClassPtr, "<>c__DisplayClass37_0");
+			Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__DisplayClass37_0>.NativeClassPtr);
+			NativeFieldInfoPtr_target = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__DisplayClass37_0>.NativeClassPtr, "target");
+			NativeMethodInfoPtr__ctor_Public_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__DisplayClass37_0>.NativeClassPtr, false, ".ctor", "System.Void");
+			NativeMethodInfoPtr__DOLocalMoveX_b__0_Internal_Vector3_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__DisplayClass37_0>.NativeClassPtr, false, "<DOLocalMoveX>b__0", "UnityEngine.Vector3");
+			NativeMethodInfoPtr__DOLocalMoveX_b__1_Internal_Void_Vector3_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__DisplayClass37_0>.NativeClassPtr, false, "<DOLocalMoveX>b__1", "System.Void", "UnityEngine.Vector3");
+		}
+
 		private static readonly nint NativeFieldInfoPtr_target;
 
 		private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_0;
@@ -407,6 +467,16 @@ public static partial class ShortcutExtensions
 	[Il2CppInterop.Common.Attributes.ObfuscatedName("DG.Tweening.ShortcutExtensions/<>c__DisplayClass38_0")]
 	public sealed partial class __c__DisplayClass38_0 : Il2CppSystem.Object
 	{
+		static __c__DisplayClass38_0()
+		{
+			Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__DisplayClass38_0>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppNestedType(ShortcutExtensions.NativeClassPtr, "<>c__DisplayClass38_0");
+			Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__DisplayClass38_0>.NativeClassPtr);
+			NativeFieldInfoPtr_target = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__DisplayClass38_0>.NativeClassPtr, "target");
+			NativeMethodInfoPtr__ctor_Public_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__DisplayClass38_0>.NativeClassPtr, false, ".ctor", "System.Void");
+			NativeMethodInfoPtr__DOLocalMoveY_b__0_Internal_Vector3_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__DisplayClass38_0>.NativeClassPtr, false, "<DOLocalMoveY>b__0", "UnityEngine.Vector3");
+			NativeMethodInfoPtr__DOLocalMoveY_b__1_Internal_Void_Vector3_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__DisplayClass38_0>.NativeClassPtr, false, "<DOLocalMoveY>b__1", "System.Void", "UnityEngine.Vector3");
+		}
+
 		private static readonly nint NativeFieldInfoPtr_target;
 
 		private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_0;

@@ -14,6 +14,16 @@ public static partial class ShortcutExtensions
 	[ObfuscatedName("DG.Tweening.ShortcutExtensions/<>c__DisplayClass3_0")]
 	public sealed class __c__DisplayClass3_0 : Il2CppSystem.Object
 	{
+		static __c__DisplayClass3_0()
+		{
+			Il2CppClassPointerStore<__c__DisplayClass3_0>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(ShortcutExtensions.NativeClassPtr, "<>c__DisplayClass3_0");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<__c__DisplayClass3_0>.NativeClassPtr);
+			NativeFieldInfoPtr_target = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__DisplayClass3_0>.NativeClassPtr, "target");
+			NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass3_0>.NativeClassPtr, false, ".ctor", "System.Void");
+			NativeMethodInfoPtr__DOFieldOfView_b__0_Internal_Single_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass3_0>.NativeClassPtr, false, "<DOFieldOfView>b__0", "System.Single");
+			NativeMethodInfoPtr__DOFieldOfView_b__1_Internal_Void_Single_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass3_0>.NativeClassPtr, false, "<DOFieldOfView>b__1", "System.Void", "System.Single");
+		}
+
 		private static readonly IntPtr NativeFieldInfoPtr_target;
 
 		private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
@@ -117,6 +127,16 @@ public static partial class ShortcutExtensions
 	[ObfuscatedName("DG.Tweening.ShortcutExtensions/<>c__DisplayClass39_0")]
 	public sealed class __c__DisplayClass39_0 : Il2CppSystem.Object
 	{
+		static __c__DisplayClass39_0()
+		{
+			Il2CppClassPointerStore<__c__DisplayClass39_0>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(ShortcutExtensions.NativeClassPtr, "<>c__DisplayClass39_0");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<__c__DisplayClass39_0>.NativeClassPtr);
+			NativeFieldInfoPtr_target = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__DisplayClass39_0>.NativeClassPtr, "target");
+			NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass39_0>.NativeClassPtr, false, ".ctor", "System.Void");
+			NativeMethodInfoPtr__DOLocalMoveZ_b__0_Internal_Vector3_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass39_0>.NativeClassPtr, false, "<DOLocalMoveZ>b__0", "UnityEngine.Vector3");
+			NativeMethodInfoPtr__DOLocalMoveZ_b__1_Internal_Void_Vector3_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass39_0>.NativeClassPtr, false, "<DOLocalMoveZ>b__1", "System.Void", "UnityEngine.Vector3");
+		}
+
 		private static readonly IntPtr NativeFieldInfoPtr_target;
 
 		private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
@@ -173,6 +193,16 @@ public static partial class ShortcutExtensions
 	[ObfuscatedName("DG.Tweening.ShortcutExtensions/<>c__DisplayClass40_0")]
 	public sealed class __c__DisplayClass40_0 : Il2CppSystem.Object
 	{
+		static __c__DisplayClass40_0()
+		{
+			Il2CppClassPointerStore<__c__DisplayClass40_0>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(ShortcutExtensions.NativeClassPtr, "<>c__DisplayClass40_0");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<__c__DisplayClass40_0>.NativeClassPtr);
+			NativeFieldInfoPtr_target = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__DisplayClass40_0>.NativeClassPtr, "target");
+			NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass40_0>.NativeClassPtr, false, ".ctor", "System.Void");
+			NativeMethodInfoPtr__DORotate_b__0_Internal_Quaternion_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass40_0>.NativeClassPtr, false, "<DORotate>b__0", "UnityEngine.Quaternion");
+			NativeMethodInfoPtr__DORotate_b__1_Internal_Void_Quaternion_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass40_0>.NativeClassPtr, false, "<DORotate>b__1", "System.Void", "UnityEngine.Quaternion");
+		}
+
 		private static readonly IntPtr NativeFieldInfoPtr_target;
 
 		private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
@@ -229,6 +259,16 @@ public static partial class ShortcutExtensions
 	[ObfuscatedName("DG.Tweening.ShortcutExtensions/<>c__DisplayClass41_0")]
 	public sealed class __c__DisplayClass41_0 : Il2CppSystem.Object
 	{
+		static __c__DisplayClass41_0()
+		{
+			Il2CppClassPointerStore<__c__DisplayClass41_0>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(ShortcutExtensions.NativeClassPtr, "<>c__DisplayClass41_0");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<__c__DisplayClass41_0>.NativeClassPtr);
+			NativeFieldInfoPtr_target = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__DisplayClass41_0>.NativeClassPtr, "target");
+			NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass41_0>.NativeClassPtr, false, ".ctor", "System.Void");
+			NativeMethodInfoPtr__DORotateQuaternion_b__0_Internal_Quaternion_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass41_0>.NativeClassPtr, false, "<DORotateQuaternion>b__0", "UnityEngine.Quaternion");
+			NativeMethodInfoPtr__DORotateQuaternion_b__1_Internal_Void_Quaternion_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass41_0>.NativeClassPtr, false, "<DORotateQuaternion>b__1", "System.Void", "UnityEngine.Quaternion");
+		}
+
 		private static readonly IntPtr NativeFieldInfoPtr_target;
 
 		private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
@@ -285,6 +325,16 @@ public static partial class ShortcutExtensions
 	[ObfuscatedName("DG.Tweening.ShortcutExtensions/<>c__DisplayClass42_0")]
 	public sealed class __c__DisplayClass42_0 : Il2CppSystem.Object
 	{
+		static __c__DisplayClass42_0()
+		{
+			Il2CppClassPointerStore<__c__DisplayClass42_0>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(ShortcutExtensions.NativeClassPtr, "<>c__DisplayClass42_0");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<__c__DisplayClass42_0>.NativeClassPtr);
+			NativeFieldInfoPtr_target = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__DisplayClass42_0>.NativeClassPtr, "target");
+			NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass42_0>.NativeClassPtr, false, ".ctor", "System.Void");
+			NativeMethodInfoPtr__DOLocalRotate_b__0_Internal_Quaternion_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass42_0>.NativeClassPtr, false, "<DOLocalRotate>b__0", "UnityEngine.Quaternion");
+			NativeMethodInfoPtr__DOLocalRotate_b__1_Internal_Void_Quaternion_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass42_0>.NativeClassPtr, false, "<DOLocalRotate>b__1", "System.Void", "UnityEngine.Quaternion");
+		}
+
 		private static readonly IntPtr NativeFieldInfoPtr_target;
 
 		private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
@@ -341,6 +391,16 @@ public static partial class ShortcutExtensions
 	[ObfuscatedName("DG.Tweening.ShortcutExtensions/<>c__DisplayClass43_0")]
 	public sealed partial class __c__DisplayClass43_0 : Il2CppSystem.Object
 	{
+		static __c__DisplayClass43_0()
+		{
+			Il2CppClassPointerStore<__c__DisplayClass43_0>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(ShortcutExtensions.NativeClassPtr, "<>c__DisplayClass43_0");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<__c__DisplayClass43_0>.NativeClassPtr);
+			NativeFieldInfoPtr_target = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__DisplayClass43_0>.NativeClassPtr, "target");
+			NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass43_0>.NativeClassPtr, false, ".ctor", "System.Void");
+			NativeMethodInfoPtr__DOLocalRotateQuaternion_b__0_Internal_Quaternion_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass43_0>.NativeClassPtr, false, "<DOLocalRotateQuaternion>b__0", "UnityEngine.Quaternion");
+			NativeMethodInfoPtr__DOLocalRotateQuaternion_b__1_Internal_Void_Quaternion_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass43_0>.NativeClassPtr, false, "<DOLocalRotateQuaternion>b__1", "System.Void", "UnityEngine.Quaternion");
+		}
+
 		private static readonly IntPtr NativeFieldInfoPtr_target;
 
 		private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;

@@ -16,6 +16,16 @@ namespace DG.Tweening
         [ObfuscatedName("DG.Tweening.ShortcutExtensions/<>c__DisplayClass4_0")]
         public sealed class __c__DisplayClass4_0 : Il2CppSystem.Object
         {
+            static __c__DisplayClass4_0()
+            {
+                Il2CppClassPointerStore<__c__DisplayClass4_0>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(ShortcutExtensions.NativeClassPtr, "<>c__DisplayClass4_0");
+                IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<__c__DisplayClass4_0>.NativeClassPtr);
+                NativeFieldInfoPtr_target = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__DisplayClass4_0>.NativeClassPtr, "target");
+                NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass4_0>.NativeClassPtr, false, ".ctor", "System.Void");
+                NativeMethodInfoPtr__DONearClipPlane_b__0_Internal_Single_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass4_0>.NativeClassPtr, false, "<DONearClipPlane>b__0", "System.Single");
+                NativeMethodInfoPtr__DONearClipPlane_b__1_Internal_Void_Single_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass4_0>.NativeClassPtr, false, "<DONearClipPlane>b__1", "System.Void", "System.Single");
+            }
+
             public unsafe Camera target
             {
                 get
@@ -83,6 +93,16 @@ namespace DG.Tweening
         [ObfuscatedName("DG.Tweening.ShortcutExtensions/<>c__DisplayClass44_0")]
         public sealed class __c__DisplayClass44_0 : Il2CppSystem.Object
         {
+            static __c__DisplayClass44_0()
+            {
+                Il2CppClassPointerStore<__c__DisplayClass44_0>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(ShortcutExtensions.NativeClassPtr, "<>c__DisplayClass44_0");
+                IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<__c__DisplayClass44_0>.NativeClassPtr);
+                NativeFieldInfoPtr_target = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__DisplayClass44_0>.NativeClassPtr, "target");
+                NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass44_0>.NativeClassPtr, false, ".ctor", "System.Void");
+                NativeMethodInfoPtr__DOScale_b__0_Internal_Vector3_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass44_0>.NativeClassPtr, false, "<DOScale>b__0", "UnityEngine.Vector3");
+                NativeMethodInfoPtr__DOScale_b__1_Internal_Void_Vector3_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass44_0>.NativeClassPtr, false, "<DOScale>b__1", "System.Void", "UnityEngine.Vector3");
+            }
+
             public unsafe Transform target
             {
                 get
@@ -132,6 +152,16 @@ namespace DG.Tweening
         [ObfuscatedName("DG.Tweening.ShortcutExtensions/<>c__DisplayClass45_0")]
         public sealed class __c__DisplayClass45_0 : Il2CppSystem.Object
         {
+            static __c__DisplayClass45_0()
+            {
+                Il2CppClassPointerStore<__c__DisplayClass45_0>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(ShortcutExtensions.NativeClassPtr, "<>c__DisplayClass45_0");
+                IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<__c__DisplayClass45_0>.NativeClassPtr);
+                NativeFieldInfoPtr_target = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__DisplayClass45_0>.NativeClassPtr, "target");
+                NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass45_0>.NativeClassPtr, false, ".ctor", "System.Void");
+                NativeMethodInfoPtr__DOScale_b__0_Internal_Vector3_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass45_0>.NativeClassPtr, false, "<DOScale>b__0", "UnityEngine.Vector3");
+                NativeMethodInfoPtr__DOScale_b__1_Internal_Void_Vector3_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass45_0>.NativeClassPtr, false, "<DOScale>b__1", "System.Void", "UnityEngine.Vector3");
+            }
+
             public unsafe Transform target
             {
                 get
@@ -181,6 +211,16 @@ namespace DG.Tweening
         [ObfuscatedName("DG.Tweening.ShortcutExtensions/<>c__DisplayClass46_0")]
         public sealed class __c__DisplayClass46_0 : Il2CppSystem.Object
         {
+            static __c__DisplayClass46_0()
+            {
+                Il2CppClassPointerStore<__c__DisplayClass46_0>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(ShortcutExtensions.NativeClassPtr, "<>c__DisplayClass46_0");
+                IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<__c__DisplayClass46_0>.NativeClassPtr);
+                NativeFieldInfoPtr_target = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__DisplayClass46_0>.NativeClassPtr, "target");
+                NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass46_0>.NativeClassPtr, false, ".ctor", "System.Void");
+                NativeMethodInfoPtr__DOScaleX_b__0_Internal_Vector3_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass46_0>.NativeClassPtr, false, "<DOScaleX>b__0", "UnityEngine.Vector3");
+                NativeMethodInfoPtr__DOScaleX_b__1_Internal_Void_Vector3_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass46_0>.NativeClassPtr, false, "<DOScaleX>b__1", "System.Void", "UnityEngine.Vector3");
+            }
+
             public unsafe Transform target
             {
                 get
@@ -230,6 +270,16 @@ namespace DG.Tweening
         [ObfuscatedName("DG.Tweening.ShortcutExtensions/<>c__DisplayClass47_0")]
         public sealed class __c__DisplayClass47_0 : Il2CppSystem.Object
         {
+            static __c__DisplayClass47_0()
+            {
+                Il2CppClassPointerStore<__c__DisplayClass47_0>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(ShortcutExtensions.NativeClassPtr, "<>c__DisplayClass47_0");
+                IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<__c__DisplayClass47_0>.NativeClassPtr);
+                NativeFieldInfoPtr_target = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__DisplayClass47_0>.NativeClassPtr, "target");
+                NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass47_0>.NativeClassPtr, false, ".ctor", "System.Void");
+                NativeMethodInfoPtr__DOScaleY_b__0_Internal_Vector3_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass47_0>.NativeClassPtr, false, "<DOScaleY>b__0", "UnityEngine.Vector3");
+                NativeMethodInfoPtr__DOScaleY_b__1_Internal_Void_Vector3_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass47_0>.NativeClassPtr, false, "<DOScaleY>b__1", "System.Void", "UnityEngine.Vector3");
+            }
+
             public unsafe Transform target
             {
                 get
@@ -279,6 +329,16 @@ namespace DG.Tweening
         [ObfuscatedName("DG.Tweening.ShortcutExtensions/<>c__DisplayClass48_0")]
         public sealed class __c__DisplayClass48_0 : Il2CppSystem.Object
         {
+            static __c__DisplayClass48_0()
+            {
+                Il2CppClassPointerStore<__c__DisplayClass48_0>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(ShortcutExtensions.NativeClassPtr, "<>c__DisplayClass48_0");
+                IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<__c__DisplayClass48_0>.NativeClassPtr);
+                NativeFieldInfoPtr_target = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__DisplayClass48_0>.NativeClassPtr, "target");
+                NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass48_0>.NativeClassPtr, false, ".ctor", "System.Void");
+                NativeMethodInfoPtr__DOScaleZ_b__0_Internal_Vector3_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass48_0>.NativeClassPtr, false, "<DOScaleZ>b__0", "UnityEngine.Vector3");
+                NativeMethodInfoPtr__DOScaleZ_b__1_Internal_Void_Vector3_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass48_0>.NativeClassPtr, false, "<DOScaleZ>b__1", "System.Void", "UnityEngine.Vector3");
+            }
+
             public unsafe Transform target
             {
                 get
@@ -328,6 +388,16 @@ namespace DG.Tweening
         [ObfuscatedName("DG.Tweening.ShortcutExtensions/<>c__DisplayClass51_0")]
         public sealed partial class __c__DisplayClass51_0 : Il2CppSystem.Object
         {
+            static __c__DisplayClass51_0()
+            {
+                Il2CppClassPointerStore<__c__DisplayClass51_0>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(ShortcutExtensions.NativeClassPtr, "<>c__DisplayClass51_0");
+                IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<__c__DisplayClass51_0>.NativeClassPtr);
+                NativeFieldInfoPtr_target = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__DisplayClass51_0>.NativeClassPtr, "target");
+                NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass51_0>.NativeClassPtr, false, ".ctor", "System.Void");
+                NativeMethodInfoPtr__LookAt_b__0_Internal_Quaternion_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass51_0>.NativeClassPtr, false, "<LookAt>b__0", "UnityEngine.Quaternion");
+                NativeMethodInfoPtr__LookAt_b__1_Internal_Void_Quaternion_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass51_0>.NativeClassPtr, false, "<LookAt>b__1", "System.Void", "UnityEngine.Quaternion");
+            }
+
             [CallerCount(1907)]
             [CachedScanResults(MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L, RefRangeStart = 1, RefRangeEnd = 1908, XrefRangeStart = 1, XrefRangeEnd = 1908)]
             public unsafe __c__DisplayClass51_0() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<__c__DisplayClass51_0>.NativeClassPtr))

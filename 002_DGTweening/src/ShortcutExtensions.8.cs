@@ -54,6 +54,16 @@ public static partial class ShortcutExtensions
     [ObfuscatedName("DG.Tweening.ShortcutExtensions/<>c__DisplayClass52_0")]
     public sealed class __c__DisplayClass52_0 : Il2CppSystem.Object
     {
+        static __c__DisplayClass52_0()
+        {
+            Il2CppClassPointerStore<__c__DisplayClass52_0>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(ShortcutExtensions.NativeClassPtr, "<>c__DisplayClass52_0");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<__c__DisplayClass52_0>.NativeClassPtr);
+            NativeFieldInfoPtr_target = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__DisplayClass52_0>.NativeClassPtr, "target");
+            NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass52_0>.NativeClassPtr, false, ".ctor", "System.Void");
+            NativeMethodInfoPtr__DOPunchPosition_b__0_Internal_Vector3_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass52_0>.NativeClassPtr, false, "<DOPunchPosition>b__0", "UnityEngine.Vector3");
+            NativeMethodInfoPtr__DOPunchPosition_b__1_Internal_Void_Vector3_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass52_0>.NativeClassPtr, false, "<DOPunchPosition>b__1", "System.Void", "UnityEngine.Vector3");
+        }
+
         [CallerCount(1907)]
         [CachedScanResults(RefRangeStart = 1, RefRangeEnd = 1908, XrefRangeStart = 1, XrefRangeEnd = 1908, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         public unsafe __c__DisplayClass52_0() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ShortcutExtensions.__c__DisplayClass52_0>.NativeClassPtr))
@@ -116,6 +126,16 @@ public static partial class ShortcutExtensions
     [ObfuscatedName("DG.Tweening.ShortcutExtensions/<>c__DisplayClass53_0")]
     public sealed class __c__DisplayClass53_0 : Il2CppSystem.Object
     {
+        static __c__DisplayClass53_0()
+        {
+            Il2CppClassPointerStore<__c__DisplayClass53_0>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(ShortcutExtensions.NativeClassPtr, "<>c__DisplayClass53_0");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<__c__DisplayClass53_0>.NativeClassPtr);
+            NativeFieldInfoPtr_target = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__DisplayClass53_0>.NativeClassPtr, "target");
+            NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass53_0>.NativeClassPtr, false, ".ctor", "System.Void");
+            NativeMethodInfoPtr__DOPunchScale_b__0_Internal_Vector3_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass53_0>.NativeClassPtr, false, "<DOPunchScale>b__0", "UnityEngine.Vector3");
+            NativeMethodInfoPtr__DOPunchScale_b__1_Internal_Void_Vector3_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass53_0>.NativeClassPtr, false, "<DOPunchScale>b__1", "System.Void", "UnityEngine.Vector3");
+        }
+
         [CallerCount(1907)]
         [CachedScanResults(RefRangeStart = 1, RefRangeEnd = 1908, XrefRangeStart = 1, XrefRangeEnd = 1908, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         public unsafe __c__DisplayClass53_0() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ShortcutExtensions.__c__DisplayClass53_0>.NativeClassPtr))
@@ -178,6 +198,16 @@ public static partial class ShortcutExtensions
     [ObfuscatedName("DG.Tweening.ShortcutExtensions/<>c__DisplayClass54_0")]
     public sealed class __c__DisplayClass54_0 : Il2CppSystem.Object
     {
+        static __c__DisplayClass54_0()
+        {
+            Il2CppClassPointerStore<__c__DisplayClass54_0>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(ShortcutExtensions.NativeClassPtr, "<>c__DisplayClass54_0");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<__c__DisplayClass54_0>.NativeClassPtr);
+            NativeFieldInfoPtr_target = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__DisplayClass54_0>.NativeClassPtr, "target");
+            NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass54_0>.NativeClassPtr, false, ".ctor", "System.Void");
+            NativeMethodInfoPtr__DOPunchRotation_b__0_Internal_Vector3_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass54_0>.NativeClassPtr, false, "<DOPunchRotation>b__0", "UnityEngine.Vector3");
+            NativeMethodInfoPtr__DOPunchRotation_b__1_Internal_Void_Vector3_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass54_0>.NativeClassPtr, false, "<DOPunchRotation>b__1", "System.Void", "UnityEngine.Vector3");
+        }
+
         [CallerCount(1907)]
         [CachedScanResults(RefRangeStart = 1, RefRangeEnd = 1908, XrefRangeStart = 1, XrefRangeEnd = 1908, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         public unsafe __c__DisplayClass54_0() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ShortcutExtensions.__c__DisplayClass54_0>.NativeClassPtr))
@@ -240,6 +270,16 @@ public static partial class ShortcutExtensions
     [ObfuscatedName("DG.Tweening.ShortcutExtensions/<>c__DisplayClass55_0")]
     public sealed class __c__DisplayClass55_0 : Il2CppSystem.Object
     {
+        static __c__DisplayClass55_0()
+        {
+            Il2CppClassPointerStore<__c__DisplayClass55_0>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(ShortcutExtensions.NativeClassPtr, "<>c__DisplayClass55_0");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<__c__DisplayClass55_0>.NativeClassPtr);
+            NativeFieldInfoPtr_target = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__DisplayClass55_0>.NativeClassPtr, "target");
+            NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass55_0>.NativeClassPtr, false, ".ctor", "System.Void");
+            NativeMethodInfoPtr__DOShakePosition_b__0_Internal_Vector3_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass55_0>.NativeClassPtr, false, "<DOShakePosition>b__0", "UnityEngine.Vector3");
+            NativeMethodInfoPtr__DOShakePosition_b__1_Internal_Void_Vector3_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass55_0>.NativeClassPtr, false, "<DOShakePosition>b__1", "System.Void", "UnityEngine.Vector3");
+        }
+
         [CallerCount(1907)]
         [CachedScanResults(RefRangeStart = 1, RefRangeEnd = 1908, XrefRangeStart = 1, XrefRangeEnd = 1908, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         public unsafe __c__DisplayClass55_0() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ShortcutExtensions.__c__DisplayClass55_0>.NativeClassPtr))
@@ -302,6 +342,16 @@ public static partial class ShortcutExtensions
     [ObfuscatedName("DG.Tweening.ShortcutExtensions/<>c__DisplayClass56_0")]
     public sealed class __c__DisplayClass56_0 : Il2CppSystem.Object
     {
+        static __c__DisplayClass56_0()
+        {
+            Il2CppClassPointerStore<__c__DisplayClass56_0>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(ShortcutExtensions.NativeClassPtr, "<>c__DisplayClass56_0");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<__c__DisplayClass56_0>.NativeClassPtr);
+            NativeFieldInfoPtr_target = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__DisplayClass56_0>.NativeClassPtr, "target");
+            NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass56_0>.NativeClassPtr, false, ".ctor", "System.Void");
+            NativeMethodInfoPtr__DOShakePosition_b__0_Internal_Vector3_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass56_0>.NativeClassPtr, false, "<DOShakePosition>b__0", "UnityEngine.Vector3");
+            NativeMethodInfoPtr__DOShakePosition_b__1_Internal_Void_Vector3_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass56_0>.NativeClassPtr, false, "<DOShakePosition>b__1", "System.Void", "UnityEngine.Vector3");
+        }
+
         [CallerCount(1907)]
         [CachedScanResults(RefRangeStart = 1, RefRangeEnd = 1908, XrefRangeStart = 1, XrefRangeEnd = 1908, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         public unsafe __c__DisplayClass56_0() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ShortcutExtensions.__c__DisplayClass56_0>.NativeClassPtr))
@@ -364,6 +414,16 @@ public static partial class ShortcutExtensions
     [ObfuscatedName("DG.Tweening.ShortcutExtensions/<>c__DisplayClass57_0")]
     public sealed class __c__DisplayClass57_0 : Il2CppSystem.Object
     {
+        static __c__DisplayClass57_0()
+        {
+            Il2CppClassPointerStore<__c__DisplayClass57_0>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(ShortcutExtensions.NativeClassPtr, "<>c__DisplayClass57_0");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<__c__DisplayClass57_0>.NativeClassPtr);
+            NativeFieldInfoPtr_target = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__DisplayClass57_0>.NativeClassPtr, "target");
+            NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass57_0>.NativeClassPtr, false, ".ctor", "System.Void");
+            NativeMethodInfoPtr__DOShakeRotation_b__0_Internal_Vector3_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass57_0>.NativeClassPtr, false, "<DOShakeRotation>b__0", "UnityEngine.Vector3");
+            NativeMethodInfoPtr__DOShakeRotation_b__1_Internal_Void_Vector3_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass57_0>.NativeClassPtr, false, "<DOShakeRotation>b__1", "System.Void", "UnityEngine.Vector3");
+        }
+
         [CallerCount(1907)]
         [CachedScanResults(RefRangeStart = 1, RefRangeEnd = 1908, XrefRangeStart = 1, XrefRangeEnd = 1908, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         public unsafe __c__DisplayClass57_0() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ShortcutExtensions.__c__DisplayClass57_0>.NativeClassPtr))
@@ -426,6 +486,16 @@ public static partial class ShortcutExtensions
     [ObfuscatedName("DG.Tweening.ShortcutExtensions/<>c__DisplayClass58_0")]
     public sealed partial class __c__DisplayClass58_0 : Il2CppSystem.Object
     {
+        static __c__DisplayClass58_0()
+        {
+            Il2CppClassPointerStore<__c__DisplayClass58_0>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(ShortcutExtensions.NativeClassPtr, "<>c__DisplayClass58_0");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<__c__DisplayClass58_0>.NativeClassPtr);
+            NativeFieldInfoPtr_target = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__DisplayClass58_0>.NativeClassPtr, "target");
+            NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass58_0>.NativeClassPtr, false, ".ctor", "System.Void");
+            NativeMethodInfoPtr__DOShakeRotation_b__0_Internal_Vector3_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass58_0>.NativeClassPtr, false, "<DOShakeRotation>b__0", "UnityEngine.Vector3");
+            NativeMethodInfoPtr__DOShakeRotation_b__1_Internal_Void_Vector3_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass58_0>.NativeClassPtr, false, "<DOShakeRotation>b__1", "System.Void", "UnityEngine.Vector3");
+        }
+
         private static readonly nint NativeFieldInfoPtr_target;
 
         private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_0;

@@ -44,6 +44,16 @@ namespace DG.Tweening
         [Il2CppInterop.Common.Attributes.ObfuscatedNameAttribute("DG.Tweening.DOTweenModuleUI/<>c__DisplayClass20_0")]
         public sealed class __c__DisplayClass20_0 : Il2CppSystem.Object
         {
+            static __c__DisplayClass20_0()
+            {
+                Il2CppClassPointerStore<__c__DisplayClass20_0>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(DOTweenModuleUI.NativeClassPtr, "<>c__DisplayClass20_0");
+                IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<__c__DisplayClass20_0>.NativeClassPtr);
+                NativeFieldInfoPtr_target = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__DisplayClass20_0>.NativeClassPtr, "target");
+                NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass20_0>.NativeClassPtr, false, ".ctor", "System.Void");
+                NativeMethodInfoPtr__DOAnchorMax_b__0_Internal_Vector2_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass20_0>.NativeClassPtr, false, "<DOAnchorMax>b__0", "UnityEngine.Vector2");
+                NativeMethodInfoPtr__DOAnchorMax_b__1_Internal_Void_Vector2_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass20_0>.NativeClassPtr, false, "<DOAnchorMax>b__1", "System.Void", "UnityEngine.Vector2");
+            }
+
             private static readonly IntPtr NativeFieldInfoPtr_target;
 
             private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
@@ -100,6 +110,16 @@ namespace DG.Tweening
 		[Il2CppInterop.Common.Attributes.ObfuscatedNameAttribute("DG.Tweening.DOTweenModuleUI/<>c__DisplayClass21_0")]
 		public sealed class __c__DisplayClass21_0 : Il2CppSystem.Object
 		{
+			static __c__DisplayClass21_0()
+			{
+				Il2CppClassPointerStore<__c__DisplayClass21_0>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(DOTweenModuleUI.NativeClassPtr, "<>c__DisplayClass21_0");
+				IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<__c__DisplayClass21_0>.NativeClassPtr);
+				NativeFieldInfoPtr_target = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__DisplayClass21_0>.NativeClassPtr, "target");
+				NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass21_0>.NativeClassPtr, false, ".ctor", "System.Void");
+				NativeMethodInfoPtr__DOAnchorMin_b__0_Internal_Vector2_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass21_0>.NativeClassPtr, false, "<DOAnchorMin>b__0", "UnityEngine.Vector2");
+				NativeMethodInfoPtr__DOAnchorMin_b__1_Internal_Void_Vector2_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass21_0>.NativeClassPtr, false, "<DOAnchorMin>b__1", "System.Void", "UnityEngine.Vector2");
+			}
+
 			private static readonly IntPtr NativeFieldInfoPtr_target;
 
 			private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
@@ -163,6 +183,16 @@ namespace DG.Tweening
 		[Il2CppInterop.Common.Attributes.ObfuscatedNameAttribute("DG.Tweening.DOTweenModuleUI/<>c__DisplayClass22_0")]
 		public sealed class __c__DisplayClass22_0 : Il2CppSystem.Object
 		{
+			static __c__DisplayClass22_0()
+			{
+				Il2CppClassPointerStore<__c__DisplayClass22_0>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(DOTweenModuleUI.NativeClassPtr, "<>c__DisplayClass22_0");
+				IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<__c__DisplayClass22_0>.NativeClassPtr);
+				NativeFieldInfoPtr_target = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__DisplayClass22_0>.NativeClassPtr, "target");
+				NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass22_0>.NativeClassPtr, false, ".ctor", "System.Void");
+				NativeMethodInfoPtr__DOPivot_b__0_Internal_Vector2_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass22_0>.NativeClassPtr, false, "<DOPivot>b__0", "UnityEngine.Vector2");
+				NativeMethodInfoPtr__DOPivot_b__1_Internal_Void_Vector2_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass22_0>.NativeClassPtr, false, "<DOPivot>b__1", "System.Void", "UnityEngine.Vector2");
+			}
+
 			private static readonly IntPtr NativeFieldInfoPtr_target;
 
 			private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
@@ -226,6 +256,16 @@ namespace DG.Tweening
 		[Il2CppInterop.Common.Attributes.ObfuscatedNameAttribute("DG.Tweening.DOTweenModuleUI/<>c__DisplayClass23_0")]
 		public sealed class __c__DisplayClass23_0 : Il2CppSystem.Object
 		{
+			static __c__DisplayClass23_0()
+			{
+				Il2CppClassPointerStore<__c__DisplayClass23_0>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(DOTweenModuleUI.NativeClassPtr, "<>c__DisplayClass23_0");
+				IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<__c__DisplayClass23_0>.NativeClassPtr);
+				NativeFieldInfoPtr_target = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__DisplayClass23_0>.NativeClassPtr, "target");
+				NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass23_0>.NativeClassPtr, false, ".ctor", "System.Void");
+				NativeMethodInfoPtr__DOPivotX_b__0_Internal_Vector2_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass23_0>.NativeClassPtr, false, "<DOPivotX>b__0", "UnityEngine.Vector2");
+				NativeMethodInfoPtr__DOPivotX_b__1_Internal_Void_Vector2_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass23_0>.NativeClassPtr, false, "<DOPivotX>b__1", "System.Void", "UnityEngine.Vector2");
+			}
+
 			private static readonly IntPtr NativeFieldInfoPtr_target;
 
 			private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
@@ -289,6 +329,16 @@ namespace DG.Tweening
 		[Il2CppInterop.Common.Attributes.ObfuscatedNameAttribute("DG.Tweening.DOTweenModuleUI/<>c__DisplayClass24_0")]
 		public sealed class __c__DisplayClass24_0 : Il2CppSystem.Object
 		{
+			static __c__DisplayClass24_0()
+			{
+				Il2CppClassPointerStore<__c__DisplayClass24_0>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(DOTweenModuleUI.NativeClassPtr, "<>c__DisplayClass24_0");
+				IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<__c__DisplayClass24_0>.NativeClassPtr);
+				NativeFieldInfoPtr_target = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__DisplayClass24_0>.NativeClassPtr, "target");
+				NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass24_0>.NativeClassPtr, false, ".ctor", "System.Void");
+				NativeMethodInfoPtr__DOPivotY_b__0_Internal_Vector2_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass24_0>.NativeClassPtr, false, "<DOPivotY>b__0", "UnityEngine.Vector2");
+				NativeMethodInfoPtr__DOPivotY_b__1_Internal_Void_Vector2_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass24_0>.NativeClassPtr, false, "<DOPivotY>b__1", "System.Void", "UnityEngine.Vector2");
+			}
+
 			private static readonly IntPtr NativeFieldInfoPtr_target;
 
 			private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
@@ -352,6 +402,16 @@ namespace DG.Tweening
 		[Il2CppInterop.Common.Attributes.ObfuscatedNameAttribute("DG.Tweening.DOTweenModuleUI/<>c__DisplayClass25_0")]
 		public sealed class __c__DisplayClass25_0 : Il2CppSystem.Object
 		{
+			static __c__DisplayClass25_0()
+			{
+				Il2CppClassPointerStore<__c__DisplayClass25_0>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(DOTweenModuleUI.NativeClassPtr, "<>c__DisplayClass25_0");
+				IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<__c__DisplayClass25_0>.NativeClassPtr);
+				NativeFieldInfoPtr_target = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__DisplayClass25_0>.NativeClassPtr, "target");
+				NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass25_0>.NativeClassPtr, false, ".ctor", "System.Void");
+				NativeMethodInfoPtr__DOSizeDelta_b__0_Internal_Vector2_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass25_0>.NativeClassPtr, false, "<DOSizeDelta>b__0", "UnityEngine.Vector2");
+				NativeMethodInfoPtr__DOSizeDelta_b__1_Internal_Void_Vector2_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass25_0>.NativeClassPtr, false, "<DOSizeDelta>b__1", "System.Void", "UnityEngine.Vector2");
+			}
+
 			private static readonly IntPtr NativeFieldInfoPtr_target;
 
 			private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
@@ -414,6 +474,16 @@ namespace DG.Tweening
 		[Il2CppInterop.Common.Attributes.ObfuscatedNameAttribute("DG.Tweening.DOTweenModuleUI/<>c__DisplayClass26_0")]
 		public sealed partial class __c__DisplayClass26_0 : Il2CppSystem.Object
 		{
+			static __c__DisplayClass26_0()
+			{
+				Il2CppClassPointerStore<__c__DisplayClass26_0>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(DOTweenModuleUI.NativeClassPtr, "<>c__DisplayClass26_0");
+				IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<__c__DisplayClass26_0>.NativeClassPtr);
+				NativeFieldInfoPtr_target = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__DisplayClass26_0>.NativeClassPtr, "target");
+				NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass26_0>.NativeClassPtr, false, ".ctor", "System.Void");
+				NativeMethodInfoPtr__DOPunchAnchorPos_b__0_Internal_Vector3_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass26_0>.NativeClassPtr, false, "<DOPunchAnchorPos>b__0", "UnityEngine.Vector3");
+				NativeMethodInfoPtr__DOPunchAnchorPos_b__1_Internal_Void_Vector3_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass26_0>.NativeClassPtr, false, "<DOPunchAnchorPos>b__1", "System.Void", "UnityEngine.Vector3");
+			}
+
 			private static readonly IntPtr NativeFieldInfoPtr_target;
 
 			private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;

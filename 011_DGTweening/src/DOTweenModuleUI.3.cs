@@ -81,6 +81,16 @@ namespace DG.Tweening
         [ObfuscatedName("DG.Tweening.DOTweenModuleUI/<>c__DisplayClass27_0")]
         public sealed class __c__DisplayClass27_0 : Il2CppSystem.Object
         {
+            static __c__DisplayClass27_0()
+            {
+                Il2CppClassPointerStore<__c__DisplayClass27_0>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(DOTweenModuleUI.NativeClassPtr, "<>c__DisplayClass27_0");
+                IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<__c__DisplayClass27_0>.NativeClassPtr);
+                NativeFieldInfoPtr_target = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__DisplayClass27_0>.NativeClassPtr, "target");
+                NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass27_0>.NativeClassPtr, false, ".ctor", "System.Void");
+                NativeMethodInfoPtr__DOShakeAnchorPos_b__0_Internal_Vector3_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass27_0>.NativeClassPtr, false, "<DOShakeAnchorPos>b__0", "UnityEngine.Vector3");
+                NativeMethodInfoPtr__DOShakeAnchorPos_b__1_Internal_Void_Vector3_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass27_0>.NativeClassPtr, false, "<DOShakeAnchorPos>b__1", "System.Void", "UnityEngine.Vector3");
+            }
+
             public __c__DisplayClass27_0(IntPtr pointer) : base(pointer) { }
 
             /// <summary>
@@ -154,6 +164,16 @@ namespace DG.Tweening
         [ObfuscatedName("DG.Tweening.DOTweenModuleUI/<>c__DisplayClass28_0")]
         public sealed class __c__DisplayClass28_0 : Il2CppSystem.Object
         {
+            static __c__DisplayClass28_0()
+            {
+                Il2CppClassPointerStore<__c__DisplayClass28_0>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(DOTweenModuleUI.NativeClassPtr, "<>c__DisplayClass28_0");
+                IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<__c__DisplayClass28_0>.NativeClassPtr);
+                NativeFieldInfoPtr_target = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__DisplayClass28_0>.NativeClassPtr, "target");
+                NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass28_0>.NativeClassPtr, false, ".ctor", "System.Void");
+                NativeMethodInfoPtr__DOShakeAnchorPos_b__0_Internal_Vector3_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass28_0>.NativeClassPtr, false, "<DOShakeAnchorPos>b__0", "UnityEngine.Vector3");
+                NativeMethodInfoPtr__DOShakeAnchorPos_b__1_Internal_Void_Vector3_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass28_0>.NativeClassPtr, false, "<DOShakeAnchorPos>b__1", "System.Void", "UnityEngine.Vector3");
+            }
+
             public __c__DisplayClass28_0(IntPtr pointer) : base(pointer) { }
 
             private static readonly IntPtr NativeFieldInfoPtr_target;
@@ -216,6 +236,25 @@ namespace DG.Tweening
         [ObfuscatedName("DG.Tweening.DOTweenModuleUI/<>c__DisplayClass29_0")]
         public sealed class __c__DisplayClass29_0 : Il2CppSystem.Object
         {
+            static __c__DisplayClass29_0()
+            {
+                Il2CppClassPointerStore<__c__DisplayClass29_0>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(DOTweenModuleUI.NativeClassPtr, "<>c__DisplayClass29_0");
+                IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<__c__DisplayClass29_0>.NativeClassPtr);
+                NativeFieldInfoPtr_target = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__DisplayClass29_0>.NativeClassPtr, "target");
+                NativeFieldInfoPtr_startPosY = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__DisplayClass29_0>.NativeClassPtr, "startPosY");
+                NativeFieldInfoPtr_offsetYSet = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__DisplayClass29_0>.NativeClassPtr, "offsetYSet");
+                NativeFieldInfoPtr_offsetY = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__DisplayClass29_0>.NativeClassPtr, "offsetY");
+                NativeFieldInfoPtr_s = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__DisplayClass29_0>.NativeClassPtr, "s");
+                NativeFieldInfoPtr_endValue = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__DisplayClass29_0>.NativeClassPtr, "endValue");
+                NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass29_0>.NativeClassPtr, false, ".ctor", "System.Void");
+                NativeMethodInfoPtr__DOJumpAnchorPos_b__0_Internal_Vector2_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass29_0>.NativeClassPtr, false, "<DOJumpAnchorPos>b__0", "UnityEngine.Vector2");
+                NativeMethodInfoPtr__DOJumpAnchorPos_b__1_Internal_Void_Vector2_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass29_0>.NativeClassPtr, false, "<DOJumpAnchorPos>b__1", "System.Void", "UnityEngine.Vector2");
+                NativeMethodInfoPtr__DOJumpAnchorPos_b__2_Internal_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass29_0>.NativeClassPtr, false, "<DOJumpAnchorPos>b__2", "System.Void");
+                NativeMethodInfoPtr__DOJumpAnchorPos_b__3_Internal_Vector2_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass29_0>.NativeClassPtr, false, "<DOJumpAnchorPos>b__3", "UnityEngine.Vector2");
+                NativeMethodInfoPtr__DOJumpAnchorPos_b__4_Internal_Void_Vector2_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass29_0>.NativeClassPtr, false, "<DOJumpAnchorPos>b__4", "System.Void", "UnityEngine.Vector2");
+                NativeMethodInfoPtr__DOJumpAnchorPos_b__5_Internal_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass29_0>.NativeClassPtr, false, "<DOJumpAnchorPos>b__5", "System.Void");
+            }
+
             public __c__DisplayClass29_0(IntPtr pointer) : base(pointer) { }
 
             private static readonly IntPtr NativeFieldInfoPtr_target;
@@ -412,6 +451,16 @@ namespace DG.Tweening
         [ObfuscatedName("DG.Tweening.DOTweenModuleUI/<>c__DisplayClass2_0")]
         public sealed class __c__DisplayClass2_0 : Il2CppSystem.Object
         {
+            static __c__DisplayClass2_0()
+            {
+                Il2CppClassPointerStore<__c__DisplayClass2_0>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(DOTweenModuleUI.NativeClassPtr, "<>c__DisplayClass2_0");
+                IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<__c__DisplayClass2_0>.NativeClassPtr);
+                NativeFieldInfoPtr_target = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__DisplayClass2_0>.NativeClassPtr, "target");
+                NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass2_0>.NativeClassPtr, false, ".ctor", "System.Void");
+                NativeMethodInfoPtr__DOFade_b__0_Internal_Color_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass2_0>.NativeClassPtr, false, "<DOFade>b__0", "UnityEngine.Color");
+                NativeMethodInfoPtr__DOFade_b__1_Internal_Void_Color_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass2_0>.NativeClassPtr, false, "<DOFade>b__1", "System.Void", "UnityEngine.Color");
+            }
+
             public __c__DisplayClass2_0(IntPtr pointer) : base(pointer) { }
 
             private static readonly IntPtr NativeFieldInfoPtr_target;
@@ -474,6 +523,16 @@ namespace DG.Tweening
         [ObfuscatedName("DG.Tweening.DOTweenModuleUI/<>c__DisplayClass30_0")]
         public sealed partial class __c__DisplayClass30_0 : Il2CppSystem.Object
         {
+            static __c__DisplayClass30_0()
+            {
+                Il2CppClassPointerStore<__c__DisplayClass30_0>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(DOTweenModuleUI.NativeClassPtr, "<>c__DisplayClass30_0");
+                IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<__c__DisplayClass30_0>.NativeClassPtr);
+                NativeFieldInfoPtr_target = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__DisplayClass30_0>.NativeClassPtr, "target");
+                NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass30_0>.NativeClassPtr, false, ".ctor", "System.Void");
+                NativeMethodInfoPtr__DONormalizedPos_b__0_Internal_Vector2_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass30_0>.NativeClassPtr, false, "<DONormalizedPos>b__0", "UnityEngine.Vector2");
+                NativeMethodInfoPtr__DONormalizedPos_b__1_Internal_Void_Vector2_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass30_0>.NativeClassPtr, false, "<DONormalizedPos>b__1", "System.Void", "UnityEngine.Vector2");
+            }
+
             /// <summary>
             /// Helper for moving a RectTransform to a normalized position. These handles identify
             /// its native target field, its constructor and its two callbacks.

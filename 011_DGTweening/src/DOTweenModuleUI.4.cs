@@ -15,6 +15,16 @@ namespace DG.Tweening
         [Il2CppInterop.Common.Attributes.ObfuscatedName("DG.Tweening.DOTweenModuleUI/<>c__DisplayClass37_0")]
         public sealed class __c__DisplayClass37_0 : Il2CppSystem.Object
         {
+            static __c__DisplayClass37_0()
+            {
+                Il2CppClassPointerStore<__c__DisplayClass37_0>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(DOTweenModuleUI.NativeClassPtr, "<>c__DisplayClass37_0");
+                IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<__c__DisplayClass37_0>.NativeClassPtr);
+                NativeFieldInfoPtr_target = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__DisplayClass37_0>.NativeClassPtr, "target");
+                NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass37_0>.NativeClassPtr, false, ".ctor", "System.Void");
+                NativeMethodInfoPtr__DOText_b__0_Internal_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass37_0>.NativeClassPtr, false, "<DOText>b__0", "System.String");
+                NativeMethodInfoPtr__DOText_b__1_Internal_Void_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass37_0>.NativeClassPtr, false, "<DOText>b__1", "System.Void", "System.String");
+            }
+
             private static readonly nint NativeFieldInfoPtr_target;
             private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_0;
             private static readonly nint NativeMethodInfoPtr__DOText_b__0_Internal_String_0;
@@ -75,6 +85,15 @@ namespace DG.Tweening
         [Il2CppInterop.Common.Attributes.ObfuscatedName("DG.Tweening.DOTweenModuleUI/<>c__DisplayClass36_0")]
         public sealed partial class __c__DisplayClass36_0 : Il2CppSystem.Object
         {
+            static __c__DisplayClass36_0()
+            {
+                Il2CppClassPointerStore<__c__DisplayClass36_0>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(DOTweenModuleUI.NativeClassPtr, "<>c__DisplayClass36_0");
+                IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<__c__DisplayClass36_0>.NativeClassPtr);
+                NativeFieldInfoPtr_target = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__DisplayClass36_0>.NativeClassPtr, "target");
+                NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass36_0>.NativeClassPtr, false, ".ctor", "System.Void");
+                NativeMethodInfoPtr__DOFade_b__0_Internal_Color_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass36_0>.NativeClassPtr, false, "<DOFade>b__0", "UnityEngine.Color");
+            }
+
             private static readonly nint NativeFieldInfoPtr_target;
             private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_0;
             private static readonly nint NativeMethodInfoPtr__DOFade_b__0_Internal_Color_0;
@@ -121,6 +140,17 @@ namespace DG.Tweening
         [Il2CppInterop.Common.Attributes.ObfuscatedName("DG.Tweening.DOTweenModuleUI/<>c__DisplayClass40_0")]
         public sealed class __c__DisplayClass40_0 : Il2CppSystem.Object
         {
+            static __c__DisplayClass40_0()
+            {
+                Il2CppClassPointerStore<__c__DisplayClass40_0>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(DOTweenModuleUI.NativeClassPtr, "<>c__DisplayClass40_0");
+                IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<__c__DisplayClass40_0>.NativeClassPtr);
+                NativeFieldInfoPtr_to = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__DisplayClass40_0>.NativeClassPtr, "to");
+                NativeFieldInfoPtr_target = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__DisplayClass40_0>.NativeClassPtr, "target");
+                NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass40_0>.NativeClassPtr, false, ".ctor", "System.Void");
+                NativeMethodInfoPtr__DOBlendableColor_b__0_Internal_Color_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass40_0>.NativeClassPtr, false, "<DOBlendableColor>b__0", "UnityEngine.Color");
+                NativeMethodInfoPtr__DOBlendableColor_b__1_Internal_Void_Color_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass40_0>.NativeClassPtr, false, "<DOBlendableColor>b__1", "System.Void", "UnityEngine.Color");
+            }
+
             private static readonly nint NativeFieldInfoPtr_to;
             private static readonly nint NativeFieldInfoPtr_target;
             private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_0;
@@ -183,6 +213,16 @@ namespace DG.Tweening
         [Il2CppInterop.Common.Attributes.ObfuscatedName("DG.Tweening.DOTweenModuleUI/<>c__DisplayClass3_0")]
         public sealed class __c__DisplayClass3_0 : Il2CppSystem.Object
         {
+            static __c__DisplayClass3_0()
+            {
+                Il2CppClassPointerStore<__c__DisplayClass3_0>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(DOTweenModuleUI.NativeClassPtr, "<>c__DisplayClass3_0");
+                IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<__c__DisplayClass3_0>.NativeClassPtr);
+                NativeFieldInfoPtr_target = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__DisplayClass3_0>.NativeClassPtr, "target");
+                NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass3_0>.NativeClassPtr, false, ".ctor", "System.Void");
+                NativeMethodInfoPtr__DOColor_b__0_Internal_Color_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass3_0>.NativeClassPtr, false, "<DOColor>b__0", "UnityEngine.Color");
+                NativeMethodInfoPtr__DOColor_b__1_Internal_Void_Color_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass3_0>.NativeClassPtr, false, "<DOColor>b__1", "System.Void", "UnityEngine.Color");
+            }
+
             private static readonly nint NativeFieldInfoPtr_target;
             private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_0;
             private static readonly nint NativeMethodInfoPtr__DOColor_b__0_Internal_Color_0;
@@ -230,6 +270,17 @@ namespace DG.Tweening
         [Il2CppInterop.Common.Attributes.ObfuscatedName("DG.Tweening.DOTweenModuleUI/<>c__DisplayClass39_0")]
         public sealed class __c__DisplayClass39_0 : Il2CppSystem.Object
         {
+            static __c__DisplayClass39_0()
+            {
+                Il2CppClassPointerStore<__c__DisplayClass39_0>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(DOTweenModuleUI.NativeClassPtr, "<>c__DisplayClass39_0");
+                IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<__c__DisplayClass39_0>.NativeClassPtr);
+                NativeFieldInfoPtr_to = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__DisplayClass39_0>.NativeClassPtr, "to");
+                NativeFieldInfoPtr_target = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__DisplayClass39_0>.NativeClassPtr, "target");
+                NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass39_0>.NativeClassPtr, false, ".ctor", "System.Void");
+                NativeMethodInfoPtr__DOBlendableColor_b__0_Internal_Color_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass39_0>.NativeClassPtr, false, "<DOBlendableColor>b__0", "UnityEngine.Color");
+                NativeMethodInfoPtr__DOBlendableColor_b__1_Internal_Void_Color_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass39_0>.NativeClassPtr, false, "<DOBlendableColor>b__1", "System.Void", "UnityEngine.Color");
+            }
+
             private static readonly nint NativeFieldInfoPtr_to;
             private static readonly nint NativeFieldInfoPtr_target;
             private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_0;
@@ -292,6 +343,17 @@ namespace DG.Tweening
         [Il2CppInterop.Common.Attributes.ObfuscatedName("DG.Tweening.DOTweenModuleUI/<>c__DisplayClass38_0")]
         public sealed class __c__DisplayClass38_0 : Il2CppSystem.Object
         {
+            static __c__DisplayClass38_0()
+            {
+                Il2CppClassPointerStore<__c__DisplayClass38_0>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(DOTweenModuleUI.NativeClassPtr, "<>c__DisplayClass38_0");
+                IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<__c__DisplayClass38_0>.NativeClassPtr);
+                NativeFieldInfoPtr_to = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__DisplayClass38_0>.NativeClassPtr, "to");
+                NativeFieldInfoPtr_target = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__DisplayClass38_0>.NativeClassPtr, "target");
+                NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass38_0>.NativeClassPtr, false, ".ctor", "System.Void");
+                NativeMethodInfoPtr__DOBlendableColor_b__0_Internal_Color_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass38_0>.NativeClassPtr, false, "<DOBlendableColor>b__0", "UnityEngine.Color");
+                NativeMethodInfoPtr__DOBlendableColor_b__1_Internal_Void_Color_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass38_0>.NativeClassPtr, false, "<DOBlendableColor>b__1", "System.Void", "UnityEngine.Color");
+            }
+
             private static readonly nint NativeFieldInfoPtr_to;
             private static readonly nint NativeFieldInfoPtr_target;
             private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_0;
@@ -354,6 +416,16 @@ namespace DG.Tweening
         [Il2CppInterop.Common.Attributes.ObfuscatedName("DG.Tweening.DOTweenModuleUI/<>c__DisplayClass41_0")]
         public sealed partial class __c__DisplayClass41_0 : Il2CppSystem.Object
         {
+            static __c__DisplayClass41_0()
+            {
+                Il2CppClassPointerStore<__c__DisplayClass41_0>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(DOTweenModuleUI.NativeClassPtr, "<>c__DisplayClass41_0");
+                IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<__c__DisplayClass41_0>.NativeClassPtr);
+                NativeFieldInfoPtr_target = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__DisplayClass41_0>.NativeClassPtr, "target");
+                NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass41_0>.NativeClassPtr, false, ".ctor", "System.Void");
+                NativeMethodInfoPtr__DOShapeCircle_b__0_Internal_Vector2_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass41_0>.NativeClassPtr, false, "<DOShapeCircle>b__0", "UnityEngine.Vector2");
+                NativeMethodInfoPtr__DOShapeCircle_b__1_Internal_Void_Vector2_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass41_0>.NativeClassPtr, false, "<DOShapeCircle>b__1", "System.Void", "UnityEngine.Vector2");
+            }
+
             private static readonly nint NativeFieldInfoPtr_target;
             private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_0;
             private static readonly nint NativeMethodInfoPtr__DOShapeCircle_b__0_Internal_Vector2_0;

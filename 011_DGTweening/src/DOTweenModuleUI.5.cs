@@ -16,6 +16,16 @@ namespace DG.Tweening
 		[ObfuscatedName("DG.Tweening.DOTweenModuleUI/<>c__DisplayClass4_0")]
 		public sealed class __c__DisplayClass4_0 : Il2CppSystem.Object
 		{
+			static __c__DisplayClass4_0()
+			{
+				Il2CppClassPointerStore<__c__DisplayClass4_0>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(DOTweenModuleUI.NativeClassPtr, "<>c__DisplayClass4_0");
+				IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<__c__DisplayClass4_0>.NativeClassPtr);
+				NativeFieldInfoPtr_target = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__DisplayClass4_0>.NativeClassPtr, "target");
+				NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass4_0>.NativeClassPtr, false, ".ctor", "System.Void");
+				NativeMethodInfoPtr__DOFade_b__0_Internal_Color_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass4_0>.NativeClassPtr, false, "<DOFade>b__0", "UnityEngine.Color");
+				NativeMethodInfoPtr__DOFade_b__1_Internal_Void_Color_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass4_0>.NativeClassPtr, false, "<DOFade>b__1", "System.Void", "UnityEngine.Color");
+			}
+
 			/// <summary>
 			/// The native object is allocated first and wrapped by the pointer constructor. Only
 			/// then is its native constructor run on it, so the wrapper exists before that
@@ -109,6 +119,16 @@ namespace DG.Tweening
 		[ObfuscatedName("DG.Tweening.DOTweenModuleUI/<>c__DisplayClass5_0")]
 		public sealed class __c__DisplayClass5_0 : Il2CppSystem.Object
 		{
+			static __c__DisplayClass5_0()
+			{
+				Il2CppClassPointerStore<__c__DisplayClass5_0>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(DOTweenModuleUI.NativeClassPtr, "<>c__DisplayClass5_0");
+				IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<__c__DisplayClass5_0>.NativeClassPtr);
+				NativeFieldInfoPtr_target = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__DisplayClass5_0>.NativeClassPtr, "target");
+				NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass5_0>.NativeClassPtr, false, ".ctor", "System.Void");
+				NativeMethodInfoPtr__DOFillAmount_b__0_Internal_Single_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass5_0>.NativeClassPtr, false, "<DOFillAmount>b__0", "System.Single");
+				NativeMethodInfoPtr__DOFillAmount_b__1_Internal_Void_Single_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass5_0>.NativeClassPtr, false, "<DOFillAmount>b__1", "System.Void", "System.Single");
+			}
+
 			[CallerCount(1907)]
 			[CachedScanResults(RefRangeStart = 1, RefRangeEnd = 1908, XrefRangeStart = 1, XrefRangeEnd = 1908, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 			public unsafe __c__DisplayClass5_0() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<DOTweenModuleUI.__c__DisplayClass5_0>.NativeClassPtr))
@@ -173,6 +193,16 @@ namespace DG.Tweening
 		[ObfuscatedName("DG.Tweening.DOTweenModuleUI/<>c__DisplayClass7_0")]
 		public sealed class __c__DisplayClass7_0 : Il2CppSystem.Object
 		{
+			static __c__DisplayClass7_0()
+			{
+				Il2CppClassPointerStore<__c__DisplayClass7_0>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(DOTweenModuleUI.NativeClassPtr, "<>c__DisplayClass7_0");
+				IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<__c__DisplayClass7_0>.NativeClassPtr);
+				NativeFieldInfoPtr_target = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__DisplayClass7_0>.NativeClassPtr, "target");
+				NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass7_0>.NativeClassPtr, false, ".ctor", "System.Void");
+				NativeMethodInfoPtr__DOFlexibleSize_b__0_Internal_Vector2_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass7_0>.NativeClassPtr, false, "<DOFlexibleSize>b__0", "UnityEngine.Vector2");
+				NativeMethodInfoPtr__DOFlexibleSize_b__1_Internal_Void_Vector2_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass7_0>.NativeClassPtr, false, "<DOFlexibleSize>b__1", "System.Void", "UnityEngine.Vector2");
+			}
+
 			[CallerCount(1907)]
 			[CachedScanResults(RefRangeStart = 1, RefRangeEnd = 1908, XrefRangeStart = 1, XrefRangeEnd = 1908, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 			public unsafe __c__DisplayClass7_0() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<DOTweenModuleUI.__c__DisplayClass7_0>.NativeClassPtr))
@@ -238,6 +268,16 @@ namespace DG.Tweening
 		[ObfuscatedName("DG.Tweening.DOTweenModuleUI/<>c__DisplayClass8_0")]
 		public sealed class __c__DisplayClass8_0 : Il2CppSystem.Object
 		{
+			static __c__DisplayClass8_0()
+			{
+				Il2CppClassPointerStore<__c__DisplayClass8_0>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(DOTweenModuleUI.NativeClassPtr, "<>c__DisplayClass8_0");
+				IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<__c__DisplayClass8_0>.NativeClassPtr);
+				NativeFieldInfoPtr_target = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__DisplayClass8_0>.NativeClassPtr, "target");
+				NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass8_0>.NativeClassPtr, false, ".ctor", "System.Void");
+				NativeMethodInfoPtr__DOMinSize_b__0_Internal_Vector2_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass8_0>.NativeClassPtr, false, "<DOMinSize>b__0", "UnityEngine.Vector2");
+				NativeMethodInfoPtr__DOMinSize_b__1_Internal_Void_Vector2_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass8_0>.NativeClassPtr, false, "<DOMinSize>b__1", "System.Void", "UnityEngine.Vector2");
+			}
+
 			[CallerCount(1907)]
 			[CachedScanResults(RefRangeStart = 1, RefRangeEnd = 1908, XrefRangeStart = 1, XrefRangeEnd = 1908, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 			public unsafe __c__DisplayClass8_0() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<DOTweenModuleUI.__c__DisplayClass8_0>.NativeClassPtr))
@@ -301,6 +341,16 @@ namespace DG.Tweening
 		[ObfuscatedName("DG.Tweening.DOTweenModuleUI/<>c__DisplayClass9_0")]
 		public sealed class __c__DisplayClass9_0 : Il2CppSystem.Object
 		{
+			static __c__DisplayClass9_0()
+			{
+				Il2CppClassPointerStore<__c__DisplayClass9_0>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(DOTweenModuleUI.NativeClassPtr, "<>c__DisplayClass9_0");
+				IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<__c__DisplayClass9_0>.NativeClassPtr);
+				NativeFieldInfoPtr_target = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__DisplayClass9_0>.NativeClassPtr, "target");
+				NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass9_0>.NativeClassPtr, false, ".ctor", "System.Void");
+				NativeMethodInfoPtr__DOPreferredSize_b__0_Internal_Vector2_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass9_0>.NativeClassPtr, false, "<DOPreferredSize>b__0", "UnityEngine.Vector2");
+				NativeMethodInfoPtr__DOPreferredSize_b__1_Internal_Void_Vector2_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass9_0>.NativeClassPtr, false, "<DOPreferredSize>b__1", "System.Void", "UnityEngine.Vector2");
+			}
+
 			[CallerCount(1907)]
 			[CachedScanResults(RefRangeStart = 1, RefRangeEnd = 1908, XrefRangeStart = 1, XrefRangeEnd = 1908, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 			public unsafe __c__DisplayClass9_0() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<DOTweenModuleUI.__c__DisplayClass9_0>.NativeClassPtr))

@@ -10,9 +10,28 @@ namespace DG.Tweening;
 
 public static partial class DOTweenModuleUI
 {
+	// A static class cannot be Il2CppClassPointerStore's argument: it keeps its class pointer here.
+	private static readonly IntPtr NativeClassPtr;
+
+	static DOTweenModuleUI()
+	{
+		NativeClassPtr = IL2CPP.GetIl2CppClass("DOTween.Modules.dll", "DG.Tweening", "DOTweenModuleUI");
+		IL2CPP.il2cpp_runtime_class_init(NativeClassPtr);
+	}
+
 	[ObfuscatedName("DG.Tweening.DOTweenModuleUI/<>c__DisplayClass1_0")]
 	public sealed partial class __c__DisplayClass1_0 : Il2CppSystem.Object
 	{
+		static __c__DisplayClass1_0()
+		{
+			Il2CppClassPointerStore<__c__DisplayClass1_0>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(DOTweenModuleUI.NativeClassPtr, "<>c__DisplayClass1_0");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<__c__DisplayClass1_0>.NativeClassPtr);
+			NativeFieldInfoPtr_target = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__DisplayClass1_0>.NativeClassPtr, "target");
+			NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass1_0>.NativeClassPtr, false, ".ctor", "System.Void");
+			NativeMethodInfoPtr__DOColor_b__0_Internal_Color_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass1_0>.NativeClassPtr, false, "<DOColor>b__0", "UnityEngine.Color");
+			NativeMethodInfoPtr__DOColor_b__1_Internal_Void_Color_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass1_0>.NativeClassPtr, false, "<DOColor>b__1", "System.Void", "UnityEngine.Color");
+		}
+
 		private static readonly IntPtr NativeFieldInfoPtr_target;
 
 		private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
@@ -52,6 +71,16 @@ public static partial class DOTweenModuleUI
 	[ObfuscatedName("DG.Tweening.DOTweenModuleUI/<>c__DisplayClass14_0")]
 	public sealed class __c__DisplayClass14_0 : Il2CppSystem.Object
 	{
+		static __c__DisplayClass14_0()
+		{
+			Il2CppClassPointerStore<__c__DisplayClass14_0>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(DOTweenModuleUI.NativeClassPtr, "<>c__DisplayClass14_0");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<__c__DisplayClass14_0>.NativeClassPtr);
+			NativeFieldInfoPtr_target = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__DisplayClass14_0>.NativeClassPtr, "target");
+			NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass14_0>.NativeClassPtr, false, ".ctor", "System.Void");
+			NativeMethodInfoPtr__DOAnchorPosX_b__0_Internal_Vector2_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass14_0>.NativeClassPtr, false, "<DOAnchorPosX>b__0", "UnityEngine.Vector2");
+			NativeMethodInfoPtr__DOAnchorPosX_b__1_Internal_Void_Vector2_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass14_0>.NativeClassPtr, false, "<DOAnchorPosX>b__1", "System.Void", "UnityEngine.Vector2");
+		}
+
 		private static readonly IntPtr NativeFieldInfoPtr_target;
 
 		private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
@@ -115,6 +144,16 @@ public static partial class DOTweenModuleUI
 	[ObfuscatedName("DG.Tweening.DOTweenModuleUI/<>c__DisplayClass15_0")]
 	public sealed class __c__DisplayClass15_0 : Il2CppSystem.Object
 	{
+		static __c__DisplayClass15_0()
+		{
+			Il2CppClassPointerStore<__c__DisplayClass15_0>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(DOTweenModuleUI.NativeClassPtr, "<>c__DisplayClass15_0");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<__c__DisplayClass15_0>.NativeClassPtr);
+			NativeFieldInfoPtr_target = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__DisplayClass15_0>.NativeClassPtr, "target");
+			NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass15_0>.NativeClassPtr, false, ".ctor", "System.Void");
+			NativeMethodInfoPtr__DOAnchorPosY_b__0_Internal_Vector2_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass15_0>.NativeClassPtr, false, "<DOAnchorPosY>b__0", "UnityEngine.Vector2");
+			NativeMethodInfoPtr__DOAnchorPosY_b__1_Internal_Void_Vector2_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass15_0>.NativeClassPtr, false, "<DOAnchorPosY>b__1", "System.Void", "UnityEngine.Vector2");
+		}
+
 		private static readonly IntPtr NativeFieldInfoPtr_target;
 
 		private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
@@ -178,6 +217,16 @@ public static partial class DOTweenModuleUI
 	[ObfuscatedName("DG.Tweening.DOTweenModuleUI/<>c__DisplayClass16_0")]
 	public sealed class __c__DisplayClass16_0 : Il2CppSystem.Object
 	{
+		static __c__DisplayClass16_0()
+		{
+			Il2CppClassPointerStore<__c__DisplayClass16_0>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(DOTweenModuleUI.NativeClassPtr, "<>c__DisplayClass16_0");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<__c__DisplayClass16_0>.NativeClassPtr);
+			NativeFieldInfoPtr_target = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__DisplayClass16_0>.NativeClassPtr, "target");
+			NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass16_0>.NativeClassPtr, false, ".ctor", "System.Void");
+			NativeMethodInfoPtr__DOAnchorPos3D_b__0_Internal_Vector3_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass16_0>.NativeClassPtr, false, "<DOAnchorPos3D>b__0", "UnityEngine.Vector3");
+			NativeMethodInfoPtr__DOAnchorPos3D_b__1_Internal_Void_Vector3_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass16_0>.NativeClassPtr, false, "<DOAnchorPos3D>b__1", "System.Void", "UnityEngine.Vector3");
+		}
+
 		private static readonly IntPtr NativeFieldInfoPtr_target;
 
 		private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
@@ -241,6 +290,16 @@ public static partial class DOTweenModuleUI
 	[ObfuscatedName("DG.Tweening.DOTweenModuleUI/<>c__DisplayClass17_0")]
 	public sealed class __c__DisplayClass17_0 : Il2CppSystem.Object
 	{
+		static __c__DisplayClass17_0()
+		{
+			Il2CppClassPointerStore<__c__DisplayClass17_0>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(DOTweenModuleUI.NativeClassPtr, "<>c__DisplayClass17_0");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<__c__DisplayClass17_0>.NativeClassPtr);
+			NativeFieldInfoPtr_target = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__DisplayClass17_0>.NativeClassPtr, "target");
+			NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass17_0>.NativeClassPtr, false, ".ctor", "System.Void");
+			NativeMethodInfoPtr__DOAnchorPos3DX_b__0_Internal_Vector3_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass17_0>.NativeClassPtr, false, "<DOAnchorPos3DX>b__0", "UnityEngine.Vector3");
+			NativeMethodInfoPtr__DOAnchorPos3DX_b__1_Internal_Void_Vector3_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass17_0>.NativeClassPtr, false, "<DOAnchorPos3DX>b__1", "System.Void", "UnityEngine.Vector3");
+		}
+
 		private static readonly IntPtr NativeFieldInfoPtr_target;
 
 		private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
@@ -304,6 +363,16 @@ public static partial class DOTweenModuleUI
 	[ObfuscatedName("DG.Tweening.DOTweenModuleUI/<>c__DisplayClass18_0")]
 	public sealed class __c__DisplayClass18_0 : Il2CppSystem.Object
 	{
+		static __c__DisplayClass18_0()
+		{
+			Il2CppClassPointerStore<__c__DisplayClass18_0>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(DOTweenModuleUI.NativeClassPtr, "<>c__DisplayClass18_0");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<__c__DisplayClass18_0>.NativeClassPtr);
+			NativeFieldInfoPtr_target = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__DisplayClass18_0>.NativeClassPtr, "target");
+			NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass18_0>.NativeClassPtr, false, ".ctor", "System.Void");
+			NativeMethodInfoPtr__DOAnchorPos3DY_b__0_Internal_Vector3_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass18_0>.NativeClassPtr, false, "<DOAnchorPos3DY>b__0", "UnityEngine.Vector3");
+			NativeMethodInfoPtr__DOAnchorPos3DY_b__1_Internal_Void_Vector3_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass18_0>.NativeClassPtr, false, "<DOAnchorPos3DY>b__1", "System.Void", "UnityEngine.Vector3");
+		}
+
 		private static readonly IntPtr NativeFieldInfoPtr_target;
 
 		private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
@@ -367,6 +436,16 @@ public static partial class DOTweenModuleUI
 	[ObfuscatedName("DG.Tweening.DOTweenModuleUI/<>c__DisplayClass19_0")]
 	public sealed class __c__DisplayClass19_0 : Il2CppSystem.Object
 	{
+		static __c__DisplayClass19_0()
+		{
+			Il2CppClassPointerStore<__c__DisplayClass19_0>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(DOTweenModuleUI.NativeClassPtr, "<>c__DisplayClass19_0");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<__c__DisplayClass19_0>.NativeClassPtr);
+			NativeFieldInfoPtr_target = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__DisplayClass19_0>.NativeClassPtr, "target");
+			NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass19_0>.NativeClassPtr, false, ".ctor", "System.Void");
+			NativeMethodInfoPtr__DOAnchorPos3DZ_b__0_Internal_Vector3_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass19_0>.NativeClassPtr, false, "<DOAnchorPos3DZ>b__0", "UnityEngine.Vector3");
+			NativeMethodInfoPtr__DOAnchorPos3DZ_b__1_Internal_Void_Vector3_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass19_0>.NativeClassPtr, false, "<DOAnchorPos3DZ>b__1", "System.Void", "UnityEngine.Vector3");
+		}
+
 		private static readonly IntPtr NativeFieldInfoPtr_target;
 
 		private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
