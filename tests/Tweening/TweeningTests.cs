@@ -223,5 +223,37 @@ namespace Tests.Tweening
 			Assert.Equal(created, completedTween);
 			Assert.Equal(created, tween.Pointer);
 		}
+
+		[Fact]
+		public void DOVirtualFloatWithOnCompleteAndSetDelayReachTheHostAsDialogueCommandsCallsThem()
+		{
+			IntPtr tweenerClass = Il2CppClassPointerStore<Tweener>.NativeClassPtr;
+			IntPtr extensions = IL2CPP.GetIl2CppClass("DOTween.dll", "DG.Tweening", "TweenSettingsExtensions");
+			var updates = new List<float>();
+			float delay = 0f;
+			// The game's DOVirtual.Float: calls back with the start and end values.
+			Host.SetBody(IL2CPP.GetIl2CppMethod(IL2CPP.GetIl2CppClass("DOTween.dll", "DG.Tweening", "DOVirtual"), false, "Float", "DG.Tweening.Tweener", "System.Single", "System.Single", "System.Single", "DG.Tweening.TweenCallback<System.Single>"), call =>
+			{
+				var onUpdate = (TweenCallback<float>)Host.DelegateOf(call.ArgPointer(3));
+				onUpdate(call.Arg<float>(0));
+				onUpdate(call.Arg<float>(1));
+				return IL2CPP.il2cpp_object_new(tweenerClass);
+			});
+			Host.SetBody(Host.MakeGenericMethod(IL2CPP.GetIl2CppMethod(extensions, true, "OnComplete", "T", "T", "DG.Tweening.TweenCallback"), new[] { tweenerClass }), call =>
+			{
+				((TweenCallback)Host.DelegateOf(call.ArgPointer(1)))();
+				return call.ArgPointer(0);
+			});
+			Host.SetBody(Host.MakeGenericMethod(IL2CPP.GetIl2CppMethod(extensions, true, "SetDelay", "T", "T", "System.Single"), new[] { tweenerClass }), call =>
+			{
+				delay = call.Arg<float>(1);
+				return call.ArgPointer(0);
+			});
+
+			DOVirtual.Float(0f, 1f, 3f, val => updates.Add(val)).OnComplete(() => DOVirtual.Float(1f, 0f, 3f, val => updates.Add(val)).SetDelay(2.5f));
+
+			Assert.Equal(new[] { 0f, 1f, 1f, 0f }, updates);
+			Assert.Equal(2.5f, delay);
+		}
 	}
 }
