@@ -1,5 +1,4 @@
-// Stand-in for the game's corlib proxy Il2CppSystem.Exception (native System.Exception):
-// used as a pointer only.
+// Stand-in for the game's corlib proxy Il2CppSystem.Exception (a native exception object).
 using System;
 using Il2CppInterop.Runtime;
 

@@ -1,5 +1,4 @@
-// Stand-in for the game's corlib proxy Il2CppSystem.Collections.IEnumerator (native System.Collections.IEnumerator):
-// used as a pointer only.
+// Stand-in for the game's corlib proxy Il2CppSystem.Collections.IEnumerator (a native non-generic enumerator interface, passed by pointer).
 using System;
 using Il2CppInterop.Runtime;
 

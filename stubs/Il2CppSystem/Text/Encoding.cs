@@ -1,5 +1,4 @@
-// Stand-in for the game's corlib proxy Il2CppSystem.Text.Encoding (native System.Text.Encoding):
-// used as a pointer only.
+// Stand-in for the game's corlib proxy Il2CppSystem.Text.Encoding (a native text encoding, passed by pointer).
 using System;
 using Il2CppInterop.Runtime;
 
