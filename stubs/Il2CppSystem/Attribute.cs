@@ -1,5 +1,5 @@
-// Stand-in for the game's corlib proxy Il2CppSystem.Attribute (native System.Attribute):
-// used as a pointer only.
+// Stand-in for the game's corlib Attribute (not rebuilt): used only as a pointer, a proxy with its class
+// registration and an (IntPtr) constructor.
 using System;
 using Il2CppInterop.Runtime;
 

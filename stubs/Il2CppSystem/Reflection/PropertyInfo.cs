@@ -1,5 +1,5 @@
-// Stand-in for the game's corlib proxy Il2CppSystem.Reflection.PropertyInfo (native System.Reflection.PropertyInfo):
-// used as a pointer only.
+// Stand-in for the game's corlib reflection proxy Il2CppSystem.Reflection.PropertyInfo: used only as
+// a native object.
 using System;
 using Il2CppInterop.Runtime;
 

@@ -1,5 +1,5 @@
-// Stand-in for the game's corlib proxy Il2CppSystem.Collections.Generic.IEnumerable<T> (native System.Collections.Generic.IEnumerable`1):
-// used as a pointer only.
+// Stand-in for the game's corlib interface proxy Il2CppSystem.Collections.Generic.IEnumerable<T>
+// (interfaces are proxied as classes over the native object).
 using System;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
