@@ -442,7 +442,8 @@ namespace Il2CppRuntime
 			exc = IntPtr.Zero;
 			NativeMethod m = MethodOf(method);
 			Invoked?.Invoke(m, obj);
-			MethodBody body = m?.Body;
+			// A generic method instance without a body of its own runs its definition's (shared generic code).
+			MethodBody body = m?.Body ?? m?.GenericDefinition?.Body;
 			if (body == null)
 			{
 				return IntPtr.Zero;
@@ -467,6 +468,26 @@ namespace Il2CppRuntime
 			IntPtr obj = Alloc(size);
 			*(IntPtr*)obj = klass;
 			return obj;
+		}
+
+		private static readonly Dictionary<IntPtr, object> ManagedObjects = new Dictionary<IntPtr, object>();
+
+		/// <summary>Records the managed object that a native object stands for (an injected class's instance, or a script the engine holds).</summary>
+		public static void BindManaged(IntPtr obj, object managed)
+		{
+			lock (Gate)
+			{
+				ManagedObjects[obj] = managed;
+			}
+		}
+
+		/// <summary>The managed object recorded for a native object, or null.</summary>
+		public static object ManagedOf(IntPtr obj)
+		{
+			lock (Gate)
+			{
+				return obj != IntPtr.Zero && ManagedObjects.TryGetValue(obj, out object managed) ? managed : null;
+			}
 		}
 
 		public static IntPtr ClassOfObject(IntPtr obj) => obj == IntPtr.Zero ? IntPtr.Zero : *(IntPtr*)obj;

@@ -24,6 +24,29 @@ namespace UnityEngine
 
 		public GameObject gameObject => this;
 
+		/// <summary>The object's own Transform, made on first use.</summary>
+		public Transform transform
+		{
+			get
+			{
+				if (EngineState.Transform == IntPtr.Zero)
+				{
+					EngineState.Transform = IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Transform>.NativeClassPtr);
+					new Transform(EngineState.Transform).EngineState.GameObject = Pointer;
+				}
+				return new Transform(EngineState.Transform);
+			}
+		}
+
+		public string tag
+		{
+			get => EngineState.Tag;
+			set => EngineState.Tag = value;
+		}
+
+		/// <summary>The first live object of that name, as the engine finds it.</summary>
+		public static GameObject Find(string name) => Engine.Find(name);
+
 		public bool activeSelf => EngineState.Active;
 
 		public void SetActive(bool value) => EngineState.Active = value;
@@ -36,13 +59,63 @@ namespace UnityEngine
 			return component;
 		}
 
-		public T GetComponent<T>() where T : Component
+		public bool activeInHierarchy => activeSelf && (transform.parent == null || transform.parent.gameObject == null || transform.parent.gameObject.activeInHierarchy);
+
+		/// <summary>A component of type T (a class or an interface); the object's Transform for a Transform type.</summary>
+		public T GetComponent<T>()
+		{
+			if (typeof(Transform).IsAssignableFrom(typeof(T)))
+			{
+				return (T)Activator.CreateInstance(typeof(T), transform.Pointer);
+			}
+			foreach (Component c in EngineState.Components)
+			{
+				if (c is T t && !c.EngineState.Destroyed)
+				{
+					return t;
+				}
+			}
+			return default;
+		}
+
+		/// <summary>The components of type T on this object and its children, depth first.</summary>
+		public T[] GetComponentsInChildren<T>(bool includeInactive = false)
+		{
+			var found = new System.Collections.Generic.List<T>();
+			if (!includeInactive && !activeSelf)
+			{
+				return found.ToArray();
+			}
+			T own = GetComponent<T>();
+			if (own != null)
+			{
+				found.Add(own);
+			}
+			foreach (IntPtr child in transform.EngineState.Children)
+			{
+				GameObject owner = new Transform(child).gameObject;
+				if (owner != null)
+				{
+					found.AddRange(owner.GetComponentsInChildren<T>(includeInactive));
+				}
+			}
+			return found.ToArray();
+		}
+
+		public T GetComponentInChildren<T>()
+		{
+			T[] found = GetComponentsInChildren<T>();
+			return found.Length > 0 ? found[0] : default;
+		}
+
+		/// <summary>A component found by its type's name.</summary>
+		public Component GetComponent(string type)
 		{
 			foreach (Component c in EngineState.Components)
 			{
-				if (c is T t)
+				if (c.GetType().Name == type)
 				{
-					return t;
+					return c;
 				}
 			}
 			return null;
@@ -73,7 +146,15 @@ namespace UnityEngine
 			}
 		}
 
-		public T GetComponent<T>() where T : Component => gameObject?.GetComponent<T>();
+		public T GetComponent<T>() => gameObject == null ? default : gameObject.GetComponent<T>();
+
+		public T GetComponentInChildren<T>() => gameObject == null ? default : gameObject.GetComponentInChildren<T>();
+
+		public T[] GetComponentsInChildren<T>(bool includeInactive) => gameObject == null ? new T[0] : gameObject.GetComponentsInChildren<T>(includeInactive);
+
+		public Transform transform => gameObject?.transform;
+
+		public bool CompareTag(string tag) => gameObject?.tag == tag;
 	}
 
 	public class Behaviour : Component
@@ -168,6 +249,8 @@ namespace UnityEngine
 		public static float time { get; internal set; }
 
 		public static float deltaTime { get; internal set; } = 1f / 60f;
+
+		public static float fixedDeltaTime { get; set; } = 0.02f;
 
 		public static float timeScale { get; set; } = 1f;
 	}

@@ -34,6 +34,13 @@ namespace UnityEngine
 			public readonly List<Component> Components = new List<Component>();
 			public bool Active = true;
 			public bool Enabled = true;
+			public IntPtr Transform;
+			public Vector3 Position;
+			public IntPtr Parent;
+			public readonly List<IntPtr> Children = new List<IntPtr>();
+			public Quaternion LocalRotation = Quaternion.identity;
+			public bool HasChanged;
+			public string Tag = "Untagged";
 		}
 
 		private static readonly Dictionary<IntPtr, State> States = new Dictionary<IntPtr, State>();
@@ -79,12 +86,64 @@ namespace UnityEngine
 			set => EngineState.HideFlags = value;
 		}
 
+		/// <summary>As the engine does: false for null and for a destroyed object.</summary>
+		public static implicit operator bool(Object exists) => exists is not null && exists.Pointer != IntPtr.Zero && !exists.EngineState.Destroyed;
+
+		/// <summary>The live scripts and components of type T on the engine's objects.</summary>
+		public static T[] FindObjectsOfType<T>() where T : Object => Engine.FindObjectsOfType<T>();
+
 		public static void Destroy(Object obj)
 		{
 			if (obj != null)
 			{
 				Engine.Destroy(obj);
 			}
+		}
+
+		public static void DestroyImmediate(Object obj) => Destroy(obj);
+
+		/// <summary>A copy of an object: a game object with copies of its components (each a new native object of the same class), or the same component on such a copy.</summary>
+		public static T Instantiate<T>(T original) where T : Object
+		{
+			if (original is GameObject gameObject)
+			{
+				return (T)(Object)Clone(gameObject);
+			}
+			if (original is Component component && component.gameObject != null)
+			{
+				GameObject copy = Clone(component.gameObject);
+				int index = component.gameObject.EngineState.Components.IndexOf(component);
+				return index >= 0 ? (T)(Object)copy.EngineState.Components[index] : (T)(Object)copy;
+			}
+			return original;
+		}
+
+		public static Object Instantiate(Object original, Vector3 position, Quaternion rotation)
+		{
+			Object copy = Instantiate(original);
+			Transform transform = copy is GameObject g ? g.transform : (copy as Component)?.transform;
+			if (transform != null)
+			{
+				transform.position = position;
+				transform.rotation = rotation;
+			}
+			return copy;
+		}
+
+		private static GameObject Clone(GameObject original)
+		{
+			var copy = new GameObject(original.name + "(Clone)");
+			copy.transform.position = original.transform.position;
+			copy.transform.rotation = original.transform.rotation;
+			foreach (Component c in original.EngineState.Components.ToArray())
+			{
+				Type type = c.GetType();
+				Component made = type.GetConstructor(Type.EmptyTypes) != null
+					? (Component)Activator.CreateInstance(type)
+					: (Component)Activator.CreateInstance(type, IL2CPP.il2cpp_object_new(IL2CPP.il2cpp_object_get_class(c.Pointer)));
+				Engine.Attach(copy, made);
+			}
+			return copy;
 		}
 
 		public static void DontDestroyOnLoad(Object target)

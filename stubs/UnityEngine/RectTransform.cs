@@ -1,6 +1,7 @@
-// Stand-in for the Unity engine's UnityEngine.RectTransform (not rebuilt): used only as a pointer; a proxy
-// with its class registration and an (IntPtr) constructor.
+// Stand-in for the Unity engine's UnityEngine.RectTransform (not rebuilt): a proxy with its class
+// registration and an (IntPtr) constructor; its size is plain state kept with the native object.
 using System;
+using System.Collections.Generic;
 using Il2CppInterop.Runtime;
 
 namespace UnityEngine
@@ -15,5 +16,28 @@ namespace UnityEngine
 		public RectTransform(IntPtr pointer) : base(pointer)
 		{
 		}
+
+		private static readonly Dictionary<IntPtr, Vector2> Sizes = new Dictionary<IntPtr, Vector2>();
+
+		public Vector2 sizeDelta
+		{
+			get
+			{
+				lock (Sizes)
+				{
+					return Sizes.TryGetValue(Pointer, out Vector2 size) ? size : default;
+				}
+			}
+			set
+			{
+				lock (Sizes)
+				{
+					Sizes[Pointer] = value;
+				}
+			}
+		}
+
+		/// <summary>The rectangle around the pivot (centred), of the size set.</summary>
+		public Rect rect => new Rect(-sizeDelta.x / 2f, -sizeDelta.y / 2f, sizeDelta.x, sizeDelta.y);
 	}
 }

@@ -23,5 +23,50 @@ namespace UnityEngine
 			this.y = y;
 			this.z = z;
 		}
+
+		public Vector3(float x, float y)
+		{
+			this.x = x;
+			this.y = y;
+			z = 0f;
+		}
+
+		public static Vector3 zero => new Vector3(0f, 0f, 0f);
+
+		public static Vector3 one => new Vector3(1f, 1f, 1f);
+
+		public static Vector3 right => new Vector3(1f, 0f, 0f);
+
+		public static Vector3 up => new Vector3(0f, 1f, 0f);
+
+		public static Vector3 forward => new Vector3(0f, 0f, 1f);
+
+		public float magnitude => System.MathF.Sqrt(x * x + y * y + z * z);
+
+		public Vector3 normalized
+		{
+			get
+			{
+				float m = magnitude;
+				return m > 1e-5f ? this / m : zero;
+			}
+		}
+
+		public static Vector3 operator +(Vector3 a, Vector3 b) => new Vector3(a.x + b.x, a.y + b.y, a.z + b.z);
+
+		public static Vector3 operator -(Vector3 a, Vector3 b) => new Vector3(a.x - b.x, a.y - b.y, a.z - b.z);
+
+		public static Vector3 operator -(Vector3 a) => new Vector3(-a.x, -a.y, -a.z);
+
+		public static Vector3 operator *(Vector3 a, float d) => new Vector3(a.x * d, a.y * d, a.z * d);
+
+		public static Vector3 operator *(float d, Vector3 a) => a * d;
+
+		public static Vector3 operator /(Vector3 a, float d) => new Vector3(a.x / d, a.y / d, a.z / d);
+
+		public static float Distance(Vector3 a, Vector3 b) => (a - b).magnitude;
+
+		/// <summary>Linear interpolation, t clamped to [0, 1].</summary>
+		public static Vector3 Lerp(Vector3 a, Vector3 b, float t) => a + (b - a) * System.Math.Clamp(t, 0f, 1f);
 	}
 }

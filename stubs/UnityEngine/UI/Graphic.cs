@@ -1,11 +1,11 @@
-// Stand-in for the Unity engine's UnityEngine.UI.Graphic (not rebuilt): used only as a pointer; a proxy
-// with its class registration and an (IntPtr) constructor.
+// Stand-in for Unity UI's Graphic (not rebuilt): the base of Text and Image, a proxy with its
+// class registration and an (IntPtr) constructor.
 using System;
 using Il2CppInterop.Runtime;
 
 namespace UnityEngine.UI
 {
-	public class Graphic : Behaviour
+	public class Graphic : MonoBehaviour
 	{
 		static Graphic()
 		{
@@ -14,6 +14,33 @@ namespace UnityEngine.UI
 
 		public Graphic(IntPtr pointer) : base(pointer)
 		{
+		}
+
+		public Graphic()
+		{
+		}
+
+		public RectTransform rectTransform => gameObject?.GetComponent<RectTransform>();
+
+		private static readonly System.Collections.Generic.Dictionary<IntPtr, Color> Colors = new System.Collections.Generic.Dictionary<IntPtr, Color>();
+
+		/// <summary>The graphic's tint, kept with the native object (white at first).</summary>
+		public Color color
+		{
+			get
+			{
+				lock (Colors)
+				{
+					return Colors.TryGetValue(Pointer, out Color value) ? value : new Color(1f, 1f, 1f, 1f);
+				}
+			}
+			set
+			{
+				lock (Colors)
+				{
+					Colors[Pointer] = value;
+				}
+			}
 		}
 	}
 }

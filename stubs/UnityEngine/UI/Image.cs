@@ -1,5 +1,5 @@
-// Stand-in for the Unity engine's UnityEngine.UI.Image (not rebuilt): used only as a pointer; a proxy
-// with its class registration and an (IntPtr) constructor.
+// Stand-in for Unity UI's Image (not rebuilt): used only as a pointer, a proxy with its class
+// registration and an (IntPtr) constructor.
 using System;
 using Il2CppInterop.Runtime;
 

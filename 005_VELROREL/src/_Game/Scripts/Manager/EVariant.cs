@@ -1,0 +1,7 @@
+namespace _Game.Scripts.Manager
+{
+	public enum EVariant
+	{
+		Complete
+	}
+}

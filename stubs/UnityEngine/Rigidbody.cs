@@ -1,0 +1,44 @@
+// Stand-in for the Unity engine's Rigidbody (not rebuilt): no physics; the velocity is kept with
+// the native object, keyed by its pointer.
+using System;
+using System.Collections.Generic;
+using Il2CppInterop.Runtime;
+
+namespace UnityEngine
+{
+	public class Rigidbody : Component
+	{
+		private static readonly Dictionary<IntPtr, Vector3> Velocities = new Dictionary<IntPtr, Vector3>();
+
+		static Rigidbody()
+		{
+			Il2CppClassPointerStore<Rigidbody>.NativeClassPtr = IL2CPP.GetIl2CppClass("UnityEngine.PhysicsModule.dll", "UnityEngine", "Rigidbody");
+		}
+
+		public Rigidbody(IntPtr pointer) : base(pointer)
+		{
+		}
+
+		public Rigidbody()
+		{
+		}
+
+		public Vector3 velocity
+		{
+			get
+			{
+				lock (Velocities)
+				{
+					return Velocities.TryGetValue(Pointer, out Vector3 value) ? value : default;
+				}
+			}
+			set
+			{
+				lock (Velocities)
+				{
+					Velocities[Pointer] = value;
+				}
+			}
+		}
+	}
+}
