@@ -1,5 +1,5 @@
 // Stand-in for the Unity engine's player loop (not rebuilt): creates scripts, calls their
-// Awake, OnEnable and Start, then Update once a frame, by name as the engine does (private or
+// Awake, OnEnable and Start, then Update and LateUpdate once a frame, by name as the engine does (private or
 // public), and advances coroutines (null, WaitForSeconds, WaitUntil, WaitWhile).
 using System;
 using System.Collections;
@@ -72,7 +72,7 @@ namespace UnityEngine
 			}
 		}
 
-		/// <summary>Runs one frame: Start for new scripts, Update for live ones, then coroutines.</summary>
+		/// <summary>Runs one frame: Start for new scripts, Update then LateUpdate for live ones, then coroutines.</summary>
 		public static void Frame()
 		{
 			foreach (MonoBehaviour script in NotStarted.ToArray())
@@ -88,6 +88,13 @@ namespace UnityEngine
 				if (IsLive(script) && !NotStarted.Contains(script))
 				{
 					Send(script, "Update");
+				}
+			}
+			foreach (MonoBehaviour script in Scripts.ToArray())
+			{
+				if (IsLive(script) && !NotStarted.Contains(script))
+				{
+					Send(script, "LateUpdate");
 				}
 			}
 			foreach (Coroutine coroutine in Coroutines.ToArray())
