@@ -29,6 +29,18 @@ namespace Il2CppSystem
 		}
 	}
 
+	public class Action : MulticastDelegate
+	{
+		static Action()
+		{
+			Il2CppClassPointerStore<Action>.NativeClassPtr = IL2CPP.GetIl2CppClass("mscorlib.dll", "System", "Action");
+		}
+
+		public Action(IntPtr pointer) : base(pointer)
+		{
+		}
+	}
+
 	public class Action<T> : MulticastDelegate
 	{
 		static Action()

@@ -24,6 +24,20 @@ namespace UnityEngine
 
 		public GameObject gameObject => this;
 
+		/// <summary>The object's own Transform, made on first use.</summary>
+		public Transform transform
+		{
+			get
+			{
+				if (EngineState.Transform == IntPtr.Zero)
+				{
+					EngineState.Transform = IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Transform>.NativeClassPtr);
+					new Transform(EngineState.Transform).EngineState.GameObject = Pointer;
+				}
+				return new Transform(EngineState.Transform);
+			}
+		}
+
 		public bool activeSelf => EngineState.Active;
 
 		public void SetActive(bool value) => EngineState.Active = value;
@@ -74,6 +88,8 @@ namespace UnityEngine
 		}
 
 		public T GetComponent<T>() where T : Component => gameObject?.GetComponent<T>();
+
+		public Transform transform => gameObject?.transform;
 	}
 
 	public class Behaviour : Component

@@ -34,6 +34,8 @@ namespace UnityEngine
 			public readonly List<Component> Components = new List<Component>();
 			public bool Active = true;
 			public bool Enabled = true;
+			public IntPtr Transform;
+			public Vector3 Position;
 		}
 
 		private static readonly Dictionary<IntPtr, State> States = new Dictionary<IntPtr, State>();
@@ -78,6 +80,9 @@ namespace UnityEngine
 			get => EngineState.HideFlags;
 			set => EngineState.HideFlags = value;
 		}
+
+		/// <summary>As the engine does: false for null and for a destroyed object.</summary>
+		public static implicit operator bool(Object exists) => exists is not null && exists.Pointer != IntPtr.Zero && !exists.EngineState.Destroyed;
 
 		public static void Destroy(Object obj)
 		{

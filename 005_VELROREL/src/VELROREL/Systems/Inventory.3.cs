@@ -8,10 +8,7 @@ using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.Injection;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
-using Il2CppInterop.Runtime.Startup;
 using Newtonsoft.Json;
-using Pathfinding.RVO.Sampled;
-using SaveSystem;
 using UnityEngine;
 using UnityEngine.EventSystems;
 using UnityEngine.Playables;
@@ -19,66 +16,11 @@ using UnityEngine.Rendering;
 using UnityEngine.Rendering.HighDefinition;
 using UnityEngine.SceneManagement;
 using UnityEngine.UI;
-using UnityEngine.Video;
 
 namespace VELROREL.Systems;
 
-public class Inventory : Singleton<Inventory>
+public partial class Inventory : Singleton<Inventory>
 {
-	public float ITEM_VALUE;
-    public string ITEM_PATH;
-    public int ITEM_TAG;
-    public bool ITEM_COMBINE;
-    public bool ITEM_USE;
-    public Inventory.StartingItemData ITEM_STARTING;
-	public int ts_bagCapacity;
-    public int ts_bagItemCount;
-    public GameManager gameManager;
-    public GameManager scriptManager;
-    public HealthManager healthManager;
-    public ItemsContainer currentContainer;
-    public Objectives objectives;
-    public MenuController menuController;
-    public Animator fader;
-    public InventoryItemsDatabase inventoryDatabase;
-    public List<GameObject> panels;
-    public InventoryPrefabs prefabs;
-    public Il2CppReferenceArray<RectTransform> content;
-    public InventoryContextA context;
-    public InventoryColoringTheme coloring;
-    public Il2CppReferenceArray<Sprite> slotSprites;
-    public InventorySettings settings;
-    public List<ControlPathUI> cpSettings;
-    public bool preventUse;
-    public bool isDragging;
-    public bool isStoring;
-    public bool isSelecting;
-    public bool isContexVisible;
-    public Il2CppReferenceArray<InventorySlot> Shortcuts;
-	public Dictionary<int, Dictionary<string, string>> FixedContainerData;
-	public ContainerItem selectedContex;
-    public int selectedBind;
-    public bool bindControl;
-    public bool fadeNotification;
-    public bool isContainerFixed;
-    public bool isNavDisabled;
-    public bool isNavContainer;
-    public bool isShortcutBind;
-    public bool isBindPressed;
-    public bool inventoryOpened;
-	public static InventorySlot firstCandidate;
-	public ContainerItem selectedCoItem;
-    public IItemSelectUI IItemSelectComponent;
-    public Il2CppReferenceArray<InventorySlot> SlotsGrid;
-    public Il2CppReferenceArray<string> ListOfItems;
-    public Dictionary<int, int> ItemsCache;
-    public Il2CppReferenceArray<InventoryContextA> InventoryContexts;
-    public bool ContainerNoSpace;
-    public bool InventoryNoSpace;
-    public bool KBShortcutBind;
-    public bool GPShortcutBind;
-	public bool CannotReload;
-
 	static Inventory()
 	{
 		IntPtr classPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "VELROREL.Systems", "Inventory");
@@ -389,37 +331,15 @@ public class Inventory : Singleton<Inventory>
 
     public static IntPtr NativeMethodInfoPtr_OnInventoryMove_Private_Void_CallbackContext_0;
 
-    public static IntPtr NativeMethodInfoPtr_OnSubmit_Private_Void_CallbackContext_0;
-
-    public static IntPtr NativeMethodInfoPtr_OnCancel_Private_Void_CallbackContext_0;
-
-    public static IntPtr NativeMethodInfoPtr_DeselectContainerItem_Public_Void_0;
-
-    public static IntPtr NativeMethodInfoPtr_TakeBackToInventory_Public_Void_ContainerItem_0;
-
-    public static IntPtr NativeMethodInfoPtr_ShowInventoryContainer_Public_Void_ItemsContainer_Il2CppReferenceArray_1_ContainerItemData_String_0;
-
-    public static IntPtr NativeMethodInfoPtr_ShowFixedInventoryContainer_Public_Void_String_0;
-
-    public static IntPtr NativeMethodInfoPtr_GetFixedContainerData_Public_Dictionary_2_Int32_Dictionary_2_String_Object_0;
-
-    public static IntPtr NativeMethodInfoPtr_StoreSelectedItem_Public_Void_0;
-
     public static IntPtr NativeMethodInfoPtr_StoreFixedContainerItem_Private_Void_Item_Int32_ItemData_0;
 
     public static IntPtr NativeMethodInfoPtr_GetContainerItem_Public_ContainerItem_Int32_0;
-
-    public static IntPtr NativeMethodInfoPtr_BindShortcutItem_Public_Void_0;
 
     public static IntPtr NativeMethodInfoPtr_ShortcutBind_Public_Void_Int32_Int32_String_0;
 
     public static IntPtr NativeMethodInfoPtr_UpdateShortcut_Public_Void_String_Int32_0;
 
     public static IntPtr NativeMethodInfoPtr_AutoBindShortcut_Public_String_Int32_Int32_0;
-
-    public static IntPtr NativeMethodInfoPtr_OnInventorySelect_Public_Void_Il2CppStructArray_1_Int32_Il2CppStringArray_MonoBehaviour_String_String_0;
-
-    public static IntPtr NativeMethodInfoPtr_OnInventorySelect_Public_Void_MonoBehaviour_String_String_0;
 
     public static IntPtr NativeMethodInfoPtr_AddItemToSlot_Public_String_Int32_Int32_Int32_ItemData_Boolean_0;
 
@@ -435,31 +355,17 @@ public class Inventory : Singleton<Inventory>
 
     public static IntPtr NativeMethodInfoPtr_RemoveSelectedItemAmount_Public_Void_Int32_0;
 
-    public static IntPtr NativeMethodInfoPtr_RemoveAllItems_Public_Void_0;
-
     public static IntPtr NativeMethodInfoPtr_RemoveFromCache_Private_Void_Item_ItemData_Boolean_0;
-
-    public static IntPtr NativeMethodInfoPtr_UseSelectedItem_Public_Void_0;
 
     public static IntPtr NativeMethodInfoPtr_UseItem_Public_Void_Int32_0;
 
-    public static IntPtr NativeMethodInfoPtr_DropItemGround_Public_Void_0;
-
-    public static IntPtr NativeMethodInfoPtr_CombineItem_Public_Void_0;
-
     public static IntPtr NativeMethodInfoPtr_IsCombineSlot_Private_Boolean_Int32_0;
-
-    public static IntPtr NativeMethodInfoPtr_HasCombinePartner_Public_Boolean_Item_0;
-
-    public static IntPtr NativeMethodInfoPtr_CanAnyCombine_Private_Boolean_Item_0;
 
     public static IntPtr NativeMethodInfoPtr_CombineWith_Public_Void_Item_Int32_0;
 
     public static IntPtr NativeMethodInfoPtr_TriggerItemAction_Private_Void_Int32_Int32_0;
 
     public static IntPtr NativeMethodInfoPtr_WaitForRemoveAddItem_Private_IEnumerator_Int32_Int32_0;
-
-    public static IntPtr NativeMethodInfoPtr_ExamineItem_Public_Void_0;
 
     public static IntPtr NativeMethodInfoPtr_SetItemAmount_Public_Void_Int32_Int32_0;
 
@@ -470,10 +376,6 @@ public class Inventory : Singleton<Inventory>
     public static IntPtr NativeMethodInfoPtr_GetItem_Public_Item_Int32_0;
 
     public static IntPtr NativeMethodInfoPtr_GetNewItem_Public_Item_Int32_0;
-
-    public static IntPtr NativeMethodInfoPtr_CheckInventorySpace_Public_Boolean_0;
-
-    public static IntPtr NativeMethodInfoPtr_AnyItemInventroy_Public_Boolean_0;
 
     public static IntPtr NativeMethodInfoPtr_CheckItemInventory_Public_Boolean_Int32_0;
 
@@ -489,8 +391,6 @@ public class Inventory : Singleton<Inventory>
 
     public static IntPtr NativeMethodInfoPtr_ItemDataOfSlot_Private_InventoryItemData_Int32_0;
 
-    public static IntPtr NativeMethodInfoPtr_FirstPopulatedSlot_Private_InventorySlot_0;
-
     public static IntPtr NativeMethodInfoPtr_GetSlot_Public_InventorySlot_Int32_0;
 
     public static IntPtr NativeMethodInfoPtr_GetItemSlotID_Private_Int32_Int32_Boolean_0;
@@ -502,8 +402,6 @@ public class Inventory : Singleton<Inventory>
     public static IntPtr NativeMethodInfoPtr_ResetSlotProperties_Public_Void_Boolean_0;
 
     public static IntPtr NativeMethodInfoPtr_Deselect_Public_Void_Int32_0;
-
-    public static IntPtr NativeMethodInfoPtr_ResetInventory_Public_Void_0;
 
     public static IntPtr NativeMethodInfoPtr_ShowContexMenu_Public_Void_Boolean_Item_Int32_Boolean_Boolean_Boolean_Boolean_Boolean_Boolean_Boolean_0;
 

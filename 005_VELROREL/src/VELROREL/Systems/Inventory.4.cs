@@ -1,7 +1,6 @@
 using VELROREL.Player;
 using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.Runtime;
-using FenbeNex.Attributes;
 using System;
 using Il2CppInterop.Runtime.InteropTypes.Fields;
 using Il2CppInterop.Runtime;

@@ -186,16 +186,16 @@ namespace VELROREL.Systems
             }
         }
         
-        // VELROREL.UI.InventorySlot
-        public unsafe VELROREL.UI.InventorySlot firstCandidate
+        // VELROREL.UI.InventorySlot (a static field)
+        public static unsafe VELROREL.UI.InventorySlot firstCandidate
         {
             get {
-                System.IntPtr ptr = *(System.IntPtr*)(((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + IL2CPP.il2cpp_field_get_offset(Inventory.NativeFieldInfoPtr_firstCandidate));
+                System.IntPtr ptr;
+                IL2CPP.il2cpp_field_static_get_value(Inventory.NativeFieldInfoPtr_firstCandidate, &ptr);
                 return ptr == System.IntPtr.Zero ? null : new VELROREL.UI.InventorySlot(ptr);
             }
             set {
-                System.IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IL2CPP.il2cpp_gc_wbarrier_set_field(obj, obj + (int)IL2CPP.il2cpp_field_get_offset(Inventory.NativeFieldInfoPtr_firstCandidate), IL2CPP.Il2CppObjectBaseToPtr(value));
+                IL2CPP.il2cpp_field_static_set_value(Inventory.NativeFieldInfoPtr_firstCandidate, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
         

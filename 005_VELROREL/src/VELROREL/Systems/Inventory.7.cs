@@ -1,12 +1,11 @@
-using DG.Tweening;
 using VELROREL.UI;
 using System;
 using System.Runtime.InteropServices;
+using Il2CppInterop.Runtime;
 using UnityEngine;
 using UnityEngine.Events;
 using UnityEngine.UI;
 using VELROREL.Systems;
-using Cyan;
 
 namespace VELROREL.Systems
 {
@@ -16,35 +15,199 @@ namespace VELROREL.Systems
     {
         /* INVENTORY IDEAL BUTTONS FOR CROSS-PLATFORM DISPLAYS */
         [System.Serializable]
-        public struct CrossPlatformSettings
+        public sealed class CrossPlatformSettings : Il2CppSystem.ValueType
         {
-            public GameObject ButtonsInfoPC;
-            public GameObject ButtonsInfoConsole;
-            public string[] ShortcutActions;
+            private static readonly IntPtr NativeFieldInfoPtr_ButtonsInfoPC;
+
+            private static readonly IntPtr NativeFieldInfoPtr_ButtonsInfoConsole;
+
+            private static readonly IntPtr NativeFieldInfoPtr_ShortcutActions;
+
+            static CrossPlatformSettings()
+            {
+                Il2CppClassPointerStore<CrossPlatformSettings>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<Inventory>.NativeClassPtr, "CrossPlatformSettings");
+                IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<CrossPlatformSettings>.NativeClassPtr);
+                NativeFieldInfoPtr_ButtonsInfoPC = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CrossPlatformSettings>.NativeClassPtr, "ButtonsInfoPC");
+                NativeFieldInfoPtr_ButtonsInfoConsole = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CrossPlatformSettings>.NativeClassPtr, "ButtonsInfoConsole");
+                NativeFieldInfoPtr_ShortcutActions = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CrossPlatformSettings>.NativeClassPtr, "ShortcutActions");
+            }
+
+            public CrossPlatformSettings(IntPtr pointer) : base(pointer)
+            {
+            }
+
+            public unsafe GameObject ButtonsInfoPC
+            {
+                get
+                {
+                    IntPtr value = *(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(CrossPlatformSettings.NativeFieldInfoPtr_ButtonsInfoPC));
+                    return value == IntPtr.Zero ? null : new GameObject(value);
+                }
+                set
+                {
+                    IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                    IL2CPP.il2cpp_gc_wbarrier_set_field(obj, obj + (int)IL2CPP.il2cpp_field_get_offset(CrossPlatformSettings.NativeFieldInfoPtr_ButtonsInfoPC), IL2CPP.Il2CppObjectBaseToPtr(value));
+                }
+            }
+
+            public unsafe GameObject ButtonsInfoConsole
+            {
+                get
+                {
+                    IntPtr value = *(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(CrossPlatformSettings.NativeFieldInfoPtr_ButtonsInfoConsole));
+                    return value == IntPtr.Zero ? null : new GameObject(value);
+                }
+                set
+                {
+                    IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                    IL2CPP.il2cpp_gc_wbarrier_set_field(obj, obj + (int)IL2CPP.il2cpp_field_get_offset(CrossPlatformSettings.NativeFieldInfoPtr_ButtonsInfoConsole), IL2CPP.Il2CppObjectBaseToPtr(value));
+                }
+            }
+
+            public unsafe Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppStringArray ShortcutActions
+            {
+                get
+                {
+                    IntPtr value = *(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(CrossPlatformSettings.NativeFieldInfoPtr_ShortcutActions));
+                    return value == IntPtr.Zero ? null : new Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppStringArray(value);
+                }
+                set
+                {
+                    IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                    IL2CPP.il2cpp_gc_wbarrier_set_field(obj, obj + (int)IL2CPP.il2cpp_field_get_offset(CrossPlatformSettings.NativeFieldInfoPtr_ShortcutActions), IL2CPP.Il2CppObjectBaseToPtr(value));
+                }
+            }
         }
 
         [System.Serializable]
-        public struct StartingItem
+        public sealed partial class StartingItem : Il2CppSystem.ValueType
         {
-            public int itemID;
-            public int amount;
-            public bool autoShortcut;
-            public ItemDataPair[] data;
+            private static readonly IntPtr NativeFieldInfoPtr_itemID;
+
+            private static readonly IntPtr NativeFieldInfoPtr_amount;
+
+            private static readonly IntPtr NativeFieldInfoPtr_autoShortcut;
+
+            private static readonly IntPtr NativeFieldInfoPtr_data;
+
+            static StartingItem()
+            {
+                Il2CppClassPointerStore<StartingItem>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<Inventory>.NativeClassPtr, "StartingItem");
+                IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<StartingItem>.NativeClassPtr);
+                NativeFieldInfoPtr_itemID = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<StartingItem>.NativeClassPtr, "itemID");
+                NativeFieldInfoPtr_amount = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<StartingItem>.NativeClassPtr, "amount");
+                NativeFieldInfoPtr_autoShortcut = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<StartingItem>.NativeClassPtr, "autoShortcut");
+                NativeFieldInfoPtr_data = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<StartingItem>.NativeClassPtr, "data");
+            }
+
+            public StartingItem(IntPtr pointer) : base(pointer)
+            {
+            }
+
+            public unsafe int itemID
+            {
+                get => *(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(StartingItem.NativeFieldInfoPtr_itemID));
+                set => *(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(StartingItem.NativeFieldInfoPtr_itemID)) = value;
+            }
+
+            public unsafe int amount
+            {
+                get => *(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(StartingItem.NativeFieldInfoPtr_amount));
+                set => *(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(StartingItem.NativeFieldInfoPtr_amount)) = value;
+            }
+
+            public unsafe bool autoShortcut
+            {
+                get => *(bool*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(StartingItem.NativeFieldInfoPtr_autoShortcut));
+                set => *(bool*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(StartingItem.NativeFieldInfoPtr_autoShortcut)) = value;
+            }
         }
 
         /* INVENTORY SLOTS ASPECT */
         [System.Serializable]
-        public struct SlotSprites
+        public sealed class SlotSprites : Il2CppSystem.ValueType
         {
+            private static readonly IntPtr NativeFieldInfoPtr_SlotWithItem;
+
+            private static readonly IntPtr NativeFieldInfoPtr_SlotSelected;
+
+            private static readonly IntPtr NativeFieldInfoPtr_SlotFrameEmpty;
+
+            private static readonly IntPtr NativeFieldInfoPtr_SlotFrameItem;
+
+            static SlotSprites()
+            {
+                Il2CppClassPointerStore<SlotSprites>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<Inventory>.NativeClassPtr, "SlotSprites");
+                IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<SlotSprites>.NativeClassPtr);
+                NativeFieldInfoPtr_SlotWithItem = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SlotSprites>.NativeClassPtr, "SlotWithItem");
+                NativeFieldInfoPtr_SlotSelected = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SlotSprites>.NativeClassPtr, "SlotSelected");
+                NativeFieldInfoPtr_SlotFrameEmpty = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SlotSprites>.NativeClassPtr, "SlotFrameEmpty");
+                NativeFieldInfoPtr_SlotFrameItem = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SlotSprites>.NativeClassPtr, "SlotFrameItem");
+            }
+
+            public SlotSprites(IntPtr pointer) : base(pointer)
+            {
+            }
+
             [Tooltip("Inventory slot background sprite for slot with item")]
-            public Sprite SlotWithItem;
+            public unsafe Sprite SlotWithItem
+            {
+                get
+                {
+                    IntPtr value = *(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(SlotSprites.NativeFieldInfoPtr_SlotWithItem));
+                    return value == IntPtr.Zero ? null : new Sprite(value);
+                }
+                set
+                {
+                    IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                    IL2CPP.il2cpp_gc_wbarrier_set_field(obj, obj + (int)IL2CPP.il2cpp_field_get_offset(SlotSprites.NativeFieldInfoPtr_SlotWithItem), IL2CPP.Il2CppObjectBaseToPtr(value));
+                }
+            }
+
             [Tooltip("Inventory slot background sprite when slot is selected")]
-            public Sprite SlotSelected;
+            public unsafe Sprite SlotSelected
+            {
+                get
+                {
+                    IntPtr value = *(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(SlotSprites.NativeFieldInfoPtr_SlotSelected));
+                    return value == IntPtr.Zero ? null : new Sprite(value);
+                }
+                set
+                {
+                    IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                    IL2CPP.il2cpp_gc_wbarrier_set_field(obj, obj + (int)IL2CPP.il2cpp_field_get_offset(SlotSprites.NativeFieldInfoPtr_SlotSelected), IL2CPP.Il2CppObjectBaseToPtr(value));
+                }
+            }
 
             [Tooltip("Frame for empty slots")]
-            public Sprite SlotFrameEmpty;
+            public unsafe Sprite SlotFrameEmpty
+            {
+                get
+                {
+                    IntPtr value = *(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(SlotSprites.NativeFieldInfoPtr_SlotFrameEmpty));
+                    return value == IntPtr.Zero ? null : new Sprite(value);
+                }
+                set
+                {
+                    IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                    IL2CPP.il2cpp_gc_wbarrier_set_field(obj, obj + (int)IL2CPP.il2cpp_field_get_offset(SlotSprites.NativeFieldInfoPtr_SlotFrameEmpty), IL2CPP.Il2CppObjectBaseToPtr(value));
+                }
+            }
+
             [Tooltip("Frame for filled slot")]
-            public Sprite SlotFrameItem;
+            public unsafe Sprite SlotFrameItem
+            {
+                get
+                {
+                    IntPtr value = *(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(SlotSprites.NativeFieldInfoPtr_SlotFrameItem));
+                    return value == IntPtr.Zero ? null : new Sprite(value);
+                }
+                set
+                {
+                    IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                    IL2CPP.il2cpp_gc_wbarrier_set_field(obj, obj + (int)IL2CPP.il2cpp_field_get_offset(SlotSprites.NativeFieldInfoPtr_SlotFrameItem), IL2CPP.Il2CppObjectBaseToPtr(value));
+                }
+            }
         }
 
         /* INVENTORY HIGHLIGHTED COLORS */
@@ -62,19 +225,82 @@ namespace VELROREL.Systems
             public Color ItemDisabled;
         }
 
-        [System.Serializable]
-        public struct ContextButtons
+        public sealed partial class ContextButtons : Il2CppSystem.ValueType
         {
             [Tooltip("When clicked on select button (InventoryContexInit)")]
-            public InventoryContex contexExamine;
+            public unsafe InventoryContex contexExamine
+            {
+                get
+                {
+                    IntPtr value = *(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ContextButtons.NativeFieldInfoPtr_contexExamine));
+                    return value == IntPtr.Zero ? null : new InventoryContex(value);
+                }
+                set
+                {
+                    IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                    IL2CPP.il2cpp_gc_wbarrier_set_field(obj, obj + (int)IL2CPP.il2cpp_field_get_offset(ContextButtons.NativeFieldInfoPtr_contexExamine), IL2CPP.Il2CppObjectBaseToPtr(value));
+                }
+            }
+
             [Tooltip("When clicked on drop button (InventoryContexInit)")]
-            public InventoryContex contexDrop;
+            public unsafe InventoryContex contexDrop
+            {
+                get
+                {
+                    IntPtr value = *(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ContextButtons.NativeFieldInfoPtr_contexDrop));
+                    return value == IntPtr.Zero ? null : new InventoryContex(value);
+                }
+                set
+                {
+                    IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                    IL2CPP.il2cpp_gc_wbarrier_set_field(obj, obj + (int)IL2CPP.il2cpp_field_get_offset(ContextButtons.NativeFieldInfoPtr_contexDrop), IL2CPP.Il2CppObjectBaseToPtr(value));
+                }
+            }
+
             [Tooltip("When clicked on store button (InventoryContexInit)")]
-            public InventoryContex contexStore;
+            public unsafe InventoryContex contexStore
+            {
+                get
+                {
+                    IntPtr value = *(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ContextButtons.NativeFieldInfoPtr_contexStore));
+                    return value == IntPtr.Zero ? null : new InventoryContex(value);
+                }
+                set
+                {
+                    IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                    IL2CPP.il2cpp_gc_wbarrier_set_field(obj, obj + (int)IL2CPP.il2cpp_field_get_offset(ContextButtons.NativeFieldInfoPtr_contexStore), IL2CPP.Il2CppObjectBaseToPtr(value));
+                }
+            }
+
             [Tooltip("When clicked on shortcut button (InventoryContexInit)")]
-            public InventoryContex contexShortcut;
+            public unsafe InventoryContex contexShortcut
+            {
+                get
+                {
+                    IntPtr value = *(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ContextButtons.NativeFieldInfoPtr_contexShortcut));
+                    return value == IntPtr.Zero ? null : new InventoryContex(value);
+                }
+                set
+                {
+                    IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                    IL2CPP.il2cpp_gc_wbarrier_set_field(obj, obj + (int)IL2CPP.il2cpp_field_get_offset(ContextButtons.NativeFieldInfoPtr_contexShortcut), IL2CPP.Il2CppObjectBaseToPtr(value));
+                }
+            }
+
             [Tooltip("When clicked on remove button (InventoryContexInit)")]
-            public InventoryContex contexRemovable;
+            public unsafe InventoryContex contexRemovable
+            {
+                get
+                {
+                    IntPtr value = *(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ContextButtons.NativeFieldInfoPtr_contexRemovable));
+                    return value == IntPtr.Zero ? null : new InventoryContex(value);
+                }
+                set
+                {
+                    IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                    IL2CPP.il2cpp_gc_wbarrier_set_field(obj, obj + (int)IL2CPP.il2cpp_field_get_offset(ContextButtons.NativeFieldInfoPtr_contexRemovable), IL2CPP.Il2CppObjectBaseToPtr(value));
+                }
+            }
         }
 
         /* INVENTORY SETTINGS STRUCT */

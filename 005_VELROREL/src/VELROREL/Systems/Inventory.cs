@@ -366,5 +366,33 @@ namespace VELROREL.Systems
     		IL2CPP.il2cpp_runtime_invoke(Inventory.NativeMethodInfoPtr_ResetInventory_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
     		Il2CppException.RaiseExceptionIfNecessary(exception);
     	}
+
+        /// <summary>
+        /// The native form that the params overload in Inventory.2.cs forwards to.
+        /// </summary>
+        public unsafe string IsSpecificActionPressed(Il2CppStringArray specificActions)
+    	{
+    		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+    		IntPtr exception;
+    		IntPtr* ptr = stackalloc IntPtr[1];
+    		*ptr = IL2CPP.Il2CppObjectBaseToPtr(specificActions);
+    		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(Inventory.NativeMethodInfoPtr_IsSpecificActionPressed_Private_String_Il2CppStringArray_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
+    		Il2CppException.RaiseExceptionIfNecessary(exception);
+    		return IL2CPP.Il2CppStringToManaged(intPtr);
+    	}
+    
+        /// <summary>
+        /// The native form that the params overload in Inventory.2.cs forwards to.
+        /// </summary>
+        public unsafe void SetSlotsState(bool state, Il2CppReferenceArray<GameObject> except)
+    	{
+    		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+    		IntPtr exception;
+    		IntPtr* ptr = stackalloc IntPtr[2];
+    		*ptr = (IntPtr)(&state);
+    		ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(except);
+    		IL2CPP.il2cpp_runtime_invoke(Inventory.NativeMethodInfoPtr_SetSlotsState_Public_Void_Boolean_Il2CppReferenceArray_1_GameObject_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
+    		Il2CppException.RaiseExceptionIfNecessary(exception);
+    	}
     }
 }

@@ -1,0 +1,19 @@
+// Stand-in for UnityEngine.Color (the engine is not rebuilt): a blittable struct, read in place.
+namespace UnityEngine
+{
+	public struct Color
+	{
+		public float r;
+		public float g;
+		public float b;
+		public float a;
+
+		public Color(float r, float g, float b, float a)
+		{
+			this.r = r;
+			this.g = g;
+			this.b = b;
+			this.a = a;
+		}
+	}
+}
