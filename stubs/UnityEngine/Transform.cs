@@ -1,5 +1,5 @@
-// Stand-in for UnityEngine.Transform (the engine is not rebuilt): the component's position as
-// plain state kept with the native object.
+// Stand-in for the Unity engine's UnityEngine.Transform (not rebuilt): used only as a pointer; a proxy
+// with its class registration and an (IntPtr) constructor.
 using System;
 using Il2CppInterop.Runtime;
 
@@ -16,6 +16,7 @@ namespace UnityEngine
 		{
 		}
 
+		/// <summary>The position as plain state kept with the native object.</summary>
 		public Vector3 position
 		{
 			get => EngineState.Position;

@@ -1,10 +1,11 @@
-// Stand-in for UnityEngine.UI.Image (the engine is not rebuilt): used only as a pointer.
+// Stand-in for the Unity engine's UnityEngine.UI.Image (not rebuilt): used only as a pointer; a proxy
+// with its class registration and an (IntPtr) constructor.
 using System;
 using Il2CppInterop.Runtime;
 
 namespace UnityEngine.UI
 {
-	public class Image : Behaviour
+	public class Image : Graphic
 	{
 		static Image()
 		{
