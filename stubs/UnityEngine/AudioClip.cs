@@ -1,4 +1,4 @@
-// Stand-in for UnityEngine.AudioClip (the engine is not rebuilt): used only as a pointer.
+// Stand-in for the Unity engine's AudioClip (not rebuilt): used as a pointer; class registration and an (IntPtr) constructor.
 using System;
 using Il2CppInterop.Runtime;
 

@@ -1,4 +1,5 @@
-// Stand-in for UnityEngine.Collider (the engine is not rebuilt): used only as a pointer.
+// Stand-in for the Unity engine's Collider (not rebuilt): used only as a pointer, a proxy with its class
+// registration and an (IntPtr) constructor.
 using System;
 using Il2CppInterop.Runtime;
 
