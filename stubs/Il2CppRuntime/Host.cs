@@ -4,6 +4,7 @@
 // game's part); a method with no body does nothing and returns zero.
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 using System.Text;
@@ -88,6 +89,7 @@ namespace Il2CppRuntime
 		private static readonly Dictionary<string, NativeClass> GenericInstances = new Dictionary<string, NativeClass>();
 		private static readonly Dictionary<string, NativeMethod> GenericMethods = new Dictionary<string, NativeMethod>();
 		private static readonly Dictionary<IntPtr, Delegate> Delegates = new Dictionary<IntPtr, Delegate>();
+		private static readonly Dictionary<IntPtr, IntPtr[]> InvocationLists = new Dictionary<IntPtr, IntPtr[]>();
 		private static readonly Dictionary<IntPtr, IntPtr> TypeObjects = new Dictionary<IntPtr, IntPtr>();
 
 		private static IntPtr Alloc(int size) => (IntPtr)NativeMemory.AllocZeroed((nuint)size);
@@ -573,6 +575,53 @@ namespace Il2CppRuntime
 			{
 				return obj != IntPtr.Zero && Delegates.TryGetValue(obj, out Delegate d) ? d : null;
 			}
+		}
+
+		/// <summary>The native delegates that a delegate object runs, in order: a combined one holds several.</summary>
+		public static IntPtr[] InvocationList(IntPtr obj)
+		{
+			lock (Gate)
+			{
+				return obj == IntPtr.Zero ? Array.Empty<IntPtr>() : InvocationLists.TryGetValue(obj, out IntPtr[] list) ? list : new[] { obj };
+			}
+		}
+
+		/// <summary>A native delegate of a's class that runs a's invocation list, then b's.</summary>
+		public static IntPtr CombineDelegates(IntPtr a, IntPtr b)
+		{
+			var list = new List<IntPtr>(InvocationList(a));
+			list.AddRange(InvocationList(b));
+			return NewDelegateList(ClassOfObject(a), list.ToArray());
+		}
+
+		/// <summary>source without the last run of value's invocation list: source itself if none, zero if nothing is left.</summary>
+		public static IntPtr RemoveDelegate(IntPtr source, IntPtr value)
+		{
+			IntPtr[] list = InvocationList(source), part = InvocationList(value);
+			for (int i = list.Length - part.Length; i >= 0; i--)
+			{
+				if (list.AsSpan(i, part.Length).SequenceEqual(part))
+				{
+					IntPtr[] rest = list[..i].Concat(list[(i + part.Length)..]).ToArray();
+					return rest.Length == 0 ? IntPtr.Zero : rest.Length == 1 ? rest[0] : NewDelegateList(ClassOfObject(source), rest);
+				}
+			}
+			return source;
+		}
+
+		private static IntPtr NewDelegateList(IntPtr klass, IntPtr[] list)
+		{
+			Delegate managed = null;
+			foreach (IntPtr d in list)
+			{
+				managed = Delegate.Combine(managed, DelegateOf(d));
+			}
+			IntPtr obj = NewDelegate(klass, managed);
+			lock (Gate)
+			{
+				InvocationLists[obj] = list;
+			}
+			return obj;
 		}
 
 		// ---- reflection objects ----

@@ -1,7 +1,9 @@
 // Stand-in for the game's corlib delegate proxies (Il2CppSystem.Action and friends): the
 // delegate object is native; a managed delegate converted to it runs when the game invokes it.
+// Combine/Remove keep the invocation list with the native delegate objects (in the host).
 using System;
 using Il2CppInterop.Runtime;
+using Il2CppRuntime;
 
 namespace Il2CppSystem
 {
@@ -14,6 +16,27 @@ namespace Il2CppSystem
 
 		public Delegate(IntPtr pointer) : base(pointer)
 		{
+		}
+
+		/// <summary>A delegate that runs a's invocation list, then b's; null when both are null.</summary>
+		public static Delegate Combine(Delegate a, Delegate b)
+		{
+			if (a == null || a.Pointer == IntPtr.Zero)
+			{
+				return b;
+			}
+			return b == null || b.Pointer == IntPtr.Zero ? a : new Delegate(Host.CombineDelegates(a.Pointer, b.Pointer));
+		}
+
+		/// <summary>source without the last occurrence of value's invocation list; null when nothing is left.</summary>
+		public static Delegate Remove(Delegate source, Delegate value)
+		{
+			if (source == null || value == null || value.Pointer == IntPtr.Zero)
+			{
+				return source;
+			}
+			IntPtr rest = Host.RemoveDelegate(source.Pointer, value.Pointer);
+			return rest == IntPtr.Zero ? null : rest == source.Pointer ? source : new Delegate(rest);
 		}
 	}
 

@@ -19,6 +19,17 @@ public abstract partial class ErrorHandling : Il2CppSystem.Object
         return Error(id, new Il2CppReferenceArray<ErrArg>(args));
     }
 
+    public static unsafe RuntimeBinderException Error(ErrorCode id, Il2CppReferenceArray<ErrArg> args)
+    {
+        IntPtr* ptr = stackalloc IntPtr[2];
+        *ptr = (IntPtr)(&id);
+        ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(args);
+        IntPtr exc;
+        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Error_Public_Static_RuntimeBinderException_ErrorCode_Il2CppReferenceArray_1_ErrArg_0, IntPtr.Zero, (void**)ptr, out exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+        return (intPtr == IntPtr.Zero) ? null : new RuntimeBinderException(intPtr);
+    }
+
     static ErrorHandling()
     {
         Il2CppClassPointerStore<ErrorHandling>.NativeClassPtr = IL2CPP.GetIl2CppClass("Microsoft.CSharp.dll", "Microsoft.CSharp.RuntimeBinder.Errors", "ErrorHandling");

@@ -18,6 +18,21 @@ namespace Il2CppMicrosoft.CSharp.RuntimeBinder.Semantics {
 
 		private static readonly IntPtr NativeMethodInfoPtr_GetConst_Public_Static_Expr_Expr_0;
 
+		private static readonly IntPtr NativeClassPtr;
+
+		static EXPRExtensions() {
+			NativeClassPtr = IL2CPP.GetIl2CppClass("Microsoft.CSharp.dll", "Microsoft.CSharp.RuntimeBinder.Semantics", "EXPRExtensions");
+			IL2CPP.il2cpp_runtime_class_init(NativeClassPtr);
+			NativeMethodInfoPtr_Map_Public_Static_Expr_Expr_Func_2_Expr_Expr_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, false, "Map", "Microsoft.CSharp.RuntimeBinder.Semantics.Expr", "Microsoft.CSharp.RuntimeBinder.Semantics.Expr", "System.Func<Microsoft.CSharp.RuntimeBinder.Semantics.Expr,Microsoft.CSharp.RuntimeBinder.Semantics.Expr>");
+			NativeMethodInfoPtr_ToEnumerable_Public_Static_IEnumerable_1_Expr_Expr_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, false, "ToEnumerable", "System.Collections.Generic.IEnumerable<Microsoft.CSharp.RuntimeBinder.Semantics.Expr>", "Microsoft.CSharp.RuntimeBinder.Semantics.Expr");
+			NativeMethodInfoPtr_isLvalue_Public_Static_Boolean_Expr_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, false, "isLvalue", "System.Boolean", "Microsoft.CSharp.RuntimeBinder.Semantics.Expr");
+			NativeMethodInfoPtr_isChecked_Public_Static_Boolean_Expr_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, false, "isChecked", "System.Boolean", "Microsoft.CSharp.RuntimeBinder.Semantics.Expr");
+			NativeMethodInfoPtr_isNull_Public_Static_Boolean_Expr_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, false, "isNull", "System.Boolean", "Microsoft.CSharp.RuntimeBinder.Semantics.Expr");
+			NativeMethodInfoPtr_IsZero_Public_Static_Boolean_Expr_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, false, "IsZero", "System.Boolean", "Microsoft.CSharp.RuntimeBinder.Semantics.Expr");
+			NativeMethodInfoPtr_GetSeqVal_Private_Static_Expr_Expr_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, false, "GetSeqVal", "Microsoft.CSharp.RuntimeBinder.Semantics.Expr", "Microsoft.CSharp.RuntimeBinder.Semantics.Expr");
+			NativeMethodInfoPtr_GetConst_Public_Static_Expr_Expr_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, false, "GetConst", "Microsoft.CSharp.RuntimeBinder.Semantics.Expr", "Microsoft.CSharp.RuntimeBinder.Semantics.Expr");
+		}
+
 		[Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeEnd = 621834, RefRangeStart = 621833, XrefRangeStart = 621804, XrefRangeEnd = 621833, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
 		[Il2CppInterop.Common.Attributes.CallerCount(1)]
 		public unsafe static Expr Map(this Expr expr, Il2CppSystem.Func<Expr, Expr> f) {
@@ -115,6 +130,25 @@ namespace Il2CppMicrosoft.CSharp.RuntimeBinder.Semantics {
 		public sealed class _ToEnumerable_d__1 : Il2CppSystem.Object {
 			public _ToEnumerable_d__1(IntPtr pointer)
 				: base(pointer) {
+			}
+
+			static _ToEnumerable_d__1() {
+				Il2CppClassPointerStore<_ToEnumerable_d__1>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(EXPRExtensions.NativeClassPtr, "<ToEnumerable>d__1");
+				IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<_ToEnumerable_d__1>.NativeClassPtr);
+				NativeFieldInfoPtr___1__state = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_ToEnumerable_d__1>.NativeClassPtr, "<>1__state");
+				NativeFieldInfoPtr___2__current = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_ToEnumerable_d__1>.NativeClassPtr, "<>2__current");
+				NativeFieldInfoPtr___l__initialThreadId = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_ToEnumerable_d__1>.NativeClassPtr, "<>l__initialThreadId");
+				NativeFieldInfoPtr_expr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_ToEnumerable_d__1>.NativeClassPtr, "expr");
+				NativeFieldInfoPtr___3__expr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_ToEnumerable_d__1>.NativeClassPtr, "<>3__expr");
+				NativeFieldInfoPtr__list_5__2 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_ToEnumerable_d__1>.NativeClassPtr, "<list>5__2");
+				NativeMethodInfoPtr__ctor_Public_Void_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<_ToEnumerable_d__1>.NativeClassPtr, false, ".ctor", "System.Void", "System.Int32");
+				NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<_ToEnumerable_d__1>.NativeClassPtr, false, "System.IDisposable.Dispose", "System.Void");
+				NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<_ToEnumerable_d__1>.NativeClassPtr, false, "MoveNext", "System.Boolean");
+				NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Microsoft_CSharp_RuntimeBinder_Semantics_Expr__get_Current_Private_Virtual_Final_New_get_Expr_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<_ToEnumerable_d__1>.NativeClassPtr, false, "System.Collections.Generic.IEnumerator<Microsoft.CSharp.RuntimeBinder.Semantics.Expr>.get_Current", "Microsoft.CSharp.RuntimeBinder.Semantics.Expr");
+				NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<_ToEnumerable_d__1>.NativeClassPtr, false, "System.Collections.IEnumerator.Reset", "System.Void");
+				NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<_ToEnumerable_d__1>.NativeClassPtr, false, "System.Collections.IEnumerator.get_Current", "System.Object");
+				NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Microsoft_CSharp_RuntimeBinder_Semantics_Expr__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_Expr_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<_ToEnumerable_d__1>.NativeClassPtr, false, "System.Collections.Generic.IEnumerable<Microsoft.CSharp.RuntimeBinder.Semantics.Expr>.GetEnumerator", "System.Collections.Generic.IEnumerator<Microsoft.CSharp.RuntimeBinder.Semantics.Expr>");
+				NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<_ToEnumerable_d__1>.NativeClassPtr, false, "System.Collections.IEnumerable.GetEnumerator", "System.Collections.IEnumerator");
 			}
 
 			private static readonly IntPtr NativeFieldInfoPtr___1__state;

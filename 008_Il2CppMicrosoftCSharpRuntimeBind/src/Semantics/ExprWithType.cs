@@ -20,12 +20,12 @@ public class ExprWithType : Expr
 	public unsafe static bool TypesAreEqual(Il2CppSystem.Type? t1, Il2CppSystem.Type? t2)
 	{
 		nint num = default(nint);
-		Il2CppArrayBase<nint> intPtrStructs = new Il2CppStructArray<nint>(2L);
+		nint* intPtrStructs = stackalloc nint[2];
 		intPtrStructs[0] = IL2CPP.Il2CppObjectBaseToPtr(t1);
 		intPtrStructs[1] = IL2CPP.Il2CppObjectBaseToPtr(t2);
-		// The method is static, so the instance pointer is zero; the two-slot array passes t1 and
+		// The method is static, so the instance pointer is zero; the two-slot block passes t1 and
 		// t2 as raw object pointers.
-		nint ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_TypesAreEqual_Protected_Static_Boolean_Type_Type_0, (nint)0, (void**)intPtrStructs.Pointer, out num);
+		nint ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_TypesAreEqual_Protected_Static_Boolean_Type_Type_0, (nint)0, (void**)intPtrStructs, out num);
 		// Raise any native exception before unboxing, because a failed call leaves no boxed bool
 		// to read.
 		Il2CppException.RaiseExceptionIfNecessary(num);

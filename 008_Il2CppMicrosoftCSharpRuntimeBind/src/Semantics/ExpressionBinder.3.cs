@@ -77,6 +77,32 @@ public sealed partial class ExpressionBinder : Il2CppSystem.ValueType
 
 	public sealed partial class ExplicitConversion : Il2CppSystem.Object
 	{
+		private static readonly IntPtr NativeFieldInfoPtr__typeSrc;
+
+		private static readonly IntPtr NativeFieldInfoPtr__typeDest;
+
+		private static readonly IntPtr NativeFieldInfoPtr__exprDest;
+
+		private static readonly IntPtr NativeFieldInfoPtr__needsExprDest;
+
+		private static readonly IntPtr NativeFieldInfoPtr__flags;
+
+		static ExplicitConversion()
+		{
+			Il2CppClassPointerStore<ExplicitConversion>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<ExpressionBinder>.NativeClassPtr, "ExplicitConversion");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ExplicitConversion>.NativeClassPtr);
+			NativeFieldInfoPtr__typeSrc = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ExplicitConversion>.NativeClassPtr, "_typeSrc");
+			NativeFieldInfoPtr__typeDest = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ExplicitConversion>.NativeClassPtr, "_typeDest");
+			NativeFieldInfoPtr__exprDest = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ExplicitConversion>.NativeClassPtr, "_exprDest");
+			NativeFieldInfoPtr__needsExprDest = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ExplicitConversion>.NativeClassPtr, "_needsExprDest");
+			NativeFieldInfoPtr__flags = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ExplicitConversion>.NativeClassPtr, "_flags");
+		}
+
+		public ExplicitConversion(IntPtr pointer)
+			: base(pointer)
+		{
+		}
+
 		public unsafe CType _typeSrc
 		{
 			get

@@ -257,4 +257,123 @@ public sealed partial class ExpressionBinder : Il2CppSystem.ValueType
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return *(NamedArgumentsKind*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
 	}
+
+	private static readonly IntPtr NativeMethodInfoPtr_WhichTypeIsBetter_Private_BetterType_CType_CType_CType_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_canConvert_Public_Boolean_CType_CType_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_canConvert_Private_Boolean_Expr_CType_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_mustConvertCore_Private_Expr_Expr_CType_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_tryConvert_Public_Expr_Expr_CType_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_mustConvert_Public_Expr_Expr_CType_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_CantConvert_Private_Static_RuntimeBinderException_Expr_CType_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_mustCast_Public_Expr_Expr_CType_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_MarkAsIntermediateConversion_Private_Static_Void_Expr_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_BindUDConversionCore_Private_Expr_Expr_CType_CType_CType_MethWithInst_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_BindDecimalConstCast_Private_Static_Expr_CType_CType_ExprConstant_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_get_Context_Public_get_BindingContext_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_BindingContext_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_BindArrayIndexCore_Internal_Expr_Expr_Expr_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_BindLiftedUDUnop_Private_ExprCall_Expr_CType_MethPropWithInst_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_BindUDUnopCall_Private_ExprCall_Expr_CType_MethPropWithInst_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_FindNamedArgumentsType_Private_Static_NamedArgumentsKind_Expr_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_BadOperatorTypesError_Private_Static_RuntimeBinderException_Expr_Expr_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_CheckLvalueProp_Private_Void_ExprProperty_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_CheckPropertyAccess_Private_Void_MethWithType_PropWithType_CType_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_PostBindMethod_Private_Static_Void_MethWithInst_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_AdjustMemberObject_Private_Expr_SymWithType_Expr_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_IsMatchingStatic_Private_Static_Boolean_SymWithType_Expr_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_verifyMethodArgs_Private_Void_ExprWithArgs_CType_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_ChooseArrayIndexType_Internal_CType_Expr_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_FillInArgInfoFromArgList_Internal_Static_Void_ArgInfos_Expr_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_isConstantInRange_Private_Static_Boolean_ExprConstant_CType_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_CheckUnsafe_Private_Static_Void_CType_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_get_ContextForMemberLookup_Private_get_AggregateSymbol_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_GenerateOptimizedAssignment_Private_Static_ExprAssignment_Expr_Expr_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_CountArguments_Internal_Static_Int32_Expr_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_BindNubValue_Private_Static_Expr_Expr_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_BindNubNew_Private_Static_ExprCall_Expr_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_WhichUofsIsBetter_Private_Int32_UnaOpFullSig_UnaOpFullSig_CType_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_BindStringConcat_Private_Static_ExprConcat_Expr_Expr_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_AmbiguousOperatorError_Private_Static_RuntimeBinderException_Expr_Expr_0;
+
+	static ExpressionBinder()
+	{
+		Il2CppClassPointerStore<ExpressionBinder>.NativeClassPtr = IL2CPP.GetIl2CppClass("Microsoft.CSharp.dll", "Microsoft.CSharp.RuntimeBinder.Semantics", "ExpressionBinder");
+		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ExpressionBinder>.NativeClassPtr);
+		NativeMethodInfoPtr_WhichTypeIsBetter_Private_BetterType_CType_CType_CType_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ExpressionBinder>.NativeClassPtr, false, "WhichTypeIsBetter", "Microsoft.CSharp.RuntimeBinder.Semantics.BetterType", "Microsoft.CSharp.RuntimeBinder.Semantics.CType", "Microsoft.CSharp.RuntimeBinder.Semantics.CType", "Microsoft.CSharp.RuntimeBinder.Semantics.CType");
+		NativeMethodInfoPtr_canConvert_Public_Boolean_CType_CType_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ExpressionBinder>.NativeClassPtr, false, "canConvert", "System.Boolean", "Microsoft.CSharp.RuntimeBinder.Semantics.CType", "Microsoft.CSharp.RuntimeBinder.Semantics.CType");
+		NativeMethodInfoPtr_canConvert_Private_Boolean_Expr_CType_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ExpressionBinder>.NativeClassPtr, false, "canConvert", "System.Boolean", "Microsoft.CSharp.RuntimeBinder.Semantics.Expr", "Microsoft.CSharp.RuntimeBinder.Semantics.CType");
+		NativeMethodInfoPtr_mustConvertCore_Private_Expr_Expr_CType_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ExpressionBinder>.NativeClassPtr, false, "mustConvertCore", "Microsoft.CSharp.RuntimeBinder.Semantics.Expr", "Microsoft.CSharp.RuntimeBinder.Semantics.Expr", "Microsoft.CSharp.RuntimeBinder.Semantics.CType");
+		NativeMethodInfoPtr_tryConvert_Public_Expr_Expr_CType_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ExpressionBinder>.NativeClassPtr, false, "tryConvert", "Microsoft.CSharp.RuntimeBinder.Semantics.Expr", "Microsoft.CSharp.RuntimeBinder.Semantics.Expr", "Microsoft.CSharp.RuntimeBinder.Semantics.CType");
+		NativeMethodInfoPtr_mustConvert_Public_Expr_Expr_CType_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ExpressionBinder>.NativeClassPtr, false, "mustConvert", "Microsoft.CSharp.RuntimeBinder.Semantics.Expr", "Microsoft.CSharp.RuntimeBinder.Semantics.Expr", "Microsoft.CSharp.RuntimeBinder.Semantics.CType");
+		NativeMethodInfoPtr_CantConvert_Private_Static_RuntimeBinderException_Expr_CType_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ExpressionBinder>.NativeClassPtr, false, "CantConvert", "Microsoft.CSharp.RuntimeBinder.RuntimeBinderException", "Microsoft.CSharp.RuntimeBinder.Semantics.Expr", "Microsoft.CSharp.RuntimeBinder.Semantics.CType");
+		NativeMethodInfoPtr_mustCast_Public_Expr_Expr_CType_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ExpressionBinder>.NativeClassPtr, false, "mustCast", "Microsoft.CSharp.RuntimeBinder.Semantics.Expr", "Microsoft.CSharp.RuntimeBinder.Semantics.Expr", "Microsoft.CSharp.RuntimeBinder.Semantics.CType");
+		NativeMethodInfoPtr_MarkAsIntermediateConversion_Private_Static_Void_Expr_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ExpressionBinder>.NativeClassPtr, false, "MarkAsIntermediateConversion", "System.Void", "Microsoft.CSharp.RuntimeBinder.Semantics.Expr");
+		NativeMethodInfoPtr_BindUDConversionCore_Private_Expr_Expr_CType_CType_CType_MethWithInst_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ExpressionBinder>.NativeClassPtr, false, "BindUDConversionCore", "Microsoft.CSharp.RuntimeBinder.Semantics.Expr", "Microsoft.CSharp.RuntimeBinder.Semantics.Expr", "Microsoft.CSharp.RuntimeBinder.Semantics.CType", "Microsoft.CSharp.RuntimeBinder.Semantics.CType", "Microsoft.CSharp.RuntimeBinder.Semantics.CType", "Microsoft.CSharp.RuntimeBinder.Semantics.MethWithInst");
+		NativeMethodInfoPtr_BindDecimalConstCast_Private_Static_Expr_CType_CType_ExprConstant_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ExpressionBinder>.NativeClassPtr, false, "BindDecimalConstCast", "Microsoft.CSharp.RuntimeBinder.Semantics.Expr", "Microsoft.CSharp.RuntimeBinder.Semantics.CType", "Microsoft.CSharp.RuntimeBinder.Semantics.CType", "Microsoft.CSharp.RuntimeBinder.Semantics.ExprConstant");
+		NativeMethodInfoPtr_get_Context_Public_get_BindingContext_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ExpressionBinder>.NativeClassPtr, false, "get_Context", "Microsoft.CSharp.RuntimeBinder.Semantics.BindingContext");
+		NativeMethodInfoPtr__ctor_Public_Void_BindingContext_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ExpressionBinder>.NativeClassPtr, false, ".ctor", "System.Void", "Microsoft.CSharp.RuntimeBinder.Semantics.BindingContext");
+		NativeMethodInfoPtr_BindArrayIndexCore_Internal_Expr_Expr_Expr_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ExpressionBinder>.NativeClassPtr, false, "BindArrayIndexCore", "Microsoft.CSharp.RuntimeBinder.Semantics.Expr", "Microsoft.CSharp.RuntimeBinder.Semantics.Expr", "Microsoft.CSharp.RuntimeBinder.Semantics.Expr");
+		NativeMethodInfoPtr_BindLiftedUDUnop_Private_ExprCall_Expr_CType_MethPropWithInst_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ExpressionBinder>.NativeClassPtr, false, "BindLiftedUDUnop", "Microsoft.CSharp.RuntimeBinder.Semantics.ExprCall", "Microsoft.CSharp.RuntimeBinder.Semantics.Expr", "Microsoft.CSharp.RuntimeBinder.Semantics.CType", "Microsoft.CSharp.RuntimeBinder.Semantics.MethPropWithInst");
+		NativeMethodInfoPtr_BindUDUnopCall_Private_ExprCall_Expr_CType_MethPropWithInst_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ExpressionBinder>.NativeClassPtr, false, "BindUDUnopCall", "Microsoft.CSharp.RuntimeBinder.Semantics.ExprCall", "Microsoft.CSharp.RuntimeBinder.Semantics.Expr", "Microsoft.CSharp.RuntimeBinder.Semantics.CType", "Microsoft.CSharp.RuntimeBinder.Semantics.MethPropWithInst");
+		NativeMethodInfoPtr_FindNamedArgumentsType_Private_Static_NamedArgumentsKind_Expr_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ExpressionBinder>.NativeClassPtr, false, "FindNamedArgumentsType", "Microsoft.CSharp.RuntimeBinder.Semantics.ExpressionBinder/NamedArgumentsKind", "Microsoft.CSharp.RuntimeBinder.Semantics.Expr");
+		NativeMethodInfoPtr_BadOperatorTypesError_Private_Static_RuntimeBinderException_Expr_Expr_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ExpressionBinder>.NativeClassPtr, false, "BadOperatorTypesError", "Microsoft.CSharp.RuntimeBinder.RuntimeBinderException", "Microsoft.CSharp.RuntimeBinder.Semantics.Expr", "Microsoft.CSharp.RuntimeBinder.Semantics.Expr");
+		NativeMethodInfoPtr_CheckLvalueProp_Private_Void_ExprProperty_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ExpressionBinder>.NativeClassPtr, false, "CheckLvalueProp", "System.Void", "Microsoft.CSharp.RuntimeBinder.Semantics.ExprProperty");
+		NativeMethodInfoPtr_CheckPropertyAccess_Private_Void_MethWithType_PropWithType_CType_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ExpressionBinder>.NativeClassPtr, false, "CheckPropertyAccess", "System.Void", "Microsoft.CSharp.RuntimeBinder.Semantics.MethWithType", "Microsoft.CSharp.RuntimeBinder.Semantics.PropWithType", "Microsoft.CSharp.RuntimeBinder.Semantics.CType");
+		NativeMethodInfoPtr_PostBindMethod_Private_Static_Void_MethWithInst_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ExpressionBinder>.NativeClassPtr, false, "PostBindMethod", "System.Void", "Microsoft.CSharp.RuntimeBinder.Semantics.MethWithInst");
+		NativeMethodInfoPtr_AdjustMemberObject_Private_Expr_SymWithType_Expr_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ExpressionBinder>.NativeClassPtr, false, "AdjustMemberObject", "Microsoft.CSharp.RuntimeBinder.Semantics.Expr", "Microsoft.CSharp.RuntimeBinder.Semantics.SymWithType", "Microsoft.CSharp.RuntimeBinder.Semantics.Expr");
+		NativeMethodInfoPtr_IsMatchingStatic_Private_Static_Boolean_SymWithType_Expr_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ExpressionBinder>.NativeClassPtr, false, "IsMatchingStatic", "System.Boolean", "Microsoft.CSharp.RuntimeBinder.Semantics.SymWithType", "Microsoft.CSharp.RuntimeBinder.Semantics.Expr");
+		NativeMethodInfoPtr_verifyMethodArgs_Private_Void_ExprWithArgs_CType_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ExpressionBinder>.NativeClassPtr, false, "verifyMethodArgs", "System.Void", "Microsoft.CSharp.RuntimeBinder.Semantics.ExprWithArgs", "Microsoft.CSharp.RuntimeBinder.Semantics.CType");
+		NativeMethodInfoPtr_ChooseArrayIndexType_Internal_CType_Expr_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ExpressionBinder>.NativeClassPtr, false, "ChooseArrayIndexType", "Microsoft.CSharp.RuntimeBinder.Semantics.CType", "Microsoft.CSharp.RuntimeBinder.Semantics.Expr");
+		NativeMethodInfoPtr_FillInArgInfoFromArgList_Internal_Static_Void_ArgInfos_Expr_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ExpressionBinder>.NativeClassPtr, false, "FillInArgInfoFromArgList", "System.Void", "Microsoft.CSharp.RuntimeBinder.Semantics.ArgInfos", "Microsoft.CSharp.RuntimeBinder.Semantics.Expr");
+		NativeMethodInfoPtr_isConstantInRange_Private_Static_Boolean_ExprConstant_CType_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ExpressionBinder>.NativeClassPtr, false, "isConstantInRange", "System.Boolean", "Microsoft.CSharp.RuntimeBinder.Semantics.ExprConstant", "Microsoft.CSharp.RuntimeBinder.Semantics.CType");
+		NativeMethodInfoPtr_CheckUnsafe_Private_Static_Void_CType_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ExpressionBinder>.NativeClassPtr, false, "CheckUnsafe", "System.Void", "Microsoft.CSharp.RuntimeBinder.Semantics.CType");
+		NativeMethodInfoPtr_get_ContextForMemberLookup_Private_get_AggregateSymbol_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ExpressionBinder>.NativeClassPtr, false, "get_ContextForMemberLookup", "Microsoft.CSharp.RuntimeBinder.Semantics.AggregateSymbol");
+		NativeMethodInfoPtr_GenerateOptimizedAssignment_Private_Static_ExprAssignment_Expr_Expr_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ExpressionBinder>.NativeClassPtr, false, "GenerateOptimizedAssignment", "Microsoft.CSharp.RuntimeBinder.Semantics.ExprAssignment", "Microsoft.CSharp.RuntimeBinder.Semantics.Expr", "Microsoft.CSharp.RuntimeBinder.Semantics.Expr");
+		NativeMethodInfoPtr_CountArguments_Internal_Static_Int32_Expr_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ExpressionBinder>.NativeClassPtr, false, "CountArguments", "System.Int32", "Microsoft.CSharp.RuntimeBinder.Semantics.Expr");
+		NativeMethodInfoPtr_BindNubValue_Private_Static_Expr_Expr_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ExpressionBinder>.NativeClassPtr, false, "BindNubValue", "Microsoft.CSharp.RuntimeBinder.Semantics.Expr", "Microsoft.CSharp.RuntimeBinder.Semantics.Expr");
+		NativeMethodInfoPtr_BindNubNew_Private_Static_ExprCall_Expr_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ExpressionBinder>.NativeClassPtr, false, "BindNubNew", "Microsoft.CSharp.RuntimeBinder.Semantics.ExprCall", "Microsoft.CSharp.RuntimeBinder.Semantics.Expr");
+		NativeMethodInfoPtr_WhichUofsIsBetter_Private_Int32_UnaOpFullSig_UnaOpFullSig_CType_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ExpressionBinder>.NativeClassPtr, false, "WhichUofsIsBetter", "System.Int32", "Microsoft.CSharp.RuntimeBinder.Semantics.ExpressionBinder/UnaOpFullSig", "Microsoft.CSharp.RuntimeBinder.Semantics.ExpressionBinder/UnaOpFullSig", "Microsoft.CSharp.RuntimeBinder.Semantics.CType");
+		NativeMethodInfoPtr_BindStringConcat_Private_Static_ExprConcat_Expr_Expr_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ExpressionBinder>.NativeClassPtr, false, "BindStringConcat", "Microsoft.CSharp.RuntimeBinder.Semantics.ExprConcat", "Microsoft.CSharp.RuntimeBinder.Semantics.Expr", "Microsoft.CSharp.RuntimeBinder.Semantics.Expr");
+		NativeMethodInfoPtr_AmbiguousOperatorError_Private_Static_RuntimeBinderException_Expr_Expr_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ExpressionBinder>.NativeClassPtr, false, "AmbiguousOperatorError", "Microsoft.CSharp.RuntimeBinder.RuntimeBinderException", "Microsoft.CSharp.RuntimeBinder.Semantics.Expr", "Microsoft.CSharp.RuntimeBinder.Semantics.Expr");
+	}
+
+	public ExpressionBinder(IntPtr pointer)
+		: base(pointer)
+	{
+	}
 }

@@ -16,4 +16,14 @@ public static class ExpressionKindExtensions
 	private static readonly nint NativeMethodInfoPtr_IsRelational_Public_Static_Boolean_ExpressionKind_0;
 
 	private static readonly nint NativeMethodInfoPtr_IsUnaryOperator_Public_Static_Boolean_ExpressionKind_0;
+
+	private static readonly nint NativeClassPtr;
+
+	static ExpressionKindExtensions()
+	{
+		NativeClassPtr = IL2CPP.GetIl2CppClass("Microsoft.CSharp.dll", "Microsoft.CSharp.RuntimeBinder.Semantics", "ExpressionKindExtensions");
+		IL2CPP.il2cpp_runtime_class_init(NativeClassPtr);
+		NativeMethodInfoPtr_IsRelational_Public_Static_Boolean_ExpressionKind_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, false, "IsRelational", "System.Boolean", "Microsoft.CSharp.RuntimeBinder.Semantics.ExpressionKind");
+		NativeMethodInfoPtr_IsUnaryOperator_Public_Static_Boolean_ExpressionKind_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, false, "IsUnaryOperator", "System.Boolean", "Microsoft.CSharp.RuntimeBinder.Semantics.ExpressionKind");
+	}
 }

@@ -3,6 +3,7 @@ using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Injection;
 using Il2CppInterop.Runtime.InteropTypes;
+using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
 using Il2CppSystem.Collections.Generic;
 
@@ -15,6 +16,24 @@ public static class ListExtensions
     private static readonly IntPtr NativeMethodInfoPtr_Head_Public_Static_T_List_1_T_0;
 
     private static readonly IntPtr NativeMethodInfoPtr_Tail_Public_Static_List_1_T_List_1_T_0;
+
+    private static readonly IntPtr NativeClassPtr;
+
+    static ListExtensions()
+    {
+        NativeClassPtr = IL2CPP.GetIl2CppClass("Microsoft.CSharp.dll", "Microsoft.CSharp.RuntimeBinder.Semantics", "ListExtensions");
+        IL2CPP.il2cpp_runtime_class_init(NativeClassPtr);
+        NativeMethodInfoPtr_IsEmpty_Public_Static_Boolean_List_1_T_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, true, "IsEmpty", "System.Boolean", "System.Collections.Generic.List<T>");
+        NativeMethodInfoPtr_Head_Public_Static_T_List_1_T_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, true, "Head", "T", "System.Collections.Generic.List<T>");
+        NativeMethodInfoPtr_Tail_Public_Static_List_1_T_List_1_T_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, true, "Tail", "System.Collections.Generic.List<T>", "System.Collections.Generic.List<T>");
+    }
+
+    // The generic method for T, made from the handle as the runtime's reflection does.
+    private static IntPtr MakeGeneric<T>(IntPtr method)
+    {
+        var typeArguments = new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr)) });
+        return IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(method, NativeClassPtr)).MakeGenericMethod(typeArguments)));
+    }
 
     [CallerCount(11)]
     [CachedScanResults(RefRangeStart = 621695, RefRangeEnd = 621706, XrefRangeStart = 621694, XrefRangeEnd = 621695, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
@@ -43,7 +62,7 @@ public static class ListExtensions
         *ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)list);
         IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(ListExtensions.MethodInfoStoreGeneric_Head_Public_Static_T_List_1_T_0<T>.Pointer, IntPtr.Zero, (void**)ptr, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
-        return IL2CPP.PointerToValueGeneric<T>(ptr2, returnNewAllocation: false, isFieldPointer: true);
+        return IL2CPP.PointerToValueGeneric<T>(ptr2, false, true);
     }
 
     [CallerCount(1)]
@@ -66,16 +85,16 @@ public static class ListExtensions
     /// </summary>
     private sealed class MethodInfoStoreGeneric_IsEmpty_Public_Static_Boolean_List_1_T_0<T>
     {
-        internal static IntPtr Pointer;
+        internal static IntPtr Pointer = MakeGeneric<T>(NativeMethodInfoPtr_IsEmpty_Public_Static_Boolean_List_1_T_0);
     }
 
     private sealed class MethodInfoStoreGeneric_Head_Public_Static_T_List_1_T_0<T>
     {
-        internal static IntPtr Pointer;
+        internal static IntPtr Pointer = MakeGeneric<T>(NativeMethodInfoPtr_Head_Public_Static_T_List_1_T_0);
     }
 
     private sealed class MethodInfoStoreGeneric_Tail_Public_Static_List_1_T_List_1_T_0<T>
     {
-        internal static IntPtr Pointer;
+        internal static IntPtr Pointer = MakeGeneric<T>(NativeMethodInfoPtr_Tail_Public_Static_List_1_T_List_1_T_0);
     }
 }

@@ -196,6 +196,36 @@ namespace Il2CppMicrosoft.CSharp.RuntimeBinder.Semantics
             private static readonly IntPtr NativeMethodInfoPtr_bindImplicitConversionToEnum_Private_Boolean_AggregateType_0;
             private static readonly IntPtr NativeMethodInfoPtr_bindImplicitConversionBetweenSimpleTypes_Private_Boolean_AggregateType_0;
 
+            static ImplicitConversion()
+            {
+                Il2CppClassPointerStore<ImplicitConversion>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<ExpressionBinder>.NativeClassPtr, "ImplicitConversion");
+                IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ImplicitConversion>.NativeClassPtr);
+                NativeFieldInfoPtr__exprDest = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ImplicitConversion>.NativeClassPtr, "_exprDest");
+                NativeFieldInfoPtr__binder = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ImplicitConversion>.NativeClassPtr, "_binder");
+                NativeFieldInfoPtr__exprSrc = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ImplicitConversion>.NativeClassPtr, "_exprSrc");
+                NativeFieldInfoPtr__typeSrc = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ImplicitConversion>.NativeClassPtr, "_typeSrc");
+                NativeFieldInfoPtr__typeDest = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ImplicitConversion>.NativeClassPtr, "_typeDest");
+                NativeFieldInfoPtr__needsExprDest = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ImplicitConversion>.NativeClassPtr, "_needsExprDest");
+                NativeFieldInfoPtr__flags = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ImplicitConversion>.NativeClassPtr, "_flags");
+                NativeMethodInfoPtr__ctor_Public_Void_ExpressionBinder_Expr_CType_CType_Boolean_CONVERTTYPE_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ImplicitConversion>.NativeClassPtr, false, ".ctor", "System.Void", "Microsoft.CSharp.RuntimeBinder.Semantics.ExpressionBinder", "Microsoft.CSharp.RuntimeBinder.Semantics.Expr", "Microsoft.CSharp.RuntimeBinder.Semantics.CType", "Microsoft.CSharp.RuntimeBinder.Semantics.CType", "System.Boolean", "Microsoft.CSharp.RuntimeBinder.Semantics.CONVERTTYPE");
+                NativeMethodInfoPtr_get_ExprDest_Public_get_Expr_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ImplicitConversion>.NativeClassPtr, false, "get_ExprDest", "Microsoft.CSharp.RuntimeBinder.Semantics.Expr");
+                NativeMethodInfoPtr_Bind_Public_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ImplicitConversion>.NativeClassPtr, false, "Bind", "System.Boolean");
+                NativeMethodInfoPtr_BindNubConversion_Private_Boolean_NullableType_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ImplicitConversion>.NativeClassPtr, false, "BindNubConversion", "System.Boolean", "Microsoft.CSharp.RuntimeBinder.Semantics.NullableType");
+                NativeMethodInfoPtr_bindImplicitConversionFromNull_Private_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ImplicitConversion>.NativeClassPtr, false, "bindImplicitConversionFromNull", "System.Boolean");
+                NativeMethodInfoPtr_bindImplicitConversionFromNullable_Private_Boolean_NullableType_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ImplicitConversion>.NativeClassPtr, false, "bindImplicitConversionFromNullable", "System.Boolean", "Microsoft.CSharp.RuntimeBinder.Semantics.NullableType");
+                NativeMethodInfoPtr_bindImplicitConversionFromArray_Private_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ImplicitConversion>.NativeClassPtr, false, "bindImplicitConversionFromArray", "System.Boolean");
+                NativeMethodInfoPtr_bindImplicitConversionFromPointer_Private_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ImplicitConversion>.NativeClassPtr, false, "bindImplicitConversionFromPointer", "System.Boolean");
+                NativeMethodInfoPtr_bindImplicitConversionFromAgg_Private_Boolean_AggregateType_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ImplicitConversion>.NativeClassPtr, false, "bindImplicitConversionFromAgg", "System.Boolean", "Microsoft.CSharp.RuntimeBinder.Semantics.AggregateType");
+                NativeMethodInfoPtr_bindImplicitConversionToBase_Private_Boolean_AggregateType_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ImplicitConversion>.NativeClassPtr, false, "bindImplicitConversionToBase", "System.Boolean", "Microsoft.CSharp.RuntimeBinder.Semantics.AggregateType");
+                NativeMethodInfoPtr_bindImplicitConversionFromEnum_Private_Boolean_AggregateType_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ImplicitConversion>.NativeClassPtr, false, "bindImplicitConversionFromEnum", "System.Boolean", "Microsoft.CSharp.RuntimeBinder.Semantics.AggregateType");
+                NativeMethodInfoPtr_bindImplicitConversionToEnum_Private_Boolean_AggregateType_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ImplicitConversion>.NativeClassPtr, false, "bindImplicitConversionToEnum", "System.Boolean", "Microsoft.CSharp.RuntimeBinder.Semantics.AggregateType");
+                NativeMethodInfoPtr_bindImplicitConversionBetweenSimpleTypes_Private_Boolean_AggregateType_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ImplicitConversion>.NativeClassPtr, false, "bindImplicitConversionBetweenSimpleTypes", "System.Boolean", "Microsoft.CSharp.RuntimeBinder.Semantics.AggregateType");
+            }
+
+            public ImplicitConversion(IntPtr pointer) : base(pointer)
+            {
+            }
+
             public unsafe Expr ExprDest
             {
                 [CallerCount(54)]
