@@ -255,10 +255,31 @@ namespace Il2CppRuntime
 			{
 				return IntPtr.Zero;
 			}
-			NativeClass parent = null;
-			if (!c.FieldsStarted)
+			StartFields(c);
+			lock (Gate)
 			{
-				parent = ParentOf(c);
+				if (!c.Fields.TryGetValue(name, out NativeField f))
+				{
+					f = new NativeField { Class = c, Name = name, Offset = c.NextOffset, Handle = Alloc(16) };
+					c.NextOffset += FieldSlot;
+					c.Fields[name] = f;
+					Fields[f.Handle] = f;
+				}
+				return f.Handle;
+			}
+		}
+
+		/// <summary>A class's own fields follow all of its parents' fields, also through parents that declare none.</summary>
+		private static void StartFields(NativeClass c)
+		{
+			if (c.FieldsStarted)
+			{
+				return;
+			}
+			NativeClass parent = ParentOf(c);
+			if (parent != null)
+			{
+				StartFields(parent);
 			}
 			lock (Gate)
 			{
@@ -270,14 +291,6 @@ namespace Il2CppRuntime
 						c.NextOffset = Math.Max(c.NextOffset, parent.NextOffset);
 					}
 				}
-				if (!c.Fields.TryGetValue(name, out NativeField f))
-				{
-					f = new NativeField { Class = c, Name = name, Offset = c.NextOffset, Handle = Alloc(16) };
-					c.NextOffset += FieldSlot;
-					c.Fields[name] = f;
-					Fields[f.Handle] = f;
-				}
-				return f.Handle;
 			}
 		}
 
