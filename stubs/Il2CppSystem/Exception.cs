@@ -1,5 +1,4 @@
-// Stand-in for the game's corlib proxy Il2CppSystem.Exception: the base of the exceptions that
-// the game's libraries declare; the exception object is native.
+// Stand-in for the game's corlib proxy Il2CppSystem.Exception (a native exception object).
 using System;
 using Il2CppInterop.Runtime;
 

@@ -1,5 +1,4 @@
-// Stand-in for the game's corlib interface proxy Il2CppSystem.Collections.IEnumerator
-// (interfaces are proxied as classes over the native object).
+// Stand-in for the game's corlib proxy Il2CppSystem.Collections.IEnumerator (a native non-generic enumerator interface, passed by pointer).
 using System;
 using Il2CppInterop.Runtime;
 

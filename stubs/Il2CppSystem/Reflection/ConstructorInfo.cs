@@ -1,11 +1,10 @@
-// Stand-in for the game's corlib reflection proxy Il2CppSystem.Reflection.ConstructorInfo: used only as
-// a native object.
+// Stand-in for the game's corlib proxy Il2CppSystem.Reflection.ConstructorInfo (a native constructor, passed by pointer).
 using System;
 using Il2CppInterop.Runtime;
 
 namespace Il2CppSystem.Reflection
 {
-	public class ConstructorInfo : Object
+	public class ConstructorInfo : MemberInfo
 	{
 		static ConstructorInfo()
 		{
