@@ -1,5 +1,6 @@
 // Stand-in for the game's corlib delegate proxies (Il2CppSystem.Action and friends): the
 // delegate object is native; a managed delegate converted to it runs when the game invokes it.
+// Combine/Remove keep the invocation list with the native delegate objects (in the host).
 using System;
 using Il2CppInterop.Runtime;
 using Il2CppRuntime;
@@ -16,25 +17,26 @@ namespace Il2CppSystem
 		public Delegate(IntPtr pointer) : base(pointer)
 		{
 		}
-		/// <summary>A new native delegate of a's class that runs a's and then b's managed targets.</summary>
+
+		/// <summary>A delegate that runs a's invocation list, then b's; null when both are null.</summary>
 		public static Delegate Combine(Delegate a, Delegate b)
 		{
-			if (a == null || b == null)
+			if (a == null || a.Pointer == IntPtr.Zero)
 			{
-				return a ?? b;
+				return b;
 			}
-			return new Delegate(Host.NewDelegate(IL2CPP.il2cpp_object_get_class(a.Pointer), System.Delegate.Combine(Host.DelegateOf(a.Pointer), Host.DelegateOf(b.Pointer))));
+			return b == null || b.Pointer == IntPtr.Zero ? a : new Delegate(Host.CombineDelegates(a.Pointer, b.Pointer));
 		}
 
-		/// <summary>A new native delegate of source's class without value's managed targets; null when none is left.</summary>
+		/// <summary>source without the last occurrence of value's invocation list; null when nothing is left.</summary>
 		public static Delegate Remove(Delegate source, Delegate value)
 		{
-			if (source == null || value == null)
+			if (source == null || value == null || value.Pointer == IntPtr.Zero)
 			{
 				return source;
 			}
-			System.Delegate rest = System.Delegate.Remove(Host.DelegateOf(source.Pointer), Host.DelegateOf(value.Pointer));
-			return rest == null ? null : new Delegate(Host.NewDelegate(IL2CPP.il2cpp_object_get_class(source.Pointer), rest));
+			IntPtr rest = Host.RemoveDelegate(source.Pointer, value.Pointer);
+			return rest == IntPtr.Zero ? null : rest == source.Pointer ? source : new Delegate(rest);
 		}
 	}
 
@@ -46,6 +48,18 @@ namespace Il2CppSystem
 		}
 
 		public MulticastDelegate(IntPtr pointer) : base(pointer)
+		{
+		}
+	}
+
+	public class Action : MulticastDelegate
+	{
+		static Action()
+		{
+			Il2CppClassPointerStore<Action>.NativeClassPtr = IL2CPP.GetIl2CppClass("mscorlib.dll", "System", "Action");
+		}
+
+		public Action(IntPtr pointer) : base(pointer)
 		{
 		}
 	}

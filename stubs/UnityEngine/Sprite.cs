@@ -1,5 +1,4 @@
-// Stand-in for the Unity engine's Sprite (not rebuilt): used only as a pointer, a proxy with its class
-// registration and an (IntPtr) constructor.
+// Stand-in for the Unity engine's Sprite (not rebuilt): used as a pointer; class registration and an (IntPtr) constructor.
 using System;
 using Il2CppInterop.Runtime;
 

@@ -68,5 +68,8 @@ namespace UnityEngine
 
 		/// <summary>Linear interpolation, t clamped to [0, 1].</summary>
 		public static Vector3 Lerp(Vector3 a, Vector3 b, float t) => a + (b - a) * System.Math.Clamp(t, 0f, 1f);
+
+		/// <summary>As the engine prints a vector: two decimals, invariant culture.</summary>
+		public override string ToString() => string.Format(System.Globalization.CultureInfo.InvariantCulture, "({0:F2}, {1:F2}, {2:F2})", x, y, z);
 	}
 }
