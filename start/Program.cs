@@ -30,6 +30,8 @@ public static class Program
 		Console.WriteLine("Created FirstGameBootLangPick");
 		new GameObject("MainMenuLoader").AddComponent<_Code.MainMenuLoader>();
 		Console.WriteLine("Created MainMenuLoader");
+		new GameObject("MainMenuGuys").AddComponent<_Code.MainMenuGuys>();
+		Console.WriteLine("Created MainMenuGuys");
 		Engine.Run(frames);
 		return save;
 	}

@@ -17,11 +17,11 @@ namespace UnityEngine
 		{
 		}
 
-		/// <summary>The position as plain state kept with the native object.</summary>
+		/// <summary>The position in the world: the parents' positions plus the local one (no rotation or scale here).</summary>
 		public Vector3 position
 		{
-			get => EngineState.Position;
-			set => EngineState.Position = value;
+			get => EngineState.Parent == IntPtr.Zero ? EngineState.Position : new Transform(EngineState.Parent).position + EngineState.Position;
+			set => EngineState.Position = EngineState.Parent == IntPtr.Zero ? value : value - new Transform(EngineState.Parent).position;
 		}
 
 		public Quaternion localRotation
@@ -37,11 +37,11 @@ namespace UnityEngine
 			set => localRotation = EngineState.Parent == IntPtr.Zero ? value : Quaternion.Multiply(Quaternion.Inverse(new Transform(EngineState.Parent).rotation), value);
 		}
 
-		/// <summary>The position relative to the parent's (no parent rotation or scale here).</summary>
+		/// <summary>The position relative to the parent's, as plain state kept with the native object.</summary>
 		public Vector3 localPosition
 		{
-			get => EngineState.Parent == IntPtr.Zero ? position : position - new Transform(EngineState.Parent).position;
-			set => position = EngineState.Parent == IntPtr.Zero ? value : new Transform(EngineState.Parent).position + value;
+			get => EngineState.Position;
+			set => EngineState.Position = value;
 		}
 
 		private static readonly System.Collections.Generic.Dictionary<IntPtr, Vector3> Scales = new System.Collections.Generic.Dictionary<IntPtr, Vector3>();
@@ -101,12 +101,14 @@ namespace UnityEngine
 		/// <summary>Makes this transform the last child of parent, as a scene is built.</summary>
 		public void SetParent(Transform parent)
 		{
+			Vector3 world = position;
 			if (EngineState.Parent != IntPtr.Zero)
 			{
 				new Transform(EngineState.Parent).EngineState.Children.Remove(Pointer);
 			}
 			EngineState.Parent = parent?.Pointer ?? IntPtr.Zero;
 			parent?.EngineState.Children.Add(Pointer);
+			position = world;
 		}
 	}
 }

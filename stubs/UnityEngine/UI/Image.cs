@@ -15,5 +15,9 @@ namespace UnityEngine.UI
 		public Image(IntPtr pointer) : base(pointer)
 		{
 		}
+
+		public Image()
+		{
+		}
 	}
 }
