@@ -11,6 +11,10 @@ public class SwitcherBehaviour : UnityEngine.MonoBehaviour
 
 	private static readonly IntPtr NativeMethodInfoPtr_OnSwitcherDeactivate_Public_Virtual_Void_0;
 
+	private static readonly IntPtr NativeMethodInfoPtr_Show_Public_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Hide_Public_Void_Boolean_0;
+
 	static SwitcherBehaviour()
 	{
 		Il2CppClassPointerStore<SwitcherBehaviour>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "SwitcherBehaviour");
@@ -19,10 +23,28 @@ public class SwitcherBehaviour : UnityEngine.MonoBehaviour
 		NativeMethodInfoPtr_OnSwitcherDeselect_Public_Virtual_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SwitcherBehaviour>.NativeClassPtr, false, "OnSwitcherDeselect", "System.Void");
 		NativeMethodInfoPtr_OnSwitcherActivate_Public_Virtual_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SwitcherBehaviour>.NativeClassPtr, false, "OnSwitcherActivate", "System.Void");
 		NativeMethodInfoPtr_OnSwitcherDeactivate_Public_Virtual_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SwitcherBehaviour>.NativeClassPtr, false, "OnSwitcherDeactivate", "System.Void");
+		NativeMethodInfoPtr_Show_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SwitcherBehaviour>.NativeClassPtr, false, "Show", "System.Void");
+		NativeMethodInfoPtr_Hide_Public_Void_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SwitcherBehaviour>.NativeClassPtr, false, "Hide", "System.Void", "System.Boolean");
 	}
 
 	public SwitcherBehaviour(IntPtr pointer) : base(pointer)
 	{
+	}
+
+	public unsafe void Show()
+	{
+		IntPtr exception;
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Show_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
+	}
+
+	public unsafe void Hide(bool instant)
+	{
+		IntPtr exception;
+		IntPtr* args = stackalloc IntPtr[1];
+		args[0] = (IntPtr)(&instant);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Hide_Public_Void_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
 	public virtual unsafe void OnSwitcherSelect() => InvokeVirtual(NativeMethodInfoPtr_OnSwitcherSelect_Public_Virtual_Void_0);

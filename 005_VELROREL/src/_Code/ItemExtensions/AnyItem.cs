@@ -139,11 +139,38 @@ public class AnyItem : SwitcherBehaviour
 		AnyItem.NativeMethodInfoPtr_OnSave_Public_Virtual_Final_New_Dictionary_2_String_Object_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<AnyItem>.NativeClassPtr, 100663613);
 		AnyItem.NativeMethodInfoPtr_OnLoad_Public_Virtual_Final_New_Void_JToken_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<AnyItem>.NativeClassPtr, 100663614);
 		AnyItem.NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<AnyItem>.NativeClassPtr, 100663615);
+		AnyItem.NativeFieldInfoPtr_IItems = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AnyItem>.NativeClassPtr, "IItems");
+		AnyItem.NativeMethodInfoPtr_get_Instance_Public_Static_AnyItem_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AnyItem>.NativeClassPtr, false, "get_Instance", "_Code.ItemExtensions.AnyItem");
 	}
 
 	public AnyItem(IntPtr pointer)
 		: base(pointer)
 	{
+	}
+
+	public static unsafe AnyItem Instance
+	{
+		get
+		{
+			IntPtr intPtr2;
+			IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(AnyItem.NativeMethodInfoPtr_get_Instance_Public_Static_AnyItem_0, IntPtr.Zero, null, out intPtr2);
+			Il2CppException.RaiseExceptionIfNecessary(intPtr2);
+			return (intPtr3 == IntPtr.Zero) ? null : new AnyItem(intPtr3);
+		}
+	}
+
+	public unsafe Il2CppSystem.Collections.Generic.Dictionary<string, SwitcherBehaviour> IItems
+	{
+		get
+		{
+			IntPtr intPtr2 = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(AnyItem.NativeFieldInfoPtr_IItems));
+			return (intPtr2 == IntPtr.Zero) ? null : new Il2CppSystem.Collections.Generic.Dictionary<string, SwitcherBehaviour>(intPtr2);
+		}
+		set
+		{
+			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(AnyItem.NativeFieldInfoPtr_IItems)), IL2CPP.Il2CppObjectBaseToPtr(value));
+		}
 	}
 
 	public unsafe Transform parent
@@ -199,4 +226,8 @@ public class AnyItem : SwitcherBehaviour
 	private static readonly IntPtr NativeMethodInfoPtr_OnLoad_Public_Virtual_Final_New_Void_JToken_0;
 
 	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
+	private static readonly IntPtr NativeFieldInfoPtr_IItems;
+
+	private static readonly IntPtr NativeMethodInfoPtr_get_Instance_Public_Static_AnyItem_0;
 }
