@@ -89,6 +89,15 @@ namespace UnityEngine
 		/// <summary>As the engine does: false for null and for a destroyed object.</summary>
 		public static implicit operator bool(Object exists) => exists is not null && exists.Pointer != IntPtr.Zero && !exists.EngineState.Destroyed;
 
+		/// <summary>As the engine compares objects: a destroyed object equals null; two proxies of one native object are equal.</summary>
+		public static bool operator ==(Object x, Object y) => !x || !y ? !x && !y : x.Pointer == y.Pointer;
+
+		public static bool operator !=(Object x, Object y) => !(x == y);
+
+		public override bool Equals(object other) => other is Object o && this == o;
+
+		public override int GetHashCode() => Pointer.GetHashCode();
+
 		/// <summary>The live scripts and components of type T on the engine's objects.</summary>
 		public static T[] FindObjectsOfType<T>() where T : Object => Engine.FindObjectsOfType<T>();
 

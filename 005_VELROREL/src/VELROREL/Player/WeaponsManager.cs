@@ -7,15 +7,26 @@ namespace VELROREL.Player
 	{
 		private static readonly IntPtr NativeFieldInfoPtr_RegisteredInventoryItems;
 
+		private static readonly IntPtr NativeMethodInfoPtr_ChangeArms_Public_Void_String_0;
+
 		static WeaponsManager()
 		{
 			Il2CppClassPointerStore<WeaponsManager>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "VELROREL.Player", "WeaponsManager");
 			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<WeaponsManager>.NativeClassPtr);
 			NativeFieldInfoPtr_RegisteredInventoryItems = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<WeaponsManager>.NativeClassPtr, "RegisteredInventoryItems");
+			NativeMethodInfoPtr_ChangeArms_Public_Void_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<WeaponsManager>.NativeClassPtr, false, "ChangeArms", "System.Void", "System.String");
 		}
 
 		public WeaponsManager(IntPtr pointer) : base(pointer)
 		{
+		}
+
+		public unsafe void ChangeArms(string armItem)
+		{
+			IntPtr* args = stackalloc IntPtr[1];
+			args[0] = IL2CPP.ManagedStringToIl2Cpp(armItem);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ChangeArms_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out IntPtr exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		public unsafe RegisteredItems RegisteredInventoryItems
