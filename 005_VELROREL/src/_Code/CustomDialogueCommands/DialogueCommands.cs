@@ -358,7 +358,7 @@ namespace _Code.CustomDialogueCommands
         {
             if (play == true)
             {
-                ballSpawner.SpawnBall();
+                ballSpawner.StartSpawn();
             }
         }
 
