@@ -29,6 +29,20 @@ namespace Il2CppSystem
 		}
 	}
 
+	public class Action : MulticastDelegate
+	{
+		static Action()
+		{
+			Il2CppClassPointerStore<Action>.NativeClassPtr = IL2CPP.GetIl2CppClass("mscorlib.dll", "System", "Action");
+		}
+
+		public Action(IntPtr pointer) : base(pointer)
+		{
+		}
+
+		public static implicit operator Action(System.Action action) => DelegateSupport.ConvertDelegate<Action>(action);
+	}
+
 	public class Action<T> : MulticastDelegate
 	{
 		static Action()

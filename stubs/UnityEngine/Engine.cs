@@ -1,6 +1,6 @@
 // Stand-in for the Unity engine's player loop (not rebuilt): creates scripts, calls their
 // Awake, OnEnable and Start, then Update once a frame, by name as the engine does (private or
-// public), and advances coroutines (null, WaitForSeconds, WaitUntil).
+// public), and advances coroutines (null, WaitForSeconds(Realtime), WaitUntil).
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -144,6 +144,8 @@ namespace UnityEngine
 			{
 				case WaitForSeconds _ when Time.time < coroutine.WaitUntilTime:
 					return;
+				case WaitForSecondsRealtime _ when Time.time < coroutine.WaitUntilTime:
+					return;
 				case WaitUntil until when !until.Predicate():
 					return;
 			}
@@ -156,6 +158,10 @@ namespace UnityEngine
 			if (coroutine.Waiting is WaitForSeconds wait)
 			{
 				coroutine.WaitUntilTime = Time.time + wait.Seconds;
+			}
+			else if (coroutine.Waiting is WaitForSecondsRealtime realtime)
+			{
+				coroutine.WaitUntilTime = Time.time + realtime.waitTime;
 			}
 		}
 

@@ -36,8 +36,10 @@ namespace UnityEngine
 
 namespace UnityEngine.UI
 {
-	public class Text : Behaviour
+	public class Text : Graphic
 	{
+		private static readonly System.Collections.Generic.Dictionary<IntPtr, string> Texts = new System.Collections.Generic.Dictionary<IntPtr, string>();
+
 		static Text()
 		{
 			Il2CppClassPointerStore<Text>.NativeClassPtr = IL2CPP.GetIl2CppClass("UnityEngine.UI.dll", "UnityEngine.UI", "Text");
@@ -45,6 +47,29 @@ namespace UnityEngine.UI
 
 		public Text(IntPtr pointer) : base(pointer)
 		{
+		}
+
+		public Text()
+		{
+		}
+
+		/// <summary>The shown text, kept with the native object.</summary>
+		public string text
+		{
+			get
+			{
+				lock (Texts)
+				{
+					return Texts.TryGetValue(Pointer, out string value) ? value : "";
+				}
+			}
+			set
+			{
+				lock (Texts)
+				{
+					Texts[Pointer] = value;
+				}
+			}
 		}
 	}
 }

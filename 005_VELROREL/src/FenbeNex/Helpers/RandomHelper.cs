@@ -54,6 +54,9 @@ namespace FenbeNex.Helpers
 			RandomHelper.NativeMethodInfoPtr_RandomList_Public_Static_List_1_Int32_Int32_Int32_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<RandomHelper>.NativeClassPtr, 100666494);
 			RandomHelper.NativeMethodInfoPtr_Range_Public_Int32_Int32_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<RandomHelper>.NativeClassPtr, 100666495);
 			RandomHelper.NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<RandomHelper>.NativeClassPtr, 100666496);
+			RandomHelper.NativeMethodInfoPtr_AddItems_Public_Void_Il2CppStringArray_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<RandomHelper>.NativeClassPtr, false, "AddItems", "System.Void", "System.String[]");
+			RandomHelper.NativeMethodInfoPtr_Clear_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<RandomHelper>.NativeClassPtr, false, "Clear", "System.Void");
+			RandomHelper.NativeMethodInfoPtr_GetRandom_Public_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<RandomHelper>.NativeClassPtr, false, "GetRandom", "System.String");
 		}
 
 		/// <summary>
@@ -70,6 +73,36 @@ namespace FenbeNex.Helpers
 		private static readonly IntPtr NativeMethodInfoPtr_Range_Public_Int32_Int32_Int32_0;
 
 		private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_AddItems_Public_Void_Il2CppStringArray_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Clear_Public_Void_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_GetRandom_Public_String_0;
+
+		public unsafe void AddItems(System.Collections.Generic.IEnumerable<string> items)
+		{
+			IntPtr* ptr = stackalloc IntPtr[1];
+			*ptr = IL2CPP.Il2CppObjectBaseToPtr(new Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppStringArray(System.Linq.Enumerable.ToArray(items)));
+			IntPtr ex;
+			IL2CPP.il2cpp_runtime_invoke(RandomHelper.NativeMethodInfoPtr_AddItems_Public_Void_Il2CppStringArray_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out ex);
+			Il2CppException.RaiseExceptionIfNecessary(ex);
+		}
+
+		public unsafe void Clear()
+		{
+			IntPtr ex;
+			IL2CPP.il2cpp_runtime_invoke(RandomHelper.NativeMethodInfoPtr_Clear_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out ex);
+			Il2CppException.RaiseExceptionIfNecessary(ex);
+		}
+
+		public unsafe string GetRandom()
+		{
+			IntPtr ex;
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(RandomHelper.NativeMethodInfoPtr_GetRandom_Public_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out ex);
+			Il2CppException.RaiseExceptionIfNecessary(ex);
+			return IL2CPP.Il2CppStringToManaged(intPtr);
+		}
 
 		[Serializable]
 		[ObfuscatedName("FenbeNex.Helpers.RandomHelper/<>c")]

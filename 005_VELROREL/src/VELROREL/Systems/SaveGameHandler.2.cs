@@ -9,6 +9,20 @@ namespace VELROREL.Systems;
 
 public partial class SaveGameHandler : Singleton<VELROREL.Systems.SaveGameHandler>
 {
+	private static readonly IntPtr NativeFieldInfoPtr_OnGameLoaded;
+
+	static SaveGameHandler()
+	{
+		Il2CppClassPointerStore<VELROREL.Systems.SaveGameHandler>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "VELROREL.Systems", "SaveGameHandler");
+		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<VELROREL.Systems.SaveGameHandler>.NativeClassPtr);
+		NativeFieldInfoPtr_OnGameLoaded = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<VELROREL.Systems.SaveGameHandler>.NativeClassPtr, "OnGameLoaded");
+	}
+
+	public SaveGameHandler(IntPtr pointer)
+		: base(pointer)
+	{
+	}
+
 	[Serializable]
 	public class RuntimeSaveable : Il2CppSystem.Object
 	{

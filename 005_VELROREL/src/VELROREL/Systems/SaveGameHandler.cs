@@ -83,10 +83,5 @@ namespace VELROREL.Systems
         /// Callback for when the game has been saved.
         /// </summary>
         public static event Action OnGameSaved;
-
-        /// <summary>
-        /// Callback for when the game has been loaded.
-        /// </summary>
-        public static event Action OnGameLoaded;
     }
 }

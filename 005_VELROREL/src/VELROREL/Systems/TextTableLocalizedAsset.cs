@@ -50,7 +50,7 @@ namespace VELROREL.Systems
 
 		[CallerCount(0)]
 		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 344579, XrefRangeEnd = 344586, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-		public TextTableLocalizedAsset() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<TextTableLocalizedAsset>.NativeClassPtr))
+		public unsafe TextTableLocalizedAsset() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<TextTableLocalizedAsset>.NativeClassPtr))
 		{
 			IntPtr intPtr;
 			IL2CPP.il2cpp_runtime_invoke(TextTableLocalizedAsset.NativeMethodInfoPtr__ctor_Public_Void_0, base.Pointer, null, out intPtr);
@@ -107,7 +107,7 @@ namespace VELROREL.Systems
 		{
 			[CallerCount(1907)]
 			[CachedScanResults(RefRangeStart = 1, RefRangeEnd = 1908, XrefRangeStart = 1, XrefRangeEnd = 1908, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-			public TextData() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<TextTableLocalizedAsset.TextData>.NativeClassPtr))
+			public unsafe TextData() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<TextTableLocalizedAsset.TextData>.NativeClassPtr))
 			{
 				IntPtr intPtr;
 				IL2CPP.il2cpp_runtime_invoke(TextTableLocalizedAsset.TextData.NativeMethodInfoPtr__ctor_Public_Void_0, base.Pointer, null, out intPtr);

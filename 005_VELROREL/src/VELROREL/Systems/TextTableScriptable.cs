@@ -261,8 +261,8 @@ namespace VELROREL.Systems
                 // TextSourceTable.
                 IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(global::VELROREL.Systems.TextTableScriptable.__c.NativeMethodInfoPtr__GetTextTable_b__2_1_Internal_TextSourceTable_TextData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out num);
                 Il2CppException.RaiseExceptionIfNecessary(num);
-                // The returned pointer is wrapped without a zero check.
-                return new global::VELROREL.Systems.TextSourceTable(intPtr2);
+                // The returned value comes boxed: it is read from the unboxed data.
+                return new global::VELROREL.Systems.TextSourceTable(IL2CPP.il2cpp_object_unbox(intPtr2));
             }
 
             public unsafe static Il2CppSystem.Func<global::VELROREL.Systems.TextTableScriptable.TextData, global::VELROREL.Systems.TextSourceTable> __9__2_1

@@ -141,22 +141,26 @@ namespace VELROREL.Systems {
                 IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(VELROREL_GameManager.NativeFieldInfoPtr_bindPath_Cursor)), IL2CPP.ManagedStringToIl2Cpp(value));
             }
         }
-        public unsafe bool greyscaleState {
+        public unsafe Il2CppStructArray<bool> greyscaleState {
             get {
                 IntPtr intPtr = (IntPtr)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(VELROREL_GameManager.NativeFieldInfoPtr_greyscaleState));
-                return *(bool*)(void*)intPtr;
+                IntPtr pointer = *(IntPtr*)intPtr;
+                return pointer == IntPtr.Zero ? null : new Il2CppStructArray<bool>(pointer);
             }
             set {
-                *(byte*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(VELROREL_GameManager.NativeFieldInfoPtr_greyscaleState)) = (value ? (byte)1 : (byte)0);
+                IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
+                IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(VELROREL_GameManager.NativeFieldInfoPtr_greyscaleState)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)value));
             }
         }
-        public unsafe bool playerLocked {
+        public unsafe Il2CppStructArray<bool> playerLocked {
             get {
                 IntPtr intPtr = (IntPtr)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(VELROREL_GameManager.NativeFieldInfoPtr_playerLocked));
-                return *(bool*)(void*)intPtr;
+                IntPtr pointer = *(IntPtr*)intPtr;
+                return pointer == IntPtr.Zero ? null : new Il2CppStructArray<bool>(pointer);
             }
             set {
-                *(byte*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(VELROREL_GameManager.NativeFieldInfoPtr_playerLocked)) = (value ? (byte)1 : (byte)0);
+                IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
+                IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(VELROREL_GameManager.NativeFieldInfoPtr_playerLocked)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)value));
             }
         }
         public unsafe bool isGamepad {

@@ -8,12 +8,16 @@ namespace VELROREL.Systems
 		[System.Serializable]
 		public sealed partial class UserInterface : Il2CppSystem.ValueType
 		{
+			static UserInterface()
+			{
+				Il2CppInterop.Runtime.Il2CppClassPointerStore<UserInterface>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppNestedType(Il2CppInterop.Runtime.Il2CppClassPointerStore<VELROREL_GameManager>.NativeClassPtr, "UserInterface");
+			}
+
 			public UserInterface(System.IntPtr pointer) : base(pointer) {}
 			public CanvasGroup SaveIcon { get; set; }
 		}
 
 
-		[System.Serializable]
 		public sealed partial class GamePanels : Il2CppSystem.ValueType
 		{
 			public GameObject MainGamePanel { get; set; }
@@ -34,6 +38,11 @@ namespace VELROREL.Systems
 		[System.Serializable]
 		public sealed class Popups : Il2CppSystem.ValueType
 		{
+			static Popups()
+			{
+				Il2CppInterop.Runtime.Il2CppClassPointerStore<Popups>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppNestedType(Il2CppInterop.Runtime.Il2CppClassPointerStore<VELROREL_GameManager>.NativeClassPtr, "Popups");
+			}
+
 			public Popups(System.IntPtr pointer) : base(pointer) {}
 			public Transform HintTipsContent { get; set; }
 

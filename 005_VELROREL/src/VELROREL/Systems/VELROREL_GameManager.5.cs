@@ -24,8 +24,15 @@ namespace VELROREL.Systems
 
 
 		[System.Serializable]
-		public sealed class InteractUI
+		public sealed class InteractUI : Il2CppSystem.ValueType
 		{
+			static InteractUI()
+			{
+				Il2CppInterop.Runtime.Il2CppClassPointerStore<InteractUI>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppNestedType(Il2CppInterop.Runtime.Il2CppClassPointerStore<VELROREL_GameManager>.NativeClassPtr, "InteractUI");
+			}
+
+			public InteractUI(System.IntPtr pointer) : base(pointer) {}
+
 			public GameObject InteractInfoText { get; set; }
 			public GameObject KeyboardButton1 { get; set; }
 			public GameObject KeyboardButton2 { get; set; }
@@ -33,8 +40,15 @@ namespace VELROREL.Systems
 
 
 		[System.Serializable]
-		public sealed class HelpPanelUI
+		public sealed class HelpPanelUI : Il2CppSystem.ValueType
 		{
+			static HelpPanelUI()
+			{
+				Il2CppInterop.Runtime.Il2CppClassPointerStore<HelpPanelUI>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppNestedType(Il2CppInterop.Runtime.Il2CppClassPointerStore<VELROREL_GameManager>.NativeClassPtr, "HelpPanelUI");
+			}
+
+			public HelpPanelUI(System.IntPtr pointer) : base(pointer) {}
+
 			public GameObject HelpButton1 { get; set; }
 			public GameObject HelpButton2 { get; set; }
 			public GameObject HelpButton3 { get; set; }
