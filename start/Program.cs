@@ -30,6 +30,10 @@ public static class Program
 		Console.WriteLine("Created FirstGameBootLangPick");
 		new GameObject("MainMenuLoader").AddComponent<_Code.MainMenuLoader>();
 		Console.WriteLine("Created MainMenuLoader");
+		// The main menu's save-slot menu and its loading screen.
+		new GameObject("GameLoadManager").AddComponent<VELROREL.Systems.GameLoadManager>();
+		new GameObject("SceneLoader").AddComponent<VELROREL.Systems.SceneLoader>();
+		Console.WriteLine("Created GameLoadManager and SceneLoader");
 		Engine.Run(frames);
 		return save;
 	}
