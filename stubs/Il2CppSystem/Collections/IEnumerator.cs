@@ -1,5 +1,4 @@
-// Stand-in for the game's corlib IEnumerator (not rebuilt): used only as a pointer, a proxy with its class
-// registration and an (IntPtr) constructor.
+// Stand-in for the game's corlib proxy Il2CppSystem.Collections.IEnumerator (a native non-generic enumerator interface, passed by pointer).
 using System;
 using Il2CppInterop.Runtime;
 
