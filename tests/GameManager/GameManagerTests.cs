@@ -203,5 +203,21 @@ namespace Tests.GameManager
 			Assert.Equal("PLAY", entry.Text);
 			Assert.True(entry.IsUppercase);
 		}
+
+		[Fact]
+		public void AnswersTheGameLeavesEmptyComeBackAsNullAndAZeroBoxFails()
+		{
+			IntPtr klass = Il2CppClassPointerStore<VELROREL_GameManager>.NativeClassPtr;
+			Host.SetBody(IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Singleton<VELROREL_GameManager>>.NativeClassPtr, 100663348), call => IntPtr.Zero);
+			Host.SetBody(IL2CPP.GetIl2CppMethod(klass, false, "GetPlayer", "VELROREL.Player.PlayerController"), call => IntPtr.Zero);
+			IntPtr closures = Il2CppClassPointerStore<TextTableScriptable.__c>.NativeClassPtr;
+			Host.SetBody(IL2CPP.GetIl2CppMethodByToken(closures, 100666262), call => IntPtr.Zero);
+			var manager = new VELROREL_GameManager(IL2CPP.il2cpp_object_new(klass));
+
+			Assert.Null(VELROREL_GameManager.Instance);
+			Assert.Null(manager.GetPlayer());
+			Assert.Null(manager.greyscaleState);
+			Assert.Throws<NullReferenceException>(() => new TextTableScriptable.__c(IL2CPP.il2cpp_object_new(closures))._GetTextTable_b__2_1(null));
+		}
 	}
 }
