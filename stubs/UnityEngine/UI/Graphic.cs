@@ -1,5 +1,5 @@
-// Stand-in for Unity UI's Graphic (not rebuilt): used only as a pointer, a proxy with its class
-// registration and an (IntPtr) constructor.
+// Stand-in for Unity UI's Graphic (not rebuilt): the base of Text and Image, a proxy with its
+// class registration and an (IntPtr) constructor.
 using System;
 using Il2CppInterop.Runtime;
 
