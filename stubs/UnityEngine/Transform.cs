@@ -1,5 +1,5 @@
-// Stand-in for the Unity engine's Transform (not rebuilt): used only as a pointer, a proxy with its class
-// registration and an (IntPtr) constructor.
+// Stand-in for the Unity engine's UnityEngine.Transform (not rebuilt): used only as a pointer; a proxy
+// with its class registration and an (IntPtr) constructor.
 using System;
 using Il2CppInterop.Runtime;
 
@@ -14,6 +14,13 @@ namespace UnityEngine
 
 		public Transform(IntPtr pointer) : base(pointer)
 		{
+		}
+
+		/// <summary>The position as plain state kept with the native object.</summary>
+		public Vector3 position
+		{
+			get => EngineState.Position;
+			set => EngineState.Position = value;
 		}
 	}
 }

@@ -1,5 +1,7 @@
 // Stand-in for Newtonsoft.Json's JObject as the game ships it: the proxies pass it as a native
-// object (a proxy with its class registration and an (IntPtr) constructor).
+// object (a proxy with its class registration and an (IntPtr) constructor); plain code builds
+// objects whose JSON work is handed on to the served Newtonsoft.Json package (alias NJ).
+extern alias NJ;
 using System;
 using Il2CppInterop.Runtime;
 
@@ -13,6 +15,14 @@ namespace Newtonsoft.Json.Linq
 		}
 
 		public JObject(IntPtr pointer) : base(pointer)
+		{
+		}
+
+		internal JObject(NJ::Newtonsoft.Json.Linq.JObject token) : base(token)
+		{
+		}
+
+		public JObject(params object[] content) : this(new NJ::Newtonsoft.Json.Linq.JObject(Array.ConvertAll(content, Unwrap)))
 		{
 		}
 	}
