@@ -102,12 +102,14 @@ namespace Tests.Inventory
 			Host.SetBody(Method<VELROREL.Systems.Inventory>(100665845), call => { seen.Add("fixed " + call.ArgString(0)); return IntPtr.Zero; });
 			Host.SetBody(Method<VELROREL.Systems.Inventory>(100665843), call => { seen.Add("back " + (call.ArgPointer(0) == coItem.Pointer)); return IntPtr.Zero; });
 			Host.SetBody(Method<VELROREL.Systems.Inventory>(100665846), call => fixedData.Pointer);
+			Host.SetBody(Method<VELROREL.Systems.Inventory>(100665842), call => { seen.Add("deselect"); return IntPtr.Zero; });
 
 			inventory.ShowInventoryContainer(container, items, "LOCKER");
 			inventory.ShowFixedInventoryContainer();
+			inventory.DeselectContainerItem();
 			inventory.TakeBackToInventory(coItem);
 
-			Assert.Equal(new[] { "show True True LOCKER", "fixed CONTAINER", "back True" }, seen);
+			Assert.Equal(new[] { "show True True LOCKER", "fixed CONTAINER", "deselect", "back True" }, seen);
 			Assert.Equal(fixedData.Pointer, inventory.GetFixedContainerData().Pointer);
 			Host.SetBody(Method<VELROREL.Systems.Inventory>(100665846), call => IntPtr.Zero);
 			Assert.Null(inventory.GetFixedContainerData());
