@@ -13,7 +13,7 @@ namespace _Code
 		{
 			Il2CppClassPointerStore<DialogueInjector>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "_Code", "DialogueInjector");
 			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<DialogueInjector>.NativeClassPtr);
-			NativeMethodInfoPtr_get_Instance_Public_Static_DialogueInjector_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<DialogueInjector>.NativeClassPtr, false, "get_Instance", "DialogueInjector");
+			NativeMethodInfoPtr_get_Instance_Public_Static_DialogueInjector_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<DialogueInjector>.NativeClassPtr, false, "get_Instance", "_Code.DialogueInjector");
 			NativeFieldInfoPtr_dialogueRunner = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DialogueInjector>.NativeClassPtr, "dialogueRunner");
 		}
 

@@ -13,7 +13,7 @@ namespace _Game.Scripts.Manager
 		{
 			Il2CppClassPointerStore<BootManagerLoad>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "_Game.Scripts.Manager", "BootManagerLoad");
 			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<BootManagerLoad>.NativeClassPtr);
-			NativeMethodInfoPtr_get_Instance_Public_Static_BootManagerLoad_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<BootManagerLoad>.NativeClassPtr, false, "get_Instance", "BootManagerLoad");
+			NativeMethodInfoPtr_get_Instance_Public_Static_BootManagerLoad_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<BootManagerLoad>.NativeClassPtr, false, "get_Instance", "_Game.Scripts.Manager.BootManagerLoad");
 			NativeFieldInfoPtr_flashSequenceManager = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BootManagerLoad>.NativeClassPtr, "flashSequenceManager");
 		}
 

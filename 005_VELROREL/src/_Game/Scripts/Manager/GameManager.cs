@@ -13,7 +13,7 @@ namespace _Game.Scripts.Manager
 		{
 			Il2CppClassPointerStore<GameManager>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "_Game.Scripts.Manager", "GameManager");
 			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<GameManager>.NativeClassPtr);
-			NativeMethodInfoPtr_get_Instance_Public_Static_GameManager_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<GameManager>.NativeClassPtr, false, "get_Instance", "GameManager");
+			NativeMethodInfoPtr_get_Instance_Public_Static_GameManager_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<GameManager>.NativeClassPtr, false, "get_Instance", "_Game.Scripts.Manager.GameManager");
 			NativeMethodInfoPtr_get_CurrentLevel_Public_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<GameManager>.NativeClassPtr, false, "get_CurrentLevel", "System.Int32");
 			NativeFieldInfoPtr_isLose = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<GameManager>.NativeClassPtr, "isLose");
 		}

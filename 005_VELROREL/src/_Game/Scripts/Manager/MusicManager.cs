@@ -12,7 +12,7 @@ namespace _Game.Scripts.Manager
 		{
 			Il2CppClassPointerStore<MusicManager>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "_Game.Scripts.Manager", "MusicManager");
 			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<MusicManager>.NativeClassPtr);
-			NativeMethodInfoPtr_get_Instance_Public_Static_MusicManager_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MusicManager>.NativeClassPtr, false, "get_Instance", "MusicManager");
+			NativeMethodInfoPtr_get_Instance_Public_Static_MusicManager_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MusicManager>.NativeClassPtr, false, "get_Instance", "_Game.Scripts.Manager.MusicManager");
 			NativeMethodInfoPtr_OnEvent_Public_Void_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MusicManager>.NativeClassPtr, false, "OnEvent", "System.Void", "_Game.Scripts.Manager.EVariant");
 		}
 
