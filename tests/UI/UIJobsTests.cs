@@ -43,6 +43,7 @@ namespace Tests.UI
 			Engine.Run(1);
 			Assert.Equal(new[] { debug.Pointer }, updated);
 			Assert.Equal("Level1", SceneManager.GetActiveScene().name);
+			UnityEngine.Object.Destroy(menu);
 		}
 
 		private static RectTransform Rect(string name, Transform parent, float y, float height)
