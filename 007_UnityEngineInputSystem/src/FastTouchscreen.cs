@@ -75,5 +75,9 @@ namespace UnityEngine.InputSystem
             Il2CppException.RaiseExceptionIfNecessary(exception);
             return result == 0 ? null : new UnityEngine.InputSystem.Controls.AxisControl(result);
         }
+
+        public FastTouchscreen(nint pointer) : base(pointer)
+        {
+        }
     }
 }

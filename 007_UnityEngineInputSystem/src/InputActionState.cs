@@ -33,5 +33,17 @@ namespace UnityEngine.InputSystem
 			IL2CPP.il2cpp_runtime_invoke(InputActionState.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
+
+		static InputActionState()
+		{
+			Il2CppClassPointerStore<InputActionState>.NativeClassPtr = IL2CPP.GetIl2CppClass("Unity.InputSystem.dll", "UnityEngine.InputSystem", "InputActionState");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<InputActionState>.NativeClassPtr);
+			NativeMethodInfoPtr_DestroyAllActionMapStates_Internal_Static_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<InputActionState>.NativeClassPtr, false, "DestroyAllActionMapStates", "System.Void");
+			NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<InputActionState>.NativeClassPtr, false, ".ctor", "System.Void");
+		}
+
+		public InputActionState(IntPtr pointer) : base(pointer)
+		{
+		}
 	}
 }
