@@ -35,8 +35,14 @@ namespace UnityEngine.Rendering.HighDefinition
         {
         }
 
-        public CloudLayerEnumParameter(T value, bool overrideState = false)
-            : base(value, overrideState)
-        { }
+        public unsafe CloudLayerEnumParameter(T value, bool overrideState = false)
+            : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<CloudLayerEnumParameter<T>>.NativeClassPtr))
+        {
+            void** arguments = stackalloc void*[2];
+            arguments[0] = typeof(T).IsValueType ? Unsafe.AsPointer(ref value) : (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value);
+            arguments[1] = &overrideState;
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CtorValueOverride, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), arguments, out nint exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
+        }
     }
 }

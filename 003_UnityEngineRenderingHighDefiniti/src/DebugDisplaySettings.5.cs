@@ -63,6 +63,22 @@ public partial class DebugDisplaySettings : Il2CppSystem.Object
         }
     }
 
+    /// <summary>
+    /// Allocates a native object, then runs its native constructor on it.
+    /// </summary>
+    public unsafe DebugDisplaySettings()
+        : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<DebugDisplaySettings>.NativeClassPtr))
+    {
+        void** arguments = null;
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Internal_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), arguments, out nint exception);
+        Il2CppException.RaiseExceptionIfNecessary(exception);
+    }
+
+    public DebugDisplaySettings(nint pointer)
+        : base(pointer)
+    {
+    }
+
     public class AccumulatedTiming : Il2CppSystem.Object
     {
         private static readonly nint NativeFieldInfoPtr_accumulatedValue;
@@ -254,6 +270,95 @@ public partial class DebugDisplaySettings : Il2CppSystem.Object
             void** arguments = null;
             IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), arguments, out nint exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
+        }
+
+        [CallerCount(0)]
+        public unsafe void SetDebugGlobalMipBiasOverride(float mipBias)
+        {
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            void** arguments = stackalloc void*[1];
+            arguments[0] = &mipBias;
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetDebugGlobalMipBiasOverride_Public_Void_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), arguments, out nint exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
+        }
+
+        [CallerCount(0)]
+        public unsafe void SetUseDebugGlobalMipBiasOverride(bool state)
+        {
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            void** arguments = stackalloc void*[1];
+            arguments[0] = &state;
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetUseDebugGlobalMipBiasOverride_Internal_Void_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), arguments, out nint exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
+        }
+
+        static DebugData()
+        {
+            // The nested type is found through the outer class pointer; fields go by name and
+            // methods by name and signature.
+            Il2CppClassPointerStore<DebugData>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<DebugDisplaySettings>.NativeClassPtr, "DebugData");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<DebugData>.NativeClassPtr);
+            NativeFieldInfoPtr_debugOverlayRatio = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DebugData>.NativeClassPtr, "debugOverlayRatio");
+            NativeFieldInfoPtr_fullScreenDebugMode = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DebugData>.NativeClassPtr, "fullScreenDebugMode");
+            NativeFieldInfoPtr_enableDebugDepthRemap = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DebugData>.NativeClassPtr, "enableDebugDepthRemap");
+            NativeFieldInfoPtr_fullScreenDebugDepthRemap = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DebugData>.NativeClassPtr, "fullScreenDebugDepthRemap");
+            NativeFieldInfoPtr_fullscreenDebugMip = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DebugData>.NativeClassPtr, "fullscreenDebugMip");
+            NativeFieldInfoPtr_fullScreenContactShadowLightIndex = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DebugData>.NativeClassPtr, "fullScreenContactShadowLightIndex");
+            NativeFieldInfoPtr_xrSinglePassTestMode = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DebugData>.NativeClassPtr, "xrSinglePassTestMode");
+            NativeFieldInfoPtr_averageProfilerTimingsOverASecond = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DebugData>.NativeClassPtr, "averageProfilerTimingsOverASecond");
+            NativeFieldInfoPtr_materialDebugSettings = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DebugData>.NativeClassPtr, "materialDebugSettings");
+            NativeFieldInfoPtr_lightingDebugSettings = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DebugData>.NativeClassPtr, "lightingDebugSettings");
+            NativeFieldInfoPtr_mipMapDebugSettings = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DebugData>.NativeClassPtr, "mipMapDebugSettings");
+            NativeFieldInfoPtr_colorPickerDebugSettings = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DebugData>.NativeClassPtr, "colorPickerDebugSettings");
+            NativeFieldInfoPtr_monitorsDebugSettings = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DebugData>.NativeClassPtr, "monitorsDebugSettings");
+            NativeFieldInfoPtr_falseColorDebugSettings = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DebugData>.NativeClassPtr, "falseColorDebugSettings");
+            NativeFieldInfoPtr_decalsDebugSettings = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DebugData>.NativeClassPtr, "decalsDebugSettings");
+            NativeFieldInfoPtr_transparencyDebugSettings = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DebugData>.NativeClassPtr, "transparencyDebugSettings");
+            NativeFieldInfoPtr_screenSpaceShadowIndex = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DebugData>.NativeClassPtr, "screenSpaceShadowIndex");
+            NativeFieldInfoPtr_maxQuadCost = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DebugData>.NativeClassPtr, "maxQuadCost");
+            NativeFieldInfoPtr_maxVertexDensity = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DebugData>.NativeClassPtr, "maxVertexDensity");
+            NativeFieldInfoPtr_countRays = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DebugData>.NativeClassPtr, "countRays");
+            NativeFieldInfoPtr_showLensFlareDataDrivenOnly = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DebugData>.NativeClassPtr, "showLensFlareDataDrivenOnly");
+            NativeFieldInfoPtr_debugCameraToFreeze = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DebugData>.NativeClassPtr, "debugCameraToFreeze");
+            NativeFieldInfoPtr_rtasDebugView = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DebugData>.NativeClassPtr, "rtasDebugView");
+            NativeFieldInfoPtr_rtasDebugMode = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DebugData>.NativeClassPtr, "rtasDebugMode");
+            NativeFieldInfoPtr_minMotionVectorLength = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DebugData>.NativeClassPtr, "minMotionVectorLength");
+            NativeFieldInfoPtr_lightingDebugModeEnumIndex = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DebugData>.NativeClassPtr, "lightingDebugModeEnumIndex");
+            NativeFieldInfoPtr_lightingFulscreenDebugModeEnumIndex = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DebugData>.NativeClassPtr, "lightingFulscreenDebugModeEnumIndex");
+            NativeFieldInfoPtr_materialValidatorDebugModeEnumIndex = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DebugData>.NativeClassPtr, "materialValidatorDebugModeEnumIndex");
+            NativeFieldInfoPtr_tileClusterDebugEnumIndex = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DebugData>.NativeClassPtr, "tileClusterDebugEnumIndex");
+            NativeFieldInfoPtr_mipMapsEnumIndex = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DebugData>.NativeClassPtr, "mipMapsEnumIndex");
+            NativeFieldInfoPtr_engineEnumIndex = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DebugData>.NativeClassPtr, "engineEnumIndex");
+            NativeFieldInfoPtr_attributesEnumIndex = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DebugData>.NativeClassPtr, "attributesEnumIndex");
+            NativeFieldInfoPtr_propertiesEnumIndex = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DebugData>.NativeClassPtr, "propertiesEnumIndex");
+            NativeFieldInfoPtr_gBufferEnumIndex = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DebugData>.NativeClassPtr, "gBufferEnumIndex");
+            NativeFieldInfoPtr_shadowDebugModeEnumIndex = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DebugData>.NativeClassPtr, "shadowDebugModeEnumIndex");
+            NativeFieldInfoPtr_tileClusterDebugByCategoryEnumIndex = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DebugData>.NativeClassPtr, "tileClusterDebugByCategoryEnumIndex");
+            NativeFieldInfoPtr_clusterDebugModeEnumIndex = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DebugData>.NativeClassPtr, "clusterDebugModeEnumIndex");
+            NativeFieldInfoPtr_lightVolumeDebugTypeEnumIndex = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DebugData>.NativeClassPtr, "lightVolumeDebugTypeEnumIndex");
+            NativeFieldInfoPtr_renderingFulscreenDebugModeEnumIndex = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DebugData>.NativeClassPtr, "renderingFulscreenDebugModeEnumIndex");
+            NativeFieldInfoPtr_terrainTextureEnumIndex = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DebugData>.NativeClassPtr, "terrainTextureEnumIndex");
+            NativeFieldInfoPtr_colorPickerDebugModeEnumIndex = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DebugData>.NativeClassPtr, "colorPickerDebugModeEnumIndex");
+            NativeFieldInfoPtr_exposureDebugModeEnumIndex = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DebugData>.NativeClassPtr, "exposureDebugModeEnumIndex");
+            NativeFieldInfoPtr_hdrDebugModeEnumIndex = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DebugData>.NativeClassPtr, "hdrDebugModeEnumIndex");
+            NativeFieldInfoPtr_msaaSampleDebugModeEnumIndex = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DebugData>.NativeClassPtr, "msaaSampleDebugModeEnumIndex");
+            NativeFieldInfoPtr_debugCameraToFreezeEnumIndex = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DebugData>.NativeClassPtr, "debugCameraToFreezeEnumIndex");
+            NativeFieldInfoPtr_rtasDebugViewEnumIndex = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DebugData>.NativeClassPtr, "rtasDebugViewEnumIndex");
+            NativeFieldInfoPtr_rtasDebugModeEnumIndex = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DebugData>.NativeClassPtr, "rtasDebugModeEnumIndex");
+            NativeFieldInfoPtr_m_DebugGlobalMipBiasOverride = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DebugData>.NativeClassPtr, "m_DebugGlobalMipBiasOverride");
+            NativeFieldInfoPtr_m_UseDebugGlobalMipBiasOverride = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DebugData>.NativeClassPtr, "m_UseDebugGlobalMipBiasOverride");
+            NativeFieldInfoPtr_volumeDebugSettings = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DebugData>.NativeClassPtr, "volumeDebugSettings");
+            NativeMethodInfoPtr_GetDebugGlobalMipBiasOverride_Public_Single_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<DebugData>.NativeClassPtr, false, "GetDebugGlobalMipBiasOverride", "System.Single");
+            NativeMethodInfoPtr_SetDebugGlobalMipBiasOverride_Public_Void_Single_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<DebugData>.NativeClassPtr, false, "SetDebugGlobalMipBiasOverride", "System.Void", "System.Single");
+            NativeMethodInfoPtr_UseDebugGlobalMipBiasOverride_Internal_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<DebugData>.NativeClassPtr, false, "UseDebugGlobalMipBiasOverride", "System.Boolean");
+            NativeMethodInfoPtr_SetUseDebugGlobalMipBiasOverride_Internal_Void_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<DebugData>.NativeClassPtr, false, "SetUseDebugGlobalMipBiasOverride", "System.Void", "System.Boolean");
+            NativeMethodInfoPtr_ResetExclusiveEnumIndices_Internal_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<DebugData>.NativeClassPtr, false, "ResetExclusiveEnumIndices", "System.Void");
+            NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<DebugData>.NativeClassPtr, false, ".ctor", "System.Void");
+        }
+
+        public DebugData(nint pointer)
+            : base(pointer)
+        {
         }
     }
 }

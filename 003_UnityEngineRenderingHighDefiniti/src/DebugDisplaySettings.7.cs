@@ -19,7 +19,7 @@ namespace UnityEngine.Rendering.HighDefinition;
 /// This is a managed proxy for the native settings object. It derives from Il2CppSystem.Object, so
 /// an instance wraps a native object pointer instead of holding the settings as managed state.
 /// </summary>
-public class DebugDisplaySettings : Il2CppSystem.Object
+public partial class DebugDisplaySettings : Il2CppSystem.Object
 {
 	/// <summary>
 	/// Every member of this nested proxy forwards to a native instance method through
@@ -28,7 +28,7 @@ public class DebugDisplaySettings : Il2CppSystem.Object
 	/// </summary>
 	[Serializable]
 	[ObfuscatedName("UnityEngine.Rendering.HighDefinition.DebugDisplaySettings/<>c")]
-	public sealed class __c : Il2CppSystem.Object
+	public sealed partial class __c : Il2CppSystem.Object
 	{
 		/// <summary>
 		/// These are handles to fields of the native class. Any values behind them live in native

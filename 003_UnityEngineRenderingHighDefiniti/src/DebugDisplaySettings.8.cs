@@ -150,5 +150,10 @@ public partial class DebugDisplaySettings : Il2CppSystem.Object
 			NativeMethodInfoPtr__get_lightingFullScreenRTASDebugViewStrings_b__117_0_Internal_GUIContent_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<__c>.NativeClassPtr, 100663883);
 			NativeMethodInfoPtr__get_lightingFullScreenRTASDebugModeStrings_b__121_0_Internal_GUIContent_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<__c>.NativeClassPtr, 100663884);
 		}
+
+		public __c(IntPtr pointer)
+			: base(pointer)
+		{
+		}
 	}
 }

@@ -83,8 +83,15 @@ public partial class DebugDisplaySettings : Il2CppSystem.Object
 		private static readonly IntPtr NativeMethodInfoPtr__RegisterLightingDebug_b__73_Internal_Void_Color_0;
 	}
 
+	[ObfuscatedName("UnityEngine.Rendering.HighDefinition.DebugDisplaySettings/<>c__DisplayClass109_0")]
 	public sealed partial class __c__DisplayClass109_0 : Il2CppSystem.Object
 	{
+		private static readonly IntPtr NativeFieldInfoPtr_name;
+
+		private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr__RegisterCamera_b__0_Internal_Boolean_GUIContent_0;
+
 		[CallerCount(0)]
 		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 13915, XrefRangeEnd = 13918, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		public unsafe bool _RegisterCamera_b__0(GUIContent x)

@@ -390,4 +390,102 @@ public unsafe partial class HDAdditionalLightData : MonoBehaviour
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
     }
+
+    static HDAdditionalLightData()
+    {
+        Il2CppClassPointerStore<HDAdditionalLightData>.NativeClassPtr = IL2CPP.GetIl2CppClass("Unity.RenderPipelines.HighDefinition.Runtime.dll", "UnityEngine.Rendering.HighDefinition", "HDAdditionalLightData");
+        IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<HDAdditionalLightData>.NativeClassPtr);
+        NativeMethodInfoPtr_get_intensity_Public_get_Single_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<HDAdditionalLightData>.NativeClassPtr, false, "get_intensity", "System.Single");
+        NativeMethodInfoPtr_get_enableSpotReflector_Public_get_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<HDAdditionalLightData>.NativeClassPtr, false, "get_enableSpotReflector", "System.Boolean");
+        NativeMethodInfoPtr_get_luxAtDistance_Public_get_Single_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<HDAdditionalLightData>.NativeClassPtr, false, "get_luxAtDistance", "System.Single");
+        NativeMethodInfoPtr_get_innerSpotPercent_Public_get_Single_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<HDAdditionalLightData>.NativeClassPtr, false, "get_innerSpotPercent", "System.Single");
+        NativeMethodInfoPtr_get_innerSpotPercent01_Public_get_Single_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<HDAdditionalLightData>.NativeClassPtr, false, "get_innerSpotPercent01", "System.Single");
+        NativeMethodInfoPtr_get_spotIESCutoffPercent_Public_get_Single_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<HDAdditionalLightData>.NativeClassPtr, false, "get_spotIESCutoffPercent", "System.Single");
+        NativeMethodInfoPtr_get_spotIESCutoffPercent01_Public_get_Single_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<HDAdditionalLightData>.NativeClassPtr, false, "get_spotIESCutoffPercent01", "System.Single");
+        NativeMethodInfoPtr_get_lightDimmer_Public_get_Single_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<HDAdditionalLightData>.NativeClassPtr, false, "get_lightDimmer", "System.Single");
+        NativeMethodInfoPtr_get_volumetricDimmer_Public_get_Single_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<HDAdditionalLightData>.NativeClassPtr, false, "get_volumetricDimmer", "System.Single");
+        NativeMethodInfoPtr_get_lightUnit_Public_get_LightUnit_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<HDAdditionalLightData>.NativeClassPtr, false, "get_lightUnit", "UnityEngine.Rendering.HighDefinition.LightUnit");
+        NativeMethodInfoPtr_get_fadeDistance_Public_get_Single_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<HDAdditionalLightData>.NativeClassPtr, false, "get_fadeDistance", "System.Single");
+        NativeMethodInfoPtr_get_volumetricFadeDistance_Public_get_Single_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<HDAdditionalLightData>.NativeClassPtr, false, "get_volumetricFadeDistance", "System.Single");
+        NativeMethodInfoPtr_get_affectDiffuse_Public_get_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<HDAdditionalLightData>.NativeClassPtr, false, "get_affectDiffuse", "System.Boolean");
+        NativeMethodInfoPtr_get_affectSpecular_Public_get_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<HDAdditionalLightData>.NativeClassPtr, false, "get_affectSpecular", "System.Boolean");
+        NativeMethodInfoPtr_get_nonLightmappedOnly_Public_get_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<HDAdditionalLightData>.NativeClassPtr, false, "get_nonLightmappedOnly", "System.Boolean");
+        NativeMethodInfoPtr_get_shapeWidth_Public_get_Single_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<HDAdditionalLightData>.NativeClassPtr, false, "get_shapeWidth", "System.Single");
+        NativeMethodInfoPtr_get_shapeHeight_Public_get_Single_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<HDAdditionalLightData>.NativeClassPtr, false, "get_shapeHeight", "System.Single");
+        NativeMethodInfoPtr_get_aspectRatio_Public_get_Single_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<HDAdditionalLightData>.NativeClassPtr, false, "get_aspectRatio", "System.Single");
+        NativeMethodInfoPtr_get_shapeRadius_Public_get_Single_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<HDAdditionalLightData>.NativeClassPtr, false, "get_shapeRadius", "System.Single");
+        NativeMethodInfoPtr_get_softnessScale_Public_get_Single_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<HDAdditionalLightData>.NativeClassPtr, false, "get_softnessScale", "System.Single");
+        NativeMethodInfoPtr_get_useCustomSpotLightShadowCone_Public_get_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<HDAdditionalLightData>.NativeClassPtr, false, "get_useCustomSpotLightShadowCone", "System.Boolean");
+        NativeMethodInfoPtr_get_customSpotLightShadowCone_Public_get_Single_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<HDAdditionalLightData>.NativeClassPtr, false, "get_customSpotLightShadowCone", "System.Single");
+        NativeMethodInfoPtr_get_maxSmoothness_Public_get_Single_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<HDAdditionalLightData>.NativeClassPtr, false, "get_maxSmoothness", "System.Single");
+        NativeMethodInfoPtr_get_applyRangeAttenuation_Public_get_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<HDAdditionalLightData>.NativeClassPtr, false, "get_applyRangeAttenuation", "System.Boolean");
+        NativeMethodInfoPtr_get_displayAreaLightEmissiveMesh_Public_get_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<HDAdditionalLightData>.NativeClassPtr, false, "get_displayAreaLightEmissiveMesh", "System.Boolean");
+        NativeMethodInfoPtr_get_areaLightCookie_Public_get_Texture_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<HDAdditionalLightData>.NativeClassPtr, false, "get_areaLightCookie", "UnityEngine.Texture");
+        NativeMethodInfoPtr_set_areaLightCookie_Public_set_Void_Texture_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<HDAdditionalLightData>.NativeClassPtr, false, "set_areaLightCookie", "System.Void", "UnityEngine.Texture");
+        NativeMethodInfoPtr_get_IESPoint_Internal_get_Texture_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<HDAdditionalLightData>.NativeClassPtr, false, "get_IESPoint", "UnityEngine.Texture");
+        NativeMethodInfoPtr_set_IESPoint_Internal_set_Void_Texture_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<HDAdditionalLightData>.NativeClassPtr, false, "set_IESPoint", "System.Void", "UnityEngine.Texture");
+    }
+
+    public HDAdditionalLightData(IntPtr pointer)
+        : base(pointer)
+    {
+    }
+
+    private static readonly IntPtr NativeMethodInfoPtr_get_intensity_Public_get_Single_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_get_enableSpotReflector_Public_get_Boolean_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_get_luxAtDistance_Public_get_Single_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_get_innerSpotPercent_Public_get_Single_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_get_innerSpotPercent01_Public_get_Single_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_get_spotIESCutoffPercent_Public_get_Single_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_get_spotIESCutoffPercent01_Public_get_Single_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_get_lightDimmer_Public_get_Single_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_get_volumetricDimmer_Public_get_Single_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_get_lightUnit_Public_get_LightUnit_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_get_fadeDistance_Public_get_Single_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_get_volumetricFadeDistance_Public_get_Single_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_get_affectDiffuse_Public_get_Boolean_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_get_affectSpecular_Public_get_Boolean_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_get_nonLightmappedOnly_Public_get_Boolean_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_get_shapeWidth_Public_get_Single_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_get_shapeHeight_Public_get_Single_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_get_aspectRatio_Public_get_Single_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_get_shapeRadius_Public_get_Single_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_get_softnessScale_Public_get_Single_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_get_useCustomSpotLightShadowCone_Public_get_Boolean_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_get_customSpotLightShadowCone_Public_get_Single_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_get_maxSmoothness_Public_get_Single_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_get_applyRangeAttenuation_Public_get_Boolean_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_get_displayAreaLightEmissiveMesh_Public_get_Boolean_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_get_areaLightCookie_Public_get_Texture_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_set_areaLightCookie_Public_set_Void_Texture_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_get_IESPoint_Internal_get_Texture_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_set_IESPoint_Internal_set_Void_Texture_0;
 }

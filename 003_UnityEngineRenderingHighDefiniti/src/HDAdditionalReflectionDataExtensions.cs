@@ -13,7 +13,16 @@ namespace UnityEngine.Rendering.HighDefinition;
 
 public static class HDAdditionalReflectionDataExtensions
 {
+    private static readonly nint NativeClassPtr;
+
     private static readonly nint NativeMethodInfoPtr_RequestRenderNextUpdate_Public_Static_Void_ReflectionProbe_0;
+
+    static HDAdditionalReflectionDataExtensions()
+    {
+        NativeClassPtr = IL2CPP.GetIl2CppClass("Unity.RenderPipelines.HighDefinition.Runtime.dll", "UnityEngine.Rendering.HighDefinition", "HDAdditionalReflectionDataExtensions");
+        IL2CPP.il2cpp_runtime_class_init(NativeClassPtr);
+        NativeMethodInfoPtr_RequestRenderNextUpdate_Public_Static_Void_ReflectionProbe_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, false, "RequestRenderNextUpdate", "System.Void", "UnityEngine.ReflectionProbe");
+    }
 
     [CallerCount(0)]
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 51854, XrefRangeEnd = 51861, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]

@@ -7,9 +7,10 @@ using Il2CppInterop.Runtime.Runtime;
 using System;
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
-using RenderGraphModule = UnityEngine.Experimental.Rendering.RenderGraphModule;
 
 namespace UnityEngine.Rendering.HighDefinition;
+
+using RenderGraphModule = UnityEngine.Experimental.Rendering.RenderGraphModule;
 
 public partial class HDRenderPipeline : RenderPipeline
 {
