@@ -1,7 +1,9 @@
 // Stand-in for the game's corlib delegate proxies (Il2CppSystem.Action and friends): the
 // delegate object is native; a managed delegate converted to it runs when the game invokes it.
+// Combine/Remove keep the invocation list with the native delegate objects (in the host).
 using System;
 using Il2CppInterop.Runtime;
+using Il2CppRuntime;
 
 namespace Il2CppSystem
 {
@@ -15,6 +17,27 @@ namespace Il2CppSystem
 		public Delegate(IntPtr pointer) : base(pointer)
 		{
 		}
+
+		/// <summary>A delegate that runs a's invocation list, then b's; null when both are null.</summary>
+		public static Delegate Combine(Delegate a, Delegate b)
+		{
+			if (a == null || a.Pointer == IntPtr.Zero)
+			{
+				return b;
+			}
+			return b == null || b.Pointer == IntPtr.Zero ? a : new Delegate(Host.CombineDelegates(a.Pointer, b.Pointer));
+		}
+
+		/// <summary>source without the last occurrence of value's invocation list; null when nothing is left.</summary>
+		public static Delegate Remove(Delegate source, Delegate value)
+		{
+			if (source == null || value == null || value.Pointer == IntPtr.Zero)
+			{
+				return source;
+			}
+			IntPtr rest = Host.RemoveDelegate(source.Pointer, value.Pointer);
+			return rest == IntPtr.Zero ? null : rest == source.Pointer ? source : new Delegate(rest);
+		}
 	}
 
 	public class MulticastDelegate : Delegate
@@ -25,6 +48,18 @@ namespace Il2CppSystem
 		}
 
 		public MulticastDelegate(IntPtr pointer) : base(pointer)
+		{
+		}
+	}
+
+	public class Action : MulticastDelegate
+	{
+		static Action()
+		{
+			Il2CppClassPointerStore<Action>.NativeClassPtr = IL2CPP.GetIl2CppClass("mscorlib.dll", "System", "Action");
+		}
+
+		public Action(IntPtr pointer) : base(pointer)
 		{
 		}
 	}
@@ -41,6 +76,18 @@ namespace Il2CppSystem
 		}
 
 		public static implicit operator Action<T>(System.Action<T> action) => DelegateSupport.ConvertDelegate<Action<T>>(action);
+	}
+
+	public class Action<T1, T2> : MulticastDelegate
+	{
+		static Action()
+		{
+			Il2CppClassPointerStore<Action<T1, T2>>.NativeClassPtr = IL2CPP.il2cpp_class_from_type(Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(IL2CPP.GetIl2CppClass("mscorlib.dll", "System", "Action`2"))).MakeGenericType(new Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<Type>(new Type[] { Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T1>.NativeClassPtr)), Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T2>.NativeClassPtr)) })).TypeHandle.value);
+		}
+
+		public Action(IntPtr pointer) : base(pointer)
+		{
+		}
 	}
 
 	public class Action<T1, T2, T3> : MulticastDelegate

@@ -15,5 +15,12 @@ namespace UnityEngine
 		public Transform(IntPtr pointer) : base(pointer)
 		{
 		}
+
+		/// <summary>The position as plain state kept with the native object.</summary>
+		public Vector3 position
+		{
+			get => EngineState.Position;
+			set => EngineState.Position = value;
+		}
 	}
 }
