@@ -8,10 +8,6 @@ namespace VELROREL.Systems
 	/// </summary>
 	public partial class VELROREL_GameManager : Singleton<VELROREL_GameManager>
 	{
-		public VELROREL_GameManager(IntPtr pointer) : base(pointer)
-		{
-		}
-
 		private static IntPtr NativeFieldInfoPtr_GlobalStorage => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<VELROREL_GameManager>.NativeClassPtr, "GlobalStorage");
 
 		private static IntPtr NativeFieldInfoPtr_Controller => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<VELROREL_GameManager>.NativeClassPtr, "Controller");
