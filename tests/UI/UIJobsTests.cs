@@ -6,6 +6,7 @@ using Il2CppRuntime;
 using TMPro;
 using UnityEngine;
 using UnityEngine.EventSystems;
+using UnityEngine.InputSystem;
 using UnityEngine.SceneManagement;
 using UnityEngine.UI;
 using VELROREL.UI;
@@ -147,13 +148,30 @@ namespace Tests.UI
 				Host.SetField(call.This, IL2CPP.GetIl2CppField(reticleClass, "size"), 32);
 				return IntPtr.Zero;
 			});
+			// The game's SelectUI: selected by the event system, it steps its index on UI input.
+			IntPtr selectClass = Il2CppClassPointerStore<SelectUI>.NativeClassPtr;
+			Host.SetBody(IL2CPP.GetIl2CppMethodByToken(selectClass, 100664165), call => { new SelectUI(call.This).isSelected = true; return IntPtr.Zero; });
+			IntPtr contextSeen = IntPtr.Zero;
+			Host.SetBody(IL2CPP.GetIl2CppMethodByToken(selectClass, 100664162), call =>
+			{
+				contextSeen = call.ArgPointer(0);
+				var select = new SelectUI(call.This);
+				select.index += select.isSelected ? 1 : 0;
+				return IntPtr.Zero;
+			});
 			var hud = new GameObject("HUD");
 			GraphicFader fader = hud.AddComponent<GraphicFader>();
 			FloatingIcon icon = hud.AddComponent<FloatingIcon>();
 			CrosshairReticle reticle = hud.AddComponent<CrosshairReticle>();
 			var data = new PointerEventData(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<PointerEventData>.NativeClassPtr));
 
+			SelectUI select = hud.AddComponent<SelectUI>();
+			var context = new InputAction.CallbackContext(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<InputAction.CallbackContext>.NativeClassPtr));
+
 			fader.OnPointerEnter(data);
+			select.OnUI(context);
+			select.OnSelect(data);
+			select.OnUI(context);
 			Engine.Run(1);
 
 			Assert.Contains(("GraphicFader.OnPointerEnter", fader.Pointer, data.Pointer), log);
@@ -161,6 +179,8 @@ namespace Tests.UI
 			Assert.Contains(("FloatingIcon.Awake", icon.Pointer, IntPtr.Zero), log);
 			Assert.Contains(("FloatingIcon.Update", icon.Pointer, IntPtr.Zero), log);
 			Assert.Equal(32, reticle.size);
+			Assert.Equal(1, select.index);
+			Assert.Equal(Host.Unbox(context.Pointer), contextSeen);
 		}
 	}
 }

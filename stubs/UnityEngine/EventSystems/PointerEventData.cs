@@ -5,7 +5,7 @@ using Il2CppInterop.Runtime;
 
 namespace UnityEngine.EventSystems
 {
-	public class PointerEventData : Il2CppSystem.Object
+	public class PointerEventData : BaseEventData
 	{
 		static PointerEventData()
 		{
