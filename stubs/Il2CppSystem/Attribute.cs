@@ -15,5 +15,9 @@ namespace Il2CppSystem
 		public Attribute(IntPtr pointer) : base(pointer)
 		{
 		}
+
+		protected Attribute()
+		{
+		}
 	}
 }

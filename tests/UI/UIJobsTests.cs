@@ -182,5 +182,50 @@ namespace Tests.UI
 			Assert.Equal(1, select.index);
 			Assert.Equal(Host.Unbox(context.Pointer), contextSeen);
 		}
+
+		[Fact]
+		public void ToggleUIFlipsOnInputWhenSelectedAndShowsItsText()
+		{
+			// The game's theme manager: its UI instance keeps the input handlers handed to it.
+			IntPtr themeClass = Il2CppClassPointerStore<ThemeManager>.NativeClassPtr;
+			var theme = new ThemeManager(IL2CPP.il2cpp_object_new(themeClass));
+			Host.SetStaticObject(IL2CPP.GetIl2CppField(themeClass, "UI"), theme.Pointer);
+			var handlers = new List<IntPtr>();
+			Host.SetBody(IL2CPP.GetIl2CppMethod(themeClass, false, "add_OnInputChanged", "System.Void", "System.Action<UnityEngine.InputSystem.InputAction.CallbackContext>"), call => { handlers.Add(call.ArgPointer(0)); return IntPtr.Zero; });
+			Host.SetBody(IL2CPP.GetIl2CppMethod(themeClass, false, "remove_OnInputChanged", "System.Void", "System.Action<UnityEngine.InputSystem.InputAction.CallbackContext>"), call => { handlers.Remove(call.ArgPointer(0)); return IntPtr.Zero; });
+			// A performed "right" on the UI input.
+			IntPtr contextClass = Il2CppClassPointerStore<InputAction.CallbackContext>.NativeClassPtr;
+			Host.SetBody(IL2CPP.GetIl2CppMethod(contextClass, false, "get_performed", "System.Boolean"), call => Host.Box(true));
+			Host.SetBody(IL2CPP.GetIl2CppMethod(contextClass, true, "ReadValue", "TValue"), call => Host.Box(new Vector2(1f, 0f)));
+			var right = new InputAction.CallbackContext(IL2CPP.il2cpp_object_new(contextClass));
+			var options = new GameObject("Options");
+			var toggle = new ToggleUI { ToggleText = options.AddComponent<Text>(), EnabledText = "On", DisabledText = "Off" };
+			Engine.Attach(options, toggle);
+			Assert.Single(handlers);
+			Action<InputAction.CallbackContext> input = ctx => Host.DelegateOf(handlers[0]).DynamicInvoke(ctx);
+
+			input(right);
+			Assert.False(toggle.isOn);
+			toggle.OnSelect(null);
+			input(right);
+			Assert.True(toggle.isOn);
+			Assert.Equal("On", toggle.ToggleText.text);
+			Assert.True(*(bool*)IL2CPP.il2cpp_object_unbox(toggle.GetValue().Pointer));
+
+			// The legacy axis held right flips the toggle every frame; deselecting stops it.
+			UnityEngine.Input.SetAxis("Horizontal", 1f);
+			Engine.Run(3);
+			Assert.False(toggle.isOn);
+			Assert.Equal("Off", toggle.ToggleText.text);
+			toggle.OnDeselect(null);
+			Engine.Run(1);
+			UnityEngine.Input.SetAxis("Horizontal", 0f);
+			Assert.False(toggle.isOn);
+
+			toggle.SetValue("True");
+			Assert.True(toggle.isOn);
+			Engine.Send(toggle, "OnDestroy");
+			Assert.Empty(handlers);
+		}
 	}
 }
