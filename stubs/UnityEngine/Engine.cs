@@ -17,6 +17,8 @@ namespace UnityEngine
 
 		public static int FrameCount { get; private set; }
 
+		private const float TimeSlack = 1e-3f;
+
 		internal static void Add(GameObject gameObject)
 		{
 			Objects.Add(gameObject);
@@ -152,9 +154,11 @@ namespace UnityEngine
 			}
 			switch (coroutine.Waiting)
 			{
-				case WaitForSeconds _ when Time.time < coroutine.WaitUntilTime:
+				// Time advances in float steps of a frame: a wait of a whole number of frames ends on its
+				// last frame whatever the rounding (a slack well below one frame).
+				case WaitForSeconds _ when Time.time < coroutine.WaitUntilTime - TimeSlack:
 					return;
-				case WaitForSecondsRealtime _ when Time.time < coroutine.WaitUntilTime:
+				case WaitForSecondsRealtime _ when Time.time < coroutine.WaitUntilTime - TimeSlack:
 					return;
 				case WaitUntil until when !until.Predicate():
 					return;
