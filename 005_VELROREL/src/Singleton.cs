@@ -66,6 +66,13 @@ public class Singleton<T> : MonoBehaviour where T : MonoBehaviour
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
+	protected unsafe void Awake()
+	{
+		IntPtr exc;
+		IL2CPP.il2cpp_runtime_invoke(Singleton<T>.NativeMethodInfoPtr_Awake_Protected_Virtual_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+	}
+
 	static Singleton()
 	{
 		// Builds the closed native type by applying T's native class to the open Singleton`1
@@ -81,6 +88,7 @@ public class Singleton<T> : MonoBehaviour where T : MonoBehaviour
 		Singleton<T>.NativeMethodInfoPtr_get_HasReference_Public_Static_get_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Singleton<T>>.NativeClassPtr, 100663349);
 		Singleton<T>.NativeMethodInfoPtr_Reset_Protected_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Singleton<T>>.NativeClassPtr, 100663350);
 		Singleton<T>.NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Singleton<T>>.NativeClassPtr, 100663351);
+		Singleton<T>.NativeMethodInfoPtr_Awake_Protected_Virtual_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Singleton<T>>.NativeClassPtr, false, "Awake", "System.Void");
 	}
 
 	public Singleton(IntPtr pointer) : base(pointer)
@@ -108,4 +116,6 @@ public class Singleton<T> : MonoBehaviour where T : MonoBehaviour
 	private static readonly IntPtr NativeMethodInfoPtr_Reset_Protected_Void_0;
 
 	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Awake_Protected_Virtual_Void_0;
 }

@@ -80,3 +80,24 @@ namespace Il2CppInterop.Runtime.InteropTypes.Fields
 	{
 	}
 }
+
+namespace Il2CppInterop.Runtime.Runtime.VersionSpecific.Class
+{
+	internal static class NamespaceMarker
+	{
+	}
+}
+
+namespace Il2CppInterop.Runtime.Runtime.VersionSpecific.FieldInfo
+{
+	internal static class NamespaceMarker
+	{
+	}
+}
+
+namespace Il2CppInterop.Runtime.Runtime.VersionSpecific.MethodInfo
+{
+	internal static class NamespaceMarker
+	{
+	}
+}

@@ -117,6 +117,10 @@ namespace Il2CppInterop.Runtime
 			{
 				return default;
 			}
+			if (Host.ManagedOf(objectPointer) is T known)
+			{
+				return known;
+			}
 			return (T)Activator.CreateInstance(typeof(T), objectPointer);
 		}
 	}

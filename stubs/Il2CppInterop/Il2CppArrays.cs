@@ -56,6 +56,21 @@ namespace Il2CppInterop.Runtime.InteropTypes.Arrays
 
 		IEnumerator IEnumerable.GetEnumerator() => GetEnumerator();
 
+		/// <summary>The array proxy that fits T: strings, values or objects.</summary>
+		public static Il2CppArrayBase<T> WrapNativeGenericArrayPointer(IntPtr pointer)
+		{
+			if (pointer == IntPtr.Zero)
+			{
+				return null;
+			}
+			if (typeof(T) == typeof(string))
+			{
+				return (Il2CppArrayBase<T>)(object)new Il2CppStringArray(pointer);
+			}
+			Type array = typeof(T).IsValueType ? typeof(Il2CppStructArray<>) : typeof(Il2CppReferenceArray<>);
+			return (Il2CppArrayBase<T>)Activator.CreateInstance(array.MakeGenericType(typeof(T)), pointer);
+		}
+
 		protected static IntPtr Allocate(IntPtr elementClass, long size, int elementSize) => Host.NewArray(elementClass, size, elementSize);
 
 		protected void Fill(T[] values)

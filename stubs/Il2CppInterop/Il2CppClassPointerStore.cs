@@ -44,6 +44,11 @@ namespace Il2CppInterop.Runtime
 			{
 				return Host.GetClass("Enum", type.Namespace ?? "", type.Name);
 			}
+			if (typeof(InteropTypes.Il2CppObjectBase).IsAssignableFrom(type) && !type.IsAbstract)
+			{
+				// A plain class deriving from a proxy: the class the injector registers under its own name.
+				return Host.GetClass("Injected", type.Namespace ?? "", type.Name);
+			}
 			return IntPtr.Zero;
 		}
 	}

@@ -17,6 +17,7 @@ namespace Il2CppInterop.Runtime.InteropTypes
 		protected Il2CppObjectBase()
 		{
 			Pointer = Host.NewInjected(GetType());
+			Host.BindManaged(Pointer, this);
 		}
 
 		[NJ::Newtonsoft.Json.JsonIgnore]

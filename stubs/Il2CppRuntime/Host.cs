@@ -469,6 +469,26 @@ namespace Il2CppRuntime
 			return obj;
 		}
 
+		private static readonly Dictionary<IntPtr, object> ManagedObjects = new Dictionary<IntPtr, object>();
+
+		/// <summary>Records the managed object that a native object stands for (an injected class's instance, or a script the engine holds).</summary>
+		public static void BindManaged(IntPtr obj, object managed)
+		{
+			lock (Gate)
+			{
+				ManagedObjects[obj] = managed;
+			}
+		}
+
+		/// <summary>The managed object recorded for a native object, or null.</summary>
+		public static object ManagedOf(IntPtr obj)
+		{
+			lock (Gate)
+			{
+				return obj != IntPtr.Zero && ManagedObjects.TryGetValue(obj, out object managed) ? managed : null;
+			}
+		}
+
 		public static IntPtr ClassOfObject(IntPtr obj) => obj == IntPtr.Zero ? IntPtr.Zero : *(IntPtr*)obj;
 
 		/// <summary>A native object of a class registered under the plain type's own name, as the class injector gives.</summary>

@@ -2,6 +2,8 @@
 // delegate object is native; a managed delegate converted to it runs when the game invokes it.
 using System;
 using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.InteropTypes;
+using Il2CppRuntime;
 
 namespace Il2CppSystem
 {
@@ -15,6 +17,37 @@ namespace Il2CppSystem
 		public Delegate(IntPtr pointer) : base(pointer)
 		{
 		}
+
+		/// <summary>The object whose method the delegate runs, where it is a native object.</summary>
+		public Object Target => Host.DelegateOf(Pointer)?.Target is Il2CppObjectBase target ? new Object(target.Pointer) : null;
+
+		/// <summary>One delegate object per method that the delegate runs.</summary>
+		public Delegate[] GetInvocationList()
+		{
+			System.Delegate own = Host.DelegateOf(Pointer);
+			if (own == null)
+			{
+				return new[] { this };
+			}
+			return Array.ConvertAll(own.GetInvocationList(), d => new Delegate(Host.NewDelegate(IL2CPP.il2cpp_object_get_class(Pointer), d)));
+		}
+
+		public static Delegate Combine(Delegate a, Delegate b) => Join(a, b, System.Delegate.Combine);
+
+		public static Delegate Remove(Delegate source, Delegate value) => Join(source, value, System.Delegate.Remove);
+
+		private static Delegate Join(Delegate a, Delegate b, Func<System.Delegate, System.Delegate, System.Delegate> join)
+		{
+			if (a == null || b == null)
+			{
+				return a ?? b;
+			}
+			System.Delegate joined = join(Host.DelegateOf(a.Pointer), Host.DelegateOf(b.Pointer));
+			return joined == null ? null : new Delegate(Host.NewDelegate(IL2CPP.il2cpp_object_get_class(a.Pointer), joined));
+		}
+
+		/// <summary>Runs the managed methods the native delegate stands for.</summary>
+		protected void Run(params object[] args) => Host.DelegateOf(Pointer)?.DynamicInvoke(args);
 	}
 
 	public class MulticastDelegate : Delegate
@@ -41,5 +74,31 @@ namespace Il2CppSystem
 		}
 
 		public static implicit operator Action<T>(System.Action<T> action) => DelegateSupport.ConvertDelegate<Action<T>>(action);
+
+		public static Action<T> operator +(Action<T> a, Action<T> b) => Combine(a, b)?.Cast<Action<T>>();
+
+		public static Action<T> operator -(Action<T> a, Action<T> b) => Remove(a, b)?.Cast<Action<T>>();
+
+		public void Invoke(T obj) => Run(obj);
+	}
+
+	public class Action : MulticastDelegate
+	{
+		static Action()
+		{
+			Il2CppClassPointerStore<Action>.NativeClassPtr = IL2CPP.GetIl2CppClass("mscorlib.dll", "System", "Action");
+		}
+
+		public Action(IntPtr pointer) : base(pointer)
+		{
+		}
+
+		public static implicit operator Action(System.Action action) => DelegateSupport.ConvertDelegate<Action>(action);
+
+		public static Action operator +(Action a, Action b) => Combine(a, b)?.Cast<Action>();
+
+		public static Action operator -(Action a, Action b) => Remove(a, b)?.Cast<Action>();
+
+		public void Invoke() => Run();
 	}
 }

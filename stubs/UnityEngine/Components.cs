@@ -118,6 +118,15 @@ namespace UnityEngine
 		public void StopCoroutine(Coroutine routine) => Engine.StopCoroutine(routine);
 
 		public void StopAllCoroutines() => Engine.StopCoroutines(this);
+
+		/// <summary>Calls the named method after the delay, as the engine does.</summary>
+		public void Invoke(string methodName, float time) => Engine.StartCoroutine(this, InvokeAfter(methodName, time));
+
+		private IEnumerator InvokeAfter(string methodName, float time)
+		{
+			yield return new WaitForSeconds(time);
+			Engine.Send(this, methodName);
+		}
 	}
 
 	public sealed class Coroutine

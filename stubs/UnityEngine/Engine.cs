@@ -27,6 +27,7 @@ namespace UnityEngine
 			component.EngineState.GameObject = gameObject.Pointer;
 			component.name = gameObject.name;
 			gameObject.EngineState.Components.Add(component);
+			Il2CppRuntime.Host.BindManaged(component.Pointer, component);
 			if (component is MonoBehaviour script)
 			{
 				Scripts.Add(script);

@@ -11,3 +11,5 @@ namespace UnityEngineInternal { internal static class NamespaceMarker { } }
 namespace Unity.Mathematics { internal static class NamespaceMarker { } }
 namespace UnityEngine.VFX.Utility { internal static class NamespaceMarker { } }
 namespace UnityEngine.Rendering.PostProcessing { internal static class NamespaceMarker { } }
+namespace UnityEngine.Audio { internal static class NamespaceMarker { } }
+namespace UnityEngine.Bindings { internal static class NamespaceMarker { } }

@@ -30,11 +30,53 @@ public sealed partial class LocalizationPair : Il2CppSystem.ValueType
 		NativeMethodInfoPtr__ctor_Public_Void_MonoBehaviour_LocalizationType_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<LocalizationPair>.NativeClassPtr, 100666313);
 		NativeMethodInfoPtr__ctor_Public_Void_MonoBehaviour_LocalizationType_Il2CppStringArray_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<LocalizationPair>.NativeClassPtr, 100666314);
 		NativeMethodInfoPtr__ctor_Public_Void_Action_1_Il2CppStringArray_MonoBehaviour_LocalizationType_Il2CppStringArray_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<LocalizationPair>.NativeClassPtr, 100666315);
+		NativeFieldInfoPtr_id = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<LocalizationPair>.NativeClassPtr, "id");
+		NativeFieldInfoPtr_localizationCode = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<LocalizationPair>.NativeClassPtr, "localizationCode");
+		NativeMethodInfoPtr__ctor_Public_Void_String_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<LocalizationPair>.NativeClassPtr, false, ".ctor", "System.Void", "System.String", "System.String");
 	}
 
 	public LocalizationPair(IntPtr pointer)
 		: base(pointer)
 	{
+	}
+
+	public unsafe LocalizationPair(string id, string localizationCode)
+		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<LocalizationPair>.NativeClassPtr))
+	{
+		IntPtr* args = stackalloc IntPtr[2];
+		args[0] = IL2CPP.ManagedStringToIl2Cpp(id);
+		args[1] = IL2CPP.ManagedStringToIl2Cpp(localizationCode);
+		IntPtr exception;
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
+	}
+
+	public unsafe string id
+	{
+		get
+		{
+			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			return IL2CPP.Il2CppStringToManaged(*(IntPtr*)(void*)(intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_id)));
+		}
+		set
+		{
+			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_id), IL2CPP.ManagedStringToIl2Cpp(value));
+		}
+	}
+
+	public unsafe string localizationCode
+	{
+		get
+		{
+			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			return IL2CPP.Il2CppStringToManaged(*(IntPtr*)(void*)(intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_localizationCode)));
+		}
+		set
+		{
+			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_localizationCode), IL2CPP.ManagedStringToIl2Cpp(value));
+		}
 	}
 
 	public unsafe LocalizationType localizationType

@@ -11,5 +11,7 @@ namespace FenbeNex.Localization
 		private static readonly nint NativeFieldInfoPtr_localizationScript;
 		private static readonly nint NativeFieldInfoPtr_localizationAction;
 		private static readonly nint NativeFieldInfoPtr_localizationIDs;
+		private static readonly nint NativeFieldInfoPtr_id;
+		private static readonly nint NativeFieldInfoPtr_localizationCode;
 	}
 }

@@ -10,5 +10,6 @@ namespace FenbeNex.Localization
 		private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_MonoBehaviour_LocalizationType_0;
 		private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_MonoBehaviour_LocalizationType_Il2CppStringArray_0;
 		private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_Action_1_Il2CppStringArray_MonoBehaviour_LocalizationType_Il2CppStringArray_0;
+		private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_String_String_0;
 	}
 }

@@ -65,9 +65,10 @@ namespace FenbeNex.Localization
                 int id = pair.PluginID;
                 if (id.ToString().PadLeft(3, '0') == LocalizationFile.LoadCurrent().ToString().PadLeft(3, '0'))
                 {
-                    localizationInt = pair.LocalizationInt;
-                    foreach (string permKey in pair.Keys)
+                    localizationInt = pair.localeCode;
+                    foreach (LocalizationSystemAsset.Translation translation in pair.translations)
                     {
+                        string permKey = translation.localeKey;
                         if (!keyTranslationPair.ContainsKey(permKey)) keyTranslationPair.Add(permKey, permKey.Split('.')[^1]);
                         LocalizationPair localizationPair = new LocalizationPair(permKey, permKey.Split('.')[^1]);
                         localizationPairs.Add(localizationPair);

@@ -102,6 +102,7 @@ public class LocalizationSystemAsset : ScriptableObject
         LocalizationSystemAsset.NativeFieldInfoPtr_localeCode = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<LocalizationSystemAsset>.NativeClassPtr, "localeCode");
         LocalizationSystemAsset.NativeFieldInfoPtr_localeName = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<LocalizationSystemAsset>.NativeClassPtr, "localeName");
         LocalizationSystemAsset.NativeFieldInfoPtr_translations = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<LocalizationSystemAsset>.NativeClassPtr, "translations");
+        LocalizationSystemAsset.NativeFieldInfoPtr_PluginID = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<LocalizationSystemAsset>.NativeClassPtr, "PluginID");
         // Methods are looked up by metadata token rather than by name.
         LocalizationSystemAsset.NativeMethodInfoPtr_LoadFromXML_Public_Void_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<LocalizationSystemAsset>.NativeClassPtr, 100666353);
         LocalizationSystemAsset.NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<LocalizationSystemAsset>.NativeClassPtr, 100666354);
@@ -119,6 +120,20 @@ public class LocalizationSystemAsset : ScriptableObject
     private static readonly IntPtr NativeFieldInfoPtr_localeName;
 
     private static readonly IntPtr NativeFieldInfoPtr_translations;
+
+    private static readonly IntPtr NativeFieldInfoPtr_PluginID;
+
+    public unsafe int PluginID
+    {
+        get
+        {
+            return *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LocalizationSystemAsset.NativeFieldInfoPtr_PluginID));
+        }
+        set
+        {
+            *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LocalizationSystemAsset.NativeFieldInfoPtr_PluginID)) = value;
+        }
+    }
 
     private static readonly IntPtr NativeMethodInfoPtr_LoadFromXML_Public_Void_String_0;
 

@@ -1,3 +1,5 @@
+using System;
+
 namespace FenbeNex.Localization;
 
 public class LocalizedDropdown : UnityEngine.UI.Dropdown

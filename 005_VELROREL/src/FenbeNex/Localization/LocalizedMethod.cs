@@ -40,6 +40,15 @@ namespace FenbeNex.Localization
         public LocalizedMethod(params string[] localeKeys) : this(new Il2CppStringArray(localeKeys))
         {
         }
+
+        public unsafe LocalizedMethod(Il2CppStringArray localeKeys) : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<LocalizedMethod>.NativeClassPtr))
+        {
+            IntPtr* args = stackalloc IntPtr[1];
+            args[0] = IL2CPP.Il2CppObjectBaseToPtr(localeKeys);
+            IntPtr exception;
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_Il2CppStringArray_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
+        }
         static LocalizedMethod()
         {
             Il2CppClassPointerStore<LocalizedMethod>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "FenbeNex.Localization", "LocalizedMethod");

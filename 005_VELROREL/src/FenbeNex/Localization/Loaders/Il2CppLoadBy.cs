@@ -1,0 +1,7 @@
+namespace FenbeNex.Localization.Loaders
+{
+	public enum Il2CppLoadBy
+	{
+		Text
+	}
+}

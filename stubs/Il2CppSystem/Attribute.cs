@@ -1,0 +1,18 @@
+// Stand-in for the game's corlib System.Attribute proxy (not rebuilt): used as a pointer; class registration and an (IntPtr) constructor.
+using System;
+using Il2CppInterop.Runtime;
+
+namespace Il2CppSystem
+{
+	public class Attribute : Object
+	{
+		static Attribute()
+		{
+			Il2CppClassPointerStore<Attribute>.NativeClassPtr = IL2CPP.GetIl2CppClass("mscorlib.dll", "System", "Attribute");
+		}
+
+		public Attribute(IntPtr pointer) : base(pointer)
+		{
+		}
+	}
+}

@@ -1,0 +1,24 @@
+// Stand-in for the Unity engine's Vector3 (not rebuilt): a blittable struct with the fields called.
+using Il2CppInterop.Runtime;
+
+namespace UnityEngine
+{
+	public struct Vector3
+	{
+		static Vector3()
+		{
+			Il2CppClassPointerStore<Vector3>.NativeClassPtr = IL2CPP.GetIl2CppClass("UnityEngine.CoreModule.dll", "UnityEngine", "Vector3");
+		}
+
+		public float x;
+		public float y;
+		public float z;
+
+		public Vector3(float x, float y, float z)
+		{
+			this.x = x;
+			this.y = y;
+			this.z = z;
+		}
+	}
+}
