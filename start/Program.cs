@@ -16,6 +16,7 @@ public static class Program
 		Console.WriteLine(existed ? "SaveManager: loaded " + savePath : "SaveManager: no save at " + savePath + ", new save data");
 		Console.WriteLine("  level: " + save.GetSavedLevel());
 		Console.WriteLine("  language: " + save.GetLanguage() + (save.GetLanguagePicked() ? " (picked)" : " (not picked yet)"));
+		Console.WriteLine("  localization: " + FenbeNex.Localization.LocalizationSystem.GetLocalizationName());
 		Console.WriteLine("Ran " + Engine.FrameCount + " frames.");
 		return 0;
 	}
@@ -26,6 +27,7 @@ public static class Program
 		var save = new GameObject("SaveManager").AddComponent<SaveManager>();
 		save.saveFilePath = savePath;
 		Console.WriteLine("Created SaveManager (Awake ran; instance " + (SaveManager.Instance == save ? "set" : "not set") + ")");
+		LocalizationHost.Join();
 		new GameObject("FirstGameBootLangPick").AddComponent<FirstGameBootLangPick>();
 		Console.WriteLine("Created FirstGameBootLangPick");
 		new GameObject("MainMenuLoader").AddComponent<_Code.MainMenuLoader>();

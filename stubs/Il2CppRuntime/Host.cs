@@ -442,7 +442,8 @@ namespace Il2CppRuntime
 			exc = IntPtr.Zero;
 			NativeMethod m = MethodOf(method);
 			Invoked?.Invoke(m, obj);
-			MethodBody body = m?.Body;
+			// A generic method instance without a body of its own runs its definition's (shared generic code).
+			MethodBody body = m?.Body ?? m?.GenericDefinition?.Body;
 			if (body == null)
 			{
 				return IntPtr.Zero;

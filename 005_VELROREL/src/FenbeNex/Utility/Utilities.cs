@@ -44,6 +44,48 @@ namespace FenbeNex.Utility
 		private static readonly IntPtr NativeMethodInfoPtr_TerrainPosToTex_Public_Static_Texture2D_Terrain_Vector3_0;
 		private static readonly IntPtr NativeMethodInfoPtr_TerrainTextureMix_Private_Static_Il2CppStructArray_1_Single_Terrain_Vector3_0;
 
+		// A static class cannot be Il2CppClassPointerStore's argument: its class pointer sits here.
+		internal static readonly IntPtr NativeClassPtr;
+
+		static Utilities()
+		{
+			NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "FenbeNex.Utility", "Utilities");
+			IL2CPP.il2cpp_runtime_class_init(NativeClassPtr);
+			NativeMethodInfoPtr_HasComponent_Public_Static_Boolean_GameObject_byref_T_Boolean_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, true, "HasComponent", "System.Boolean", "UnityEngine.GameObject", "T&", "System.Boolean");
+			NativeMethodInfoPtr_HasComponent_Public_Static_Boolean_Transform_byref_T_Boolean_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, true, "HasComponent", "System.Boolean", "UnityEngine.Transform", "T&", "System.Boolean");
+			NativeMethodInfoPtr_CompareLayer_Public_Static_Boolean_LayerMask_Int32_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, false, "CompareLayer", "System.Boolean", "UnityEngine.LayerMask", "System.Int32");
+			NativeMethodInfoPtr_MainPlayerCamera_Public_Static_Camera_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, false, "MainPlayerCamera", "UnityEngine.Camera");
+			NativeMethodInfoPtr_RandomArray_Public_Static_Il2CppStructArray_1_Int32_Int32_Int32_Int32_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, false, "RandomArray", "System.Int32[]", "System.Int32", "System.Int32", "System.Int32");
+			NativeMethodInfoPtr_RandomUnique_Public_Static_Int32_Int32_Int32_Int32_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, false, "RandomUnique", "System.Int32", "System.Int32", "System.Int32", "System.Int32");
+			NativeMethodInfoPtr_IsInRange_Public_Static_Boolean_Vector2_Single_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, false, "IsInRange", "System.Boolean", "UnityEngine.Vector2", "System.Single");
+			NativeMethodInfoPtr_Random_Public_Static_T_Il2CppArrayBase_1_T_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, true, "Random", "T", "T[]");
+			NativeMethodInfoPtr_PlayOneShot2D_Public_Static_AudioSource_Vector3_AudioClip_Single_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, false, "PlayOneShot2D", "UnityEngine.AudioSource", "UnityEngine.Vector3", "UnityEngine.AudioClip", "System.Single");
+			NativeMethodInfoPtr_PlayOneShot3D_Public_Static_AudioSource_Vector3_AudioClip_Single_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, false, "PlayOneShot3D", "UnityEngine.AudioSource", "UnityEngine.Vector3", "UnityEngine.AudioClip", "System.Single");
+			NativeMethodInfoPtr_GameObjectPath_Public_Static_String_GameObject_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, false, "GameObjectPath", "System.String", "UnityEngine.GameObject");
+			NativeMethodInfoPtr_GetBetween_Public_Static_String_String_Char_Char_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, false, "GetBetween", "System.String", "System.String", "System.Char", "System.Char");
+			NativeMethodInfoPtr_ContainsChar_Public_Static_Boolean_String_Char_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, false, "ContainsChar", "System.Boolean", "System.String", "System.Char");
+			NativeMethodInfoPtr_RegexBetween_Public_Static_String_String_Char_Char_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, false, "RegexBetween", "System.String", "System.String", "System.Char", "System.Char");
+			NativeMethodInfoPtr_RegexBetweens_Public_Static_Il2CppStringArray_String_Char_Char_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, false, "RegexBetweens", "System.String[]", "System.String", "System.Char", "System.Char");
+			NativeMethodInfoPtr_RegexMatch_Public_Static_Boolean_String_Char_Char_String_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, false, "RegexMatch", "System.Boolean", "System.String", "System.Char", "System.Char", "System.String");
+			NativeMethodInfoPtr_ReplacePart_Public_Static_String_String_Char_Char_String_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, false, "ReplacePart", "System.String", "System.String", "System.Char", "System.Char", "System.String");
+			NativeMethodInfoPtr_RegexReplace_Public_Static_String_String_Char_Char_String_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, false, "RegexReplace", "System.String", "System.String", "System.Char", "System.Char", "System.String");
+			NativeMethodInfoPtr_RegexReplaceTag_Public_Static_String_String_Char_Char_String_String_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, false, "RegexReplaceTag", "System.String", "System.String", "System.Char", "System.Char", "System.String", "System.String");
+			NativeMethodInfoPtr_RegexMatchWord_Public_Static_Boolean_String_String_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, false, "RegexMatchWord", "System.Boolean", "System.String", "System.String");
+			NativeMethodInfoPtr_GetStringWithInput_Public_Static_String_String_Char_Char_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, false, "GetStringWithInput", "System.String", "System.String", "System.Char", "System.Char");
+			NativeMethodInfoPtr_GetStringWithInput_Public_Static_String_String_Char_Char_Char_Char_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, false, "GetStringWithInput", "System.String", "System.String", "System.Char", "System.Char", "System.Char", "System.Char");
+			NativeMethodInfoPtr_ContainsAnyCase_Public_Static_Boolean_String_Char_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, false, "ContainsAnyCase", "System.Boolean", "System.String", "System.Char");
+			NativeMethodInfoPtr_TitleCase_Public_Static_String_String_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, false, "TitleCase", "System.String", "System.String");
+			NativeMethodInfoPtr_Clamp_Public_Static_Vector3_Vector3_Single_Single_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, false, "Clamp", "UnityEngine.Vector3", "UnityEngine.Vector3", "System.Single", "System.Single");
+			NativeMethodInfoPtr_Random_Public_Static_Single_Vector2_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, false, "Random", "System.Single", "UnityEngine.Vector2");
+			NativeMethodInfoPtr_RealSignedAngle_Public_Static_Int32_Transform_Vector3_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, false, "RealSignedAngle", "System.Int32", "UnityEngine.Transform", "UnityEngine.Vector3");
+			NativeMethodInfoPtr_MoveTowards_Public_Static_Color_Color_Color_Single_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, false, "MoveTowards", "UnityEngine.Color", "UnityEngine.Color", "UnityEngine.Color", "System.Single");
+			NativeMethodInfoPtr_FixAngle_Public_Static_Single_Single_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, false, "FixAngle", "System.Single", "System.Single");
+			NativeMethodInfoPtr_GetFolderPath_Public_Static_String_FilePath_Boolean_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, false, "GetFolderPath", "System.String", "FenbeNex.Utility.FilePath", "System.Boolean");
+			NativeMethodInfoPtr_GetSaveables_Public_Static_Il2CppReferenceArray_1_SaveableDataPair_GameObject_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, false, "GetSaveables", "VELROREL.Systems.SaveableDataPair[]", "UnityEngine.GameObject");
+			NativeMethodInfoPtr_TerrainPosToTex_Public_Static_Texture2D_Terrain_Vector3_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, false, "TerrainPosToTex", "UnityEngine.Texture2D", "UnityEngine.Terrain", "UnityEngine.Vector3");
+			NativeMethodInfoPtr_TerrainTextureMix_Private_Static_Il2CppStructArray_1_Single_Terrain_Vector3_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, false, "TerrainTextureMix", "System.Single[]", "UnityEngine.Terrain", "UnityEngine.Vector3");
+		}
+
 		[CallerCount(4)]
 		[CachedScanResults(RefRangeStart = 345629, RefRangeEnd = 345633, XrefRangeStart = 345625, XrefRangeEnd = 345629, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		public unsafe static T Random<T>(this Il2CppArrayBase<T> items)
@@ -148,6 +190,38 @@ namespace FenbeNex.Utility
 			private static readonly IntPtr NativeMethodInfoPtr_SaveablesFieldsKeySelector;
 			private static readonly IntPtr NativeMethodInfoPtr_SaveablesFieldsKeyFilter;
 			private static readonly IntPtr NativeMethodInfoPtr_SaveablesFieldsPairSelector;
+
+			static Lambdas()
+			{
+				// No native member names are recorded: members bind by the names that stand here.
+				Il2CppClassPointerStore<Lambdas>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Utilities.NativeClassPtr, "<>c");
+				IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<Lambdas>.NativeClassPtr);
+				NativeFieldInfoPtr_Instance = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Lambdas>.NativeClassPtr, "<>9");
+				NativeFieldInfoPtr_CachedRandomArrayKeySelector = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Lambdas>.NativeClassPtr, "CachedRandomArrayKeySelector");
+				NativeFieldInfoPtr_CachedGameObjectPathSelector = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Lambdas>.NativeClassPtr, "CachedGameObjectPathSelector");
+				NativeFieldInfoPtr_CachedRegexBetweensSelector = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Lambdas>.NativeClassPtr, "CachedRegexBetweensSelector");
+				NativeFieldInfoPtr_CachedSaveablesInstanceFilter = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Lambdas>.NativeClassPtr, "CachedSaveablesInstanceFilter");
+				NativeFieldInfoPtr_CachedSaveablesInstanceSelector = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Lambdas>.NativeClassPtr, "CachedSaveablesInstanceSelector");
+				NativeFieldInfoPtr_CachedSaveablesInstancePairSelector = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Lambdas>.NativeClassPtr, "CachedSaveablesInstancePairSelector");
+				NativeFieldInfoPtr_CachedSaveablesFieldFilter = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Lambdas>.NativeClassPtr, "CachedSaveablesFieldFilter");
+				NativeFieldInfoPtr_CachedSaveablesFieldNameSelector = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Lambdas>.NativeClassPtr, "CachedSaveablesFieldNameSelector");
+				NativeFieldInfoPtr_CachedSaveablesFieldsSelector = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Lambdas>.NativeClassPtr, "CachedSaveablesFieldsSelector");
+				NativeFieldInfoPtr_CachedSaveablesFieldsKeySelector = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Lambdas>.NativeClassPtr, "CachedSaveablesFieldsKeySelector");
+				NativeFieldInfoPtr_CachedSaveablesFieldsKeyFilter = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Lambdas>.NativeClassPtr, "CachedSaveablesFieldsKeyFilter");
+				NativeFieldInfoPtr_CachedSaveablesFieldsPairSelector = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Lambdas>.NativeClassPtr, "CachedSaveablesFieldsPairSelector");
+				NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Lambdas>.NativeClassPtr, false, ".ctor", "System.Void");
+				NativeMethodInfoPtr_GameObjectPathSelector = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Lambdas>.NativeClassPtr, false, "GameObjectPathSelector", "System.String", "UnityEngine.Transform");
+				NativeMethodInfoPtr_RegexBetweensSelector = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Lambdas>.NativeClassPtr, false, "RegexBetweensSelector", "System.String", "System.Text.RegularExpressions.Match");
+				NativeMethodInfoPtr_SaveablesInstanceFilter = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Lambdas>.NativeClassPtr, false, "SaveablesInstanceFilter", "System.Boolean", "UnityEngine.MonoBehaviour");
+				NativeMethodInfoPtr_SaveablesInstanceSelector = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Lambdas>.NativeClassPtr, false, "SaveablesInstanceSelector", "<>f__AnonymousType5<UnityEngine.MonoBehaviour, string>", "UnityEngine.MonoBehaviour");
+				NativeMethodInfoPtr_SaveablesInstancePairSelector = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Lambdas>.NativeClassPtr, false, "SaveablesInstancePairSelector", "VELROREL.Systems.SaveableDataPair", "<>f__AnonymousType5<UnityEngine.MonoBehaviour", "string>");
+				NativeMethodInfoPtr_SaveablesFieldsSelector = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Lambdas>.NativeClassPtr, false, "SaveablesFieldsSelector", "<>f__AnonymousType6<UnityEngine.MonoBehaviour, System.String[]>", "UnityEngine.MonoBehaviour");
+				NativeMethodInfoPtr_SaveablesFieldFilter = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Lambdas>.NativeClassPtr, false, "SaveablesFieldFilter", "System.Boolean", "System.Reflection.FieldInfo");
+				NativeMethodInfoPtr_SaveablesFieldNameSelector = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Lambdas>.NativeClassPtr, false, "SaveablesFieldNameSelector", "System.String", "System.Reflection.FieldInfo");
+				NativeMethodInfoPtr_SaveablesFieldsKeySelector = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Lambdas>.NativeClassPtr, false, "SaveablesFieldsKeySelector", "<>f__AnonymousType7<<>f__AnonymousType6<UnityEngine.MonoBehaviour, System.String[]>, string>", "<>f__AnonymousType6<UnityEngine.MonoBehaviour", "System.String[]>");
+				NativeMethodInfoPtr_SaveablesFieldsKeyFilter = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Lambdas>.NativeClassPtr, false, "SaveablesFieldsKeyFilter", "System.Boolean", "<>f__AnonymousType7<<>f__AnonymousType6<UnityEngine.MonoBehaviour", "System.String[]>", "string>");
+				NativeMethodInfoPtr_SaveablesFieldsPairSelector = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Lambdas>.NativeClassPtr, false, "SaveablesFieldsPairSelector", "VELROREL.Systems.SaveableDataPair", "<>f__AnonymousType7<<>f__AnonymousType6<UnityEngine.MonoBehaviour", "System.String[]>", "string>");
+			}
 
 			public Lambdas(IntPtr pointer) : base(pointer)
 			{
@@ -513,6 +587,14 @@ namespace FenbeNex.Utility
 			private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 			private static readonly IntPtr NativeMethodInfoPtr_ContainsCharPredicate;
 
+			static ContainsCharClosure()
+			{
+				Il2CppClassPointerStore<ContainsCharClosure>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Utilities.NativeClassPtr, "<>c__DisplayClass12_0");
+				IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ContainsCharClosure>.NativeClassPtr);
+				NativeFieldInfoPtr_ch = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ContainsCharClosure>.NativeClassPtr, "ch");
+				NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ContainsCharClosure>.NativeClassPtr, false, ".ctor", "System.Void");
+			}
+
 			public ContainsCharClosure(IntPtr pointer) : base(pointer)
 			{
 			}
@@ -548,6 +630,15 @@ namespace FenbeNex.Utility
 			private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 			private static readonly IntPtr NativeMethodInfoPtr_RandomUniqueSelector;
 			private static readonly IntPtr NativeMethodInfoPtr_RandomUniqueFilter;
+
+			static RandomUniqueClosure()
+			{
+				Il2CppClassPointerStore<RandomUniqueClosure>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Utilities.NativeClassPtr, "<>c__DisplayClass5_0");
+				IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<RandomUniqueClosure>.NativeClassPtr);
+				NativeFieldInfoPtr_rnd = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<RandomUniqueClosure>.NativeClassPtr, "rnd");
+				NativeFieldInfoPtr_last = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<RandomUniqueClosure>.NativeClassPtr, "last");
+				NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<RandomUniqueClosure>.NativeClassPtr, false, ".ctor", "System.Void");
+			}
 
 			public RandomUniqueClosure(IntPtr pointer) : base(pointer)
 			{
@@ -593,17 +684,26 @@ namespace FenbeNex.Utility
 
 		private sealed class MethodInfoStoreGeneric_HasComponent_Public_Static_Boolean_GameObject_byref_T_Boolean_0<T>
 		{
-			internal static IntPtr Pointer;
+			internal static IntPtr Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_HasComponent_Public_Static_Boolean_GameObject_byref_T_Boolean_0, NativeClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[]
+			{
+				Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr))
+			}))));
 		}
 
 		private sealed class MethodInfoStoreGeneric_HasComponent_Public_Static_Boolean_Transform_byref_T_Boolean_0<T>
 		{
-			internal static IntPtr Pointer;
+			internal static IntPtr Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_HasComponent_Public_Static_Boolean_Transform_byref_T_Boolean_0, NativeClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[]
+			{
+				Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr))
+			}))));
 		}
 
 		private sealed class MethodInfoStoreGeneric_Random_Public_Static_T_Il2CppArrayBase_1_T_0<T>
 		{
-			internal static IntPtr Pointer;
+			internal static IntPtr Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_Random_Public_Static_T_Il2CppArrayBase_1_T_0, NativeClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[]
+			{
+				Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr))
+			}))));
 		}
 	}
 }
