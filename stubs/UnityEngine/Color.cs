@@ -1,4 +1,5 @@
-// Stand-in for the Unity engine's Color (not rebuilt): a blittable struct with the fields called.
+// Stand-in for the Unity engine's Color (not rebuilt): a blittable struct, laid out as the
+// native one, read and written in place by the proxies.
 using Il2CppInterop.Runtime;
 
 namespace UnityEngine
@@ -11,8 +12,11 @@ namespace UnityEngine
 		}
 
 		public float r;
+
 		public float g;
+
 		public float b;
+
 		public float a;
 
 		public Color(float r, float g, float b, float a)

@@ -1,4 +1,5 @@
-// Stand-in for the Unity engine's Vector2 (not rebuilt): a blittable struct with the fields called.
+// Stand-in for the Unity engine's Vector2 (not rebuilt): a blittable struct, laid out as the
+// native one, read and written in place by the proxies.
 using Il2CppInterop.Runtime;
 
 namespace UnityEngine
@@ -11,6 +12,7 @@ namespace UnityEngine
 		}
 
 		public float x;
+
 		public float y;
 
 		public Vector2(float x, float y)

@@ -1,4 +1,5 @@
-// Stand-in for the Unity engine's Vector3 (not rebuilt): a blittable struct with the fields called.
+// Stand-in for the Unity engine's Vector3 (not rebuilt): a blittable struct, laid out as the
+// native one, read and written in place by the proxies.
 using Il2CppInterop.Runtime;
 
 namespace UnityEngine
@@ -11,7 +12,9 @@ namespace UnityEngine
 		}
 
 		public float x;
+
 		public float y;
+
 		public float z;
 
 		public Vector3(float x, float y, float z)

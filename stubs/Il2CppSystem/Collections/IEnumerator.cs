@@ -1,10 +1,10 @@
-// Stand-in for the game's corlib System.Collections.IEnumerator proxy (not rebuilt): used as a pointer; class registration and an (IntPtr) constructor.
+// Stand-in for the game's corlib proxy Il2CppSystem.Collections.IEnumerator (a native non-generic enumerator interface, passed by pointer).
 using System;
 using Il2CppInterop.Runtime;
 
 namespace Il2CppSystem.Collections
 {
-	public class IEnumerator : Il2CppSystem.Object
+	public class IEnumerator : Object
 	{
 		static IEnumerator()
 		{

@@ -1,19 +1,18 @@
-// Stand-in for the game's corlib Dictionary<TKey, TValue> proxy
-// (Il2CppSystem.Collections.Generic.Dictionary`2): a native object whose entries the stand-in
-// keeps with it, keyed by its pointer.
+// Stand-in for the game's corlib proxy Il2CppSystem.Collections.Generic.Dictionary<TKey, TValue> (a native dictionary, passed by pointer): one native class per argument list; the entries that plain code adds are kept with the native object, keyed by its pointer.
 using System;
 using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.InteropTypes.Arrays;
 
 namespace Il2CppSystem.Collections.Generic
 {
-	public class Dictionary<TKey, TValue> : Object
+	public class Dictionary<TKey, TValue> : Il2CppSystem.Object
 	{
-		private static readonly System.Collections.Generic.Dictionary<IntPtr, System.Collections.Generic.Dictionary<TKey, TValue>> Entries = new System.Collections.Generic.Dictionary<IntPtr, System.Collections.Generic.Dictionary<TKey, TValue>>();
-
 		static Dictionary()
 		{
-			Il2CppClassPointerStore<Dictionary<TKey, TValue>>.NativeClassPtr = GenericClass.Of("mscorlib.dll", "System.Collections.Generic", "Dictionary`2", typeof(TKey), typeof(TValue));
+			Il2CppClassPointerStore<Dictionary<TKey, TValue>>.NativeClassPtr = IL2CPP.il2cpp_class_from_type(Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(IL2CPP.GetIl2CppClass("mscorlib.dll", "System.Collections.Generic", "Dictionary`2"))).MakeGenericType(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TKey>.NativeClassPtr)), Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TValue>.NativeClassPtr)) })).TypeHandle.value);
 		}
+
+		private static readonly System.Collections.Generic.Dictionary<IntPtr, System.Collections.Generic.Dictionary<TKey, TValue>> Entries = new System.Collections.Generic.Dictionary<IntPtr, System.Collections.Generic.Dictionary<TKey, TValue>>();
 
 		public Dictionary(IntPtr pointer) : base(pointer)
 		{

@@ -1,18 +1,18 @@
-// Stand-in for the game's corlib List<T> proxy (Il2CppSystem.Collections.Generic.List`1): a
-// native object whose items the stand-in keeps with it, keyed by its pointer.
+// Stand-in for the game's corlib proxy Il2CppSystem.Collections.Generic.List<T> (a native list, passed by pointer): one native class per argument list; the items that plain code adds are kept with the native object, keyed by its pointer.
 using System;
 using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.InteropTypes.Arrays;
 
 namespace Il2CppSystem.Collections.Generic
 {
-	public class List<T> : Object, System.Collections.Generic.IEnumerable<T>
+	public class List<T> : Il2CppSystem.Object, System.Collections.Generic.IEnumerable<T>
 	{
-		private static readonly System.Collections.Generic.Dictionary<IntPtr, System.Collections.Generic.List<T>> Items = new System.Collections.Generic.Dictionary<IntPtr, System.Collections.Generic.List<T>>();
-
 		static List()
 		{
-			Il2CppClassPointerStore<List<T>>.NativeClassPtr = GenericClass.Of("mscorlib.dll", "System.Collections.Generic", "List`1", typeof(T));
+			Il2CppClassPointerStore<List<T>>.NativeClassPtr = IL2CPP.il2cpp_class_from_type(Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(IL2CPP.GetIl2CppClass("mscorlib.dll", "System.Collections.Generic", "List`1"))).MakeGenericType(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr)) })).TypeHandle.value);
 		}
+
+		private static readonly System.Collections.Generic.Dictionary<IntPtr, System.Collections.Generic.List<T>> Items = new System.Collections.Generic.Dictionary<IntPtr, System.Collections.Generic.List<T>>();
 
 		public List(IntPtr pointer) : base(pointer)
 		{
