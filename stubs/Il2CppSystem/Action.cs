@@ -36,7 +36,7 @@ namespace Il2CppSystem
 
 		public static Delegate Remove(Delegate source, Delegate value) => Join(source, value, System.Delegate.Remove);
 
-		private static Delegate Join(Delegate a, Delegate b, Func<System.Delegate, System.Delegate, System.Delegate> join)
+		private static Delegate Join(Delegate a, Delegate b, System.Func<System.Delegate, System.Delegate, System.Delegate> join)
 		{
 			if (a == null || b == null)
 			{

@@ -26,7 +26,14 @@ namespace UnityEngine
 
 		public bool activeSelf => EngineState.Active;
 
-		public void SetActive(bool value) => EngineState.Active = value;
+		public void SetActive(bool value)
+		{
+			EngineState.Active = value;
+			if (value)
+			{
+				Engine.Activated(this);
+			}
+		}
 
 		/// <summary>Adds a script: the engine creates it, then runs its Awake and OnEnable.</summary>
 		public T AddComponent<T>() where T : Component, new()

@@ -13,6 +13,7 @@ namespace UnityEngine
 		private static readonly List<GameObject> Objects = new List<GameObject>();
 		private static readonly List<MonoBehaviour> Scripts = new List<MonoBehaviour>();
 		private static readonly List<MonoBehaviour> NotStarted = new List<MonoBehaviour>();
+		private static readonly List<MonoBehaviour> Sleeping = new List<MonoBehaviour>();
 		private static readonly List<Coroutine> Coroutines = new List<Coroutine>();
 
 		public static int FrameCount { get; private set; }
@@ -32,10 +33,34 @@ namespace UnityEngine
 			{
 				Scripts.Add(script);
 				NotStarted.Add(script);
-				Send(script, "Awake");
-				if (!script.EngineState.Destroyed)
+				if (!gameObject.activeSelf)
 				{
-					Send(script, "OnEnable");
+					// As in the engine, a script on an inactive object wakes when the object is activated.
+					Sleeping.Add(script);
+					return;
+				}
+				Wake(script);
+			}
+		}
+
+		private static void Wake(MonoBehaviour script)
+		{
+			Send(script, "Awake");
+			if (!script.EngineState.Destroyed)
+			{
+				Send(script, "OnEnable");
+			}
+		}
+
+		/// <summary>Wakes the scripts of an object that has been activated.</summary>
+		internal static void Activated(GameObject gameObject)
+		{
+			foreach (MonoBehaviour script in Sleeping.ToArray())
+			{
+				if (script.EngineState.GameObject == gameObject.Pointer)
+				{
+					Sleeping.Remove(script);
+					Wake(script);
 				}
 			}
 		}
