@@ -32,22 +32,29 @@ namespace Il2CppSystem
 			return Array.ConvertAll(own.GetInvocationList(), d => new Delegate(Host.NewDelegate(IL2CPP.il2cpp_object_get_class(Pointer), d)));
 		}
 
-		public static Delegate Combine(Delegate a, Delegate b) => Join(a, b, System.Delegate.Combine);
+		/// <summary>Runs the managed methods the native delegate stands for.</summary>
+		protected void Run(params object[] args) => Host.DelegateOf(Pointer)?.DynamicInvoke(args);
 
-		public static Delegate Remove(Delegate source, Delegate value) => Join(source, value, System.Delegate.Remove);
-
-		private static Delegate Join(Delegate a, Delegate b, System.Func<System.Delegate, System.Delegate, System.Delegate> join)
+		/// <summary>A new native delegate of a's class that runs a's and then b's managed targets.</summary>
+		public static Delegate Combine(Delegate a, Delegate b)
 		{
 			if (a == null || b == null)
 			{
 				return a ?? b;
 			}
-			System.Delegate joined = join(Host.DelegateOf(a.Pointer), Host.DelegateOf(b.Pointer));
-			return joined == null ? null : new Delegate(Host.NewDelegate(IL2CPP.il2cpp_object_get_class(a.Pointer), joined));
+			return new Delegate(Host.NewDelegate(IL2CPP.il2cpp_object_get_class(a.Pointer), System.Delegate.Combine(Host.DelegateOf(a.Pointer), Host.DelegateOf(b.Pointer))));
 		}
 
-		/// <summary>Runs the managed methods the native delegate stands for.</summary>
-		protected void Run(params object[] args) => Host.DelegateOf(Pointer)?.DynamicInvoke(args);
+		/// <summary>A new native delegate of source's class without value's managed targets; null when none is left.</summary>
+		public static Delegate Remove(Delegate source, Delegate value)
+		{
+			if (source == null || value == null)
+			{
+				return source;
+			}
+			System.Delegate rest = System.Delegate.Remove(Host.DelegateOf(source.Pointer), Host.DelegateOf(value.Pointer));
+			return rest == null ? null : new Delegate(Host.NewDelegate(IL2CPP.il2cpp_object_get_class(source.Pointer), rest));
+		}
 	}
 
 	public class MulticastDelegate : Delegate
@@ -100,6 +107,18 @@ namespace Il2CppSystem
 		public static Action operator -(Action a, Action b) => Remove(a, b)?.Cast<Action>();
 
 		public void Invoke() => Run();
+	}
+
+	public class Action<T1, T2> : MulticastDelegate
+	{
+		static Action()
+		{
+			Il2CppClassPointerStore<Action<T1, T2>>.NativeClassPtr = IL2CPP.il2cpp_class_from_type(Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(IL2CPP.GetIl2CppClass("mscorlib.dll", "System", "Action`2"))).MakeGenericType(new Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<Type>(new Type[] { Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T1>.NativeClassPtr)), Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T2>.NativeClassPtr)) })).TypeHandle.value);
+		}
+
+		public Action(IntPtr pointer) : base(pointer)
+		{
+		}
 	}
 
 	public class Action<T1, T2, T3> : MulticastDelegate

@@ -1,4 +1,5 @@
-// Stand-in for the game's corlib System.Attribute proxy (not rebuilt): used as a pointer; class registration and an (IntPtr) constructor.
+// Stand-in for the game's corlib Attribute (not rebuilt): used only as a pointer, a proxy with its class
+// registration and an (IntPtr) constructor.
 using System;
 using Il2CppInterop.Runtime;
 
