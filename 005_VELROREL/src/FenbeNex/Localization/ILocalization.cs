@@ -32,6 +32,7 @@ public partial class ILocalization : Il2CppObjectBase
 	static ILocalization()
 	{
 		Il2CppClassPointerStore<ILocalization>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "FenbeNex.Localization", "ILocalization");
+		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ILocalization>.NativeClassPtr);
 		NativeMethodInfoPtr_OnGetLocaleKeys_Public_Abstract_Virtual_New_Il2CppStringArray_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ILocalization>.NativeClassPtr, 100666311);
 		NativeMethodInfoPtr_OnLocaleUpdate_Public_Abstract_Virtual_New_Void_Il2CppStringArray_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ILocalization>.NativeClassPtr, 100666312);
 	}

@@ -38,7 +38,7 @@ public class NotRebindableInteraction : Il2CppSystem.Object
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc;
 		IntPtr* ptr = stackalloc IntPtr[1];
-		*ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(context);
+		*ptr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(context));
 		IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Process_Public_Virtual_Final_New_Void_byref_InputInteractionContext_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
 		// Any exception thrown by the native method is rethrown here as a managed one.
 		Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -80,6 +80,7 @@ public class NotRebindableInteraction : Il2CppSystem.Object
 		// This must run first, because every field and method lookup below resolves against this
 		// class pointer.
 		Il2CppClassPointerStore<NotRebindableInteraction>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "FenbeNex.Input.Interactions", "NotRebindableInteraction");
+		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<NotRebindableInteraction>.NativeClassPtr);
 		NativeFieldInfoPtr_m_WaitingForRelease = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<NotRebindableInteraction>.NativeClassPtr, "m_WaitingForRelease");
 		// Methods are found by metadata token, so these numbers must match the loaded
 		// Assembly-CSharp.dll.
