@@ -1,5 +1,6 @@
 // Stand-in for the game's corlib delegate proxies (Il2CppSystem.Action and friends): the
 // delegate object is native; a managed delegate converted to it runs when the game invokes it.
+// Combine/Remove keep the invocation list with the native delegate objects (in the host).
 using System;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;
@@ -21,39 +22,31 @@ namespace Il2CppSystem
 		/// <summary>The object whose method the delegate runs, where it is a native object.</summary>
 		public Object Target => Host.DelegateOf(Pointer)?.Target is Il2CppObjectBase target ? new Object(target.Pointer) : null;
 
-		/// <summary>One delegate object per method that the delegate runs.</summary>
-		public Delegate[] GetInvocationList()
-		{
-			System.Delegate own = Host.DelegateOf(Pointer);
-			if (own == null)
-			{
-				return new[] { this };
-			}
-			return Array.ConvertAll(own.GetInvocationList(), d => new Delegate(Host.NewDelegate(IL2CPP.il2cpp_object_get_class(Pointer), d)));
-		}
+		/// <summary>The delegate objects that this one runs, in order.</summary>
+		public Delegate[] GetInvocationList() => Array.ConvertAll(Host.InvocationList(Pointer), d => new Delegate(d));
 
 		/// <summary>Runs the managed methods the native delegate stands for.</summary>
 		protected void Run(params object[] args) => Host.DelegateOf(Pointer)?.DynamicInvoke(args);
 
-		/// <summary>A new native delegate of a's class that runs a's and then b's managed targets.</summary>
+		/// <summary>A delegate that runs a's invocation list, then b's; null when both are null.</summary>
 		public static Delegate Combine(Delegate a, Delegate b)
 		{
-			if (a == null || b == null)
+			if (a == null || a.Pointer == IntPtr.Zero)
 			{
-				return a ?? b;
+				return b;
 			}
-			return new Delegate(Host.NewDelegate(IL2CPP.il2cpp_object_get_class(a.Pointer), System.Delegate.Combine(Host.DelegateOf(a.Pointer), Host.DelegateOf(b.Pointer))));
+			return b == null || b.Pointer == IntPtr.Zero ? a : new Delegate(Host.CombineDelegates(a.Pointer, b.Pointer));
 		}
 
-		/// <summary>A new native delegate of source's class without value's managed targets; null when none is left.</summary>
+		/// <summary>source without the last occurrence of value's invocation list; null when nothing is left.</summary>
 		public static Delegate Remove(Delegate source, Delegate value)
 		{
-			if (source == null || value == null)
+			if (source == null || value == null || value.Pointer == IntPtr.Zero)
 			{
 				return source;
 			}
-			System.Delegate rest = System.Delegate.Remove(Host.DelegateOf(source.Pointer), Host.DelegateOf(value.Pointer));
-			return rest == null ? null : new Delegate(Host.NewDelegate(IL2CPP.il2cpp_object_get_class(source.Pointer), rest));
+			IntPtr rest = Host.RemoveDelegate(source.Pointer, value.Pointer);
+			return rest == IntPtr.Zero ? null : rest == source.Pointer ? source : new Delegate(rest);
 		}
 	}
 
@@ -67,26 +60,6 @@ namespace Il2CppSystem
 		public MulticastDelegate(IntPtr pointer) : base(pointer)
 		{
 		}
-	}
-
-	public class Action<T> : MulticastDelegate
-	{
-		static Action()
-		{
-			Il2CppClassPointerStore<Action<T>>.NativeClassPtr = IL2CPP.il2cpp_class_from_type(Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(IL2CPP.GetIl2CppClass("mscorlib.dll", "System", "Action`1"))).MakeGenericType(new Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<Type>(new Type[] { Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr)) })).TypeHandle.value);
-		}
-
-		public Action(IntPtr pointer) : base(pointer)
-		{
-		}
-
-		public static implicit operator Action<T>(System.Action<T> action) => DelegateSupport.ConvertDelegate<Action<T>>(action);
-
-		public static Action<T> operator +(Action<T> a, Action<T> b) => Combine(a, b)?.Cast<Action<T>>();
-
-		public static Action<T> operator -(Action<T> a, Action<T> b) => Remove(a, b)?.Cast<Action<T>>();
-
-		public void Invoke(T obj) => Run(obj);
 	}
 
 	public class Action : MulticastDelegate
@@ -107,6 +80,26 @@ namespace Il2CppSystem
 		public static Action operator -(Action a, Action b) => Remove(a, b)?.Cast<Action>();
 
 		public void Invoke() => Run();
+	}
+
+	public class Action<T> : MulticastDelegate
+	{
+		static Action()
+		{
+			Il2CppClassPointerStore<Action<T>>.NativeClassPtr = IL2CPP.il2cpp_class_from_type(Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(IL2CPP.GetIl2CppClass("mscorlib.dll", "System", "Action`1"))).MakeGenericType(new Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<Type>(new Type[] { Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr)) })).TypeHandle.value);
+		}
+
+		public Action(IntPtr pointer) : base(pointer)
+		{
+		}
+
+		public static implicit operator Action<T>(System.Action<T> action) => DelegateSupport.ConvertDelegate<Action<T>>(action);
+
+		public static Action<T> operator +(Action<T> a, Action<T> b) => Combine(a, b)?.Cast<Action<T>>();
+
+		public static Action<T> operator -(Action<T> a, Action<T> b) => Remove(a, b)?.Cast<Action<T>>();
+
+		public void Invoke(T obj) => Run(obj);
 	}
 
 	public class Action<T1, T2> : MulticastDelegate

@@ -23,5 +23,8 @@ namespace UnityEngine
 			this.y = y;
 			this.z = z;
 		}
+
+		/// <summary>As the engine prints a vector: two decimals, invariant culture.</summary>
+		public override string ToString() => string.Format(System.Globalization.CultureInfo.InvariantCulture, "({0:F2}, {1:F2}, {2:F2})", x, y, z);
 	}
 }
