@@ -33,7 +33,7 @@ namespace Il2CppInterop.Runtime
 			}
 		}
 
-		/// <summary>The corlib classes that the runtime knows without a proxy registering them.</summary>
+		/// <summary>The corlib classes that the runtime knows without a proxy registering them, and the injected class of a plain class.</summary>
 		private static IntPtr BuiltInClass(Type type)
 		{
 			if (type.IsPrimitive || type == typeof(string) || type == typeof(object) || type == typeof(decimal))
