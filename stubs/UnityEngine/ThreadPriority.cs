@@ -1,4 +1,5 @@
-// Stand-in for the Unity engine's ThreadPriority enum (not rebuilt).
+// Stand-in for the Unity engine's ThreadPriority (not rebuilt): the enum that the code reads
+// in place, with the engine's values.
 namespace UnityEngine
 {
 	public enum ThreadPriority

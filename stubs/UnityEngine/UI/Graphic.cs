@@ -15,5 +15,9 @@ namespace UnityEngine.UI
 		public Graphic(IntPtr pointer) : base(pointer)
 		{
 		}
+
+		public Graphic()
+		{
+		}
 	}
 }
