@@ -173,6 +173,30 @@ namespace Tests.Inventory
 		}
 
 		[Fact]
+		public void UsingAContainerOpensItThroughTheGame()
+		{
+			IntPtr containerClass = Il2CppClassPointerStore<ItemsContainer>.NativeClassPtr;
+			var seen = new List<string>();
+			Host.SetBody(IL2CPP.GetIl2CppMethod(containerClass, false, "DisableObjectivesPointer", "System.Void"), call => { seen.Add("pointer off"); return IntPtr.Zero; });
+			Host.SetBody(IL2CPP.GetIl2CppMethod(containerClass, false, "PlaySound", "System.Void", "UnityEngine.AudioClip", "System.Single"), call => { seen.Add("sound " + call.Arg<float>(1)); return IntPtr.Zero; });
+			var container = new InventoryContainer { containerNameKey = "locker_2", Volume = 0.5f };
+			Host.SetBody(IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<InventoryEvents>.NativeClassPtr, false, "OnContainerChange", "System.Void", "ItemsContainer"), call => { seen.Add("changed " + (call.ArgPointer(0) == container.Pointer)); return IntPtr.Zero; });
+			var storage = new Il2CppSystem.Collections.Generic.Dictionary<string, Il2CppSystem.Object>();
+			IntPtr managerClass = Il2CppClassPointerStore<VELROREL_GameManager>.NativeClassPtr;
+			Host.SetStaticObject(IL2CPP.GetIl2CppField(managerClass, "GlobalStorage"), storage.Pointer);
+			var controller = New<VELROREL_Controller>();
+			var ui = New<VELROREL_UIManager>();
+			Host.SetField(controller.Pointer, IL2CPP.GetIl2CppField(Il2CppClassPointerStore<VELROREL_Controller>.NativeClassPtr, "velroRel_UIManager"), ui.Pointer);
+			Host.SetStaticObject(IL2CPP.GetIl2CppField(managerClass, "Controller"), controller.Pointer);
+			Host.SetBody(IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<VELROREL_UIManager>.NativeClassPtr, false, "ShowContainerScreen", "System.Void", "System.Boolean"), call => { seen.Add($"screen {call.This == ui.Pointer} {call.Arg<bool>(0)}"); return IntPtr.Zero; });
+
+			container.UseObject();
+
+			Assert.Equal(new[] { "pointer off", "sound 0.5", "changed True", "screen True True" }, seen);
+			Assert.Equal(container.Pointer, storage["locker_2"].Pointer);
+		}
+
+		[Fact]
 		public void ItemUiSelectsContainerItemsLooksUpItemDataAndDrivesAnyItem()
 		{
 			var coItem = New<ContainerItem>();
