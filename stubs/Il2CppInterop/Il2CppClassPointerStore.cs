@@ -33,7 +33,7 @@ namespace Il2CppInterop.Runtime
 			}
 		}
 
-		/// <summary>The corlib classes that the runtime knows without a proxy registering them.</summary>
+		/// <summary>The corlib classes that the runtime knows without a proxy registering them, and the injected class of a plain class.</summary>
 		private static IntPtr BuiltInClass(Type type)
 		{
 			if (type.IsPrimitive || type == typeof(string) || type == typeof(object) || type == typeof(decimal))
@@ -43,6 +43,11 @@ namespace Il2CppInterop.Runtime
 			if (type.IsEnum)
 			{
 				return Host.GetClass("Enum", type.Namespace ?? "", type.Name);
+			}
+			if (typeof(InteropTypes.Il2CppObjectBase).IsAssignableFrom(type) && !type.IsAbstract)
+			{
+				// A plain class deriving from a proxy: the class the injector registers under its own name.
+				return Host.GetClass("Injected", type.Namespace ?? "", type.Name);
 			}
 			return IntPtr.Zero;
 		}

@@ -3,6 +3,7 @@
 // Combine/Remove keep the invocation list with the native delegate objects (in the host).
 using System;
 using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppRuntime;
 
 namespace Il2CppSystem
@@ -17,6 +18,15 @@ namespace Il2CppSystem
 		public Delegate(IntPtr pointer) : base(pointer)
 		{
 		}
+
+		/// <summary>The object whose method the delegate runs, where it is a native object.</summary>
+		public Object Target => Host.DelegateOf(Pointer)?.Target is Il2CppObjectBase target ? new Object(target.Pointer) : null;
+
+		/// <summary>The delegate objects that this one runs, in order.</summary>
+		public Delegate[] GetInvocationList() => Array.ConvertAll(Host.InvocationList(Pointer), d => new Delegate(d));
+
+		/// <summary>Runs the managed methods the native delegate stands for.</summary>
+		protected void Run(params object[] args) => Host.DelegateOf(Pointer)?.DynamicInvoke(args);
 
 		/// <summary>A delegate that runs a's invocation list, then b's; null when both are null.</summary>
 		public static Delegate Combine(Delegate a, Delegate b)
@@ -62,6 +72,14 @@ namespace Il2CppSystem
 		public Action(IntPtr pointer) : base(pointer)
 		{
 		}
+
+		public static implicit operator Action(System.Action action) => DelegateSupport.ConvertDelegate<Action>(action);
+
+		public static Action operator +(Action a, Action b) => Combine(a, b)?.Cast<Action>();
+
+		public static Action operator -(Action a, Action b) => Remove(a, b)?.Cast<Action>();
+
+		public void Invoke() => Run();
 	}
 
 	public class Action<T> : MulticastDelegate
@@ -76,6 +94,12 @@ namespace Il2CppSystem
 		}
 
 		public static implicit operator Action<T>(System.Action<T> action) => DelegateSupport.ConvertDelegate<Action<T>>(action);
+
+		public static Action<T> operator +(Action<T> a, Action<T> b) => Combine(a, b)?.Cast<Action<T>>();
+
+		public static Action<T> operator -(Action<T> a, Action<T> b) => Remove(a, b)?.Cast<Action<T>>();
+
+		public void Invoke(T obj) => Run(obj);
 	}
 
 	public class Action<T1, T2> : MulticastDelegate
