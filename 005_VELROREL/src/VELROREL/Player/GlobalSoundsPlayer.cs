@@ -5,14 +5,14 @@ namespace VELROREL.Player
 {
 	public class GlobalSoundsPlayer : UnityEngine.MonoBehaviour
 	{
-		private static readonly IntPtr NativeMethodInfoPtr_PlaySound_Public_Void_4;
+		private static readonly IntPtr NativeMethodInfoPtr_PlaySound_Public_Void_String_Single_Single_Boolean_0;
 		private static readonly IntPtr NativeFieldInfoPtr_currentSource;
 
 		static GlobalSoundsPlayer()
 		{
 			Il2CppClassPointerStore<GlobalSoundsPlayer>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "VELROREL.Player", "GlobalSoundsPlayer");
 			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<GlobalSoundsPlayer>.NativeClassPtr);
-			NativeMethodInfoPtr_PlaySound_Public_Void_4 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<GlobalSoundsPlayer>.NativeClassPtr, false, "PlaySound", "System.Void", "System.String", "System.Single", "System.Single", "System.Boolean");
+			NativeMethodInfoPtr_PlaySound_Public_Void_String_Single_Single_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<GlobalSoundsPlayer>.NativeClassPtr, false, "PlaySound", "System.Void", "System.String", "System.Single", "System.Single", "System.Boolean");
 			NativeFieldInfoPtr_currentSource = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<GlobalSoundsPlayer>.NativeClassPtr, "currentSource");
 		}
 
@@ -27,7 +27,7 @@ namespace VELROREL.Player
 			args[1] = (IntPtr)(&volume);
 			args[2] = (IntPtr)(&pitch);
 			args[3] = (IntPtr)(&loop);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_PlaySound_Public_Void_4, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out IntPtr exception);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_PlaySound_Public_Void_String_Single_Single_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out IntPtr exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 

@@ -6,14 +6,14 @@ namespace _Game.Scripts.Manager
 	public class MusicManager : UnityEngine.MonoBehaviour
 	{
 		private static readonly IntPtr NativeMethodInfoPtr_get_Instance_Public_Static_MusicManager_0;
-		private static readonly IntPtr NativeMethodInfoPtr_OnEvent_Public_Void_1;
+		private static readonly IntPtr NativeMethodInfoPtr_OnEvent_Public_Void_EVariant_0;
 
 		static MusicManager()
 		{
 			Il2CppClassPointerStore<MusicManager>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "_Game.Scripts.Manager", "MusicManager");
 			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<MusicManager>.NativeClassPtr);
 			NativeMethodInfoPtr_get_Instance_Public_Static_MusicManager_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MusicManager>.NativeClassPtr, false, "get_Instance", "_Game.Scripts.Manager.MusicManager");
-			NativeMethodInfoPtr_OnEvent_Public_Void_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MusicManager>.NativeClassPtr, false, "OnEvent", "System.Void", "_Game.Scripts.Manager.EVariant");
+			NativeMethodInfoPtr_OnEvent_Public_Void_EVariant_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MusicManager>.NativeClassPtr, false, "OnEvent", "System.Void", "_Game.Scripts.Manager.EVariant");
 		}
 
 		public MusicManager(IntPtr pointer) : base(pointer)
@@ -34,7 +34,7 @@ namespace _Game.Scripts.Manager
 		{
 			IntPtr* args = stackalloc IntPtr[1];
 			args[0] = (IntPtr)(&variant);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnEvent_Public_Void_1, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out IntPtr exception);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnEvent_Public_Void_EVariant_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out IntPtr exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 	}
