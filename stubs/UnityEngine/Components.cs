@@ -24,6 +24,29 @@ namespace UnityEngine
 
 		public GameObject gameObject => this;
 
+		/// <summary>The object's own Transform, made on first use.</summary>
+		public Transform transform
+		{
+			get
+			{
+				if (EngineState.Transform == IntPtr.Zero)
+				{
+					EngineState.Transform = IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Transform>.NativeClassPtr);
+					new Transform(EngineState.Transform).EngineState.GameObject = Pointer;
+				}
+				return new Transform(EngineState.Transform);
+			}
+		}
+
+		public string tag
+		{
+			get => EngineState.Tag;
+			set => EngineState.Tag = value;
+		}
+
+		/// <summary>The first live object of that name, as the engine finds it.</summary>
+		public static GameObject Find(string name) => Engine.Find(name);
+
 		public bool activeSelf => EngineState.Active;
 
 		public void SetActive(bool value) => EngineState.Active = value;
@@ -43,6 +66,19 @@ namespace UnityEngine
 				if (c is T t)
 				{
 					return t;
+				}
+			}
+			return null;
+		}
+
+		/// <summary>A component found by its type's name.</summary>
+		public Component GetComponent(string type)
+		{
+			foreach (Component c in EngineState.Components)
+			{
+				if (c.GetType().Name == type)
+				{
+					return c;
 				}
 			}
 			return null;
@@ -74,6 +110,10 @@ namespace UnityEngine
 		}
 
 		public T GetComponent<T>() where T : Component => gameObject?.GetComponent<T>();
+
+		public Transform transform => gameObject?.transform;
+
+		public bool CompareTag(string tag) => gameObject?.tag == tag;
 	}
 
 	public class Behaviour : Component

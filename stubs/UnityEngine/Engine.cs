@@ -1,6 +1,6 @@
 // Stand-in for the Unity engine's player loop (not rebuilt): creates scripts, calls their
 // Awake, OnEnable and Start, then Update once a frame, by name as the engine does (private or
-// public), and advances coroutines (null, WaitForSeconds, WaitUntil).
+// public), and advances coroutines (null, WaitForSeconds, WaitUntil, WaitWhile).
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -39,15 +39,17 @@ namespace UnityEngine
 			}
 		}
 
-		/// <summary>Calls a message method by name, as the engine does: private or public, in the script's own class or a base.</summary>
-		public static void Send(Component script, string message)
+		/// <summary>Calls a message method by name, as the engine does: private or public, in the script's own class or a base
+		/// (with its arguments, as physics sends OnTriggerEnter(Collider)).</summary>
+		public static void Send(Component script, string message, params object[] args)
 		{
+			Type[] types = Array.ConvertAll(args, a => a.GetType());
 			for (Type t = script.GetType(); t != null && t != typeof(MonoBehaviour); t = t.BaseType)
 			{
-				MethodInfo method = t.GetMethod(message, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly, null, Type.EmptyTypes, null);
+				MethodInfo method = t.GetMethod(message, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly, null, types, null);
 				if (method != null)
 				{
-					object result = method.Invoke(script, null);
+					object result = method.Invoke(script, args.Length == 0 ? null : args);
 					if (result is IEnumerator routine && script is MonoBehaviour behaviour)
 					{
 						StartCoroutine(behaviour, routine);
@@ -146,6 +148,8 @@ namespace UnityEngine
 					return;
 				case WaitUntil until when !until.Predicate():
 					return;
+				case WaitWhile whileTrue when whileTrue.Predicate():
+					return;
 			}
 			if (!coroutine.Routine.MoveNext())
 			{
@@ -157,6 +161,24 @@ namespace UnityEngine
 			{
 				coroutine.WaitUntilTime = Time.time + wait.Seconds;
 			}
+		}
+
+		internal static GameObject Find(string name) => Objects.Find(o => o.name == name && !o.EngineState.Destroyed && o.activeSelf);
+
+		internal static T[] FindObjectsOfType<T>() where T : Object
+		{
+			var found = new List<T>();
+			foreach (GameObject gameObject in Objects)
+			{
+				foreach (Component c in gameObject.EngineState.Components)
+				{
+					if (c is T t && !c.EngineState.Destroyed)
+					{
+						found.Add(t);
+					}
+				}
+			}
+			return found.ToArray();
 		}
 
 		/// <summary>Runs a number of frames.</summary>

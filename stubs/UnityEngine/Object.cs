@@ -34,6 +34,13 @@ namespace UnityEngine
 			public readonly List<Component> Components = new List<Component>();
 			public bool Active = true;
 			public bool Enabled = true;
+			public IntPtr Transform;
+			public Vector3 Position;
+			public IntPtr Parent;
+			public readonly List<IntPtr> Children = new List<IntPtr>();
+			public Quaternion LocalRotation = Quaternion.identity;
+			public bool HasChanged;
+			public string Tag = "Untagged";
 		}
 
 		private static readonly Dictionary<IntPtr, State> States = new Dictionary<IntPtr, State>();
@@ -78,6 +85,12 @@ namespace UnityEngine
 			get => EngineState.HideFlags;
 			set => EngineState.HideFlags = value;
 		}
+
+		/// <summary>As the engine does: false for null and for a destroyed object.</summary>
+		public static implicit operator bool(Object exists) => exists is not null && exists.Pointer != IntPtr.Zero && !exists.EngineState.Destroyed;
+
+		/// <summary>The live scripts and components of type T on the engine's objects.</summary>
+		public static T[] FindObjectsOfType<T>() where T : Object => Engine.FindObjectsOfType<T>();
 
 		public static void Destroy(Object obj)
 		{
