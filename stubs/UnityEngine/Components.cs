@@ -49,7 +49,7 @@ namespace UnityEngine
 
 		public bool activeSelf => EngineState.Active;
 
-		public void SetActive(bool value) => EngineState.Active = value;
+		public void SetActive(bool value) => Engine.SetActive(this, value);
 
 		/// <summary>Adds a script: the engine creates it, then runs its Awake and OnEnable.</summary>
 		public T AddComponent<T>() where T : Component, new()

@@ -14,6 +14,7 @@ namespace UnityEngine
 		private static readonly List<MonoBehaviour> Scripts = new List<MonoBehaviour>();
 		private static readonly List<MonoBehaviour> NotStarted = new List<MonoBehaviour>();
 		private static readonly List<Coroutine> Coroutines = new List<Coroutine>();
+		private static readonly HashSet<IntPtr> Awakened = new HashSet<IntPtr>();
 
 		public static int FrameCount { get; private set; }
 
@@ -31,10 +32,38 @@ namespace UnityEngine
 			{
 				Scripts.Add(script);
 				NotStarted.Add(script);
-				Send(script, "Awake");
-				if (!script.EngineState.Destroyed)
+				if (gameObject.activeSelf)
 				{
-					Send(script, "OnEnable");
+					Awaken(script);
+				}
+			}
+		}
+
+		/// <summary>Awake and OnEnable run once the script's object is active, as the engine does for an inactive object.</summary>
+		private static void Awaken(MonoBehaviour script)
+		{
+			if (!Awakened.Add(script.Pointer))
+			{
+				return;
+			}
+			Send(script, "Awake");
+			if (!script.EngineState.Destroyed)
+			{
+				Send(script, "OnEnable");
+			}
+		}
+
+		internal static void SetActive(GameObject gameObject, bool value)
+		{
+			gameObject.EngineState.Active = value;
+			if (value)
+			{
+				foreach (Component c in gameObject.EngineState.Components.ToArray())
+				{
+					if (c is MonoBehaviour script)
+					{
+						Awaken(script);
+					}
 				}
 			}
 		}

@@ -28,7 +28,8 @@ namespace VELROREL.Systems
             {
                 AmbienceSource.volume = Mathf.Lerp(AmbienceSource.volume, TargetVolume, FadeSpeed * Time.deltaTime);
 
-                if(AmbienceSource.volume == TargetVolume)
+                // Lerp by a fraction never lands exactly on its end: a fade ends once inaudibly close to it.
+                if(Mathf.Abs(AmbienceSource.volume - TargetVolume) < 0.001f)
                 {
                     triggerEnter = false;
                     fadedOut = false;
@@ -41,7 +42,7 @@ namespace VELROREL.Systems
                 {
                     AmbienceSource.volume = Mathf.Lerp(AmbienceSource.volume, 0f, (FadeSpeed * 2f) * Time.deltaTime);
 
-                    if(AmbienceSource.volume == 0f)
+                    if(AmbienceSource.volume < 0.001f)
                     {
                         AmbienceSource.Stop();
                         fadedOut = true;

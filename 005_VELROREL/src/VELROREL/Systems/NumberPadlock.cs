@@ -21,7 +21,7 @@ namespace VELROREL.Systems
         public AudioClip UnlockSound;
         public AudioClip DigitTurnSound;
         public UnityEvent UnlockEvent;
-        private int CurrentCode;
+        private int[] CurrentCode;
         private char[] CodeCache;
         private bool isPlayed;
         private bool isUnlocked;
@@ -36,7 +36,7 @@ namespace VELROREL.Systems
                 for (int i = 0; i < DigitsCount; i++)
                 {
                     float rotY = (DigitRotateAngle * (int.Parse(unlockCodeArray[i].ToString()) + num)) * -1;
-                    Vector3 newRot = new Vector3(0f, 0f, rotY);
+                    Vector3 newRot = new Vector3(0f, rotY, 0f);
                     transform.GetChild(i).localRotation = Quaternion.Euler(newRot);
                 }
 
@@ -51,6 +51,7 @@ namespace VELROREL.Systems
             else
             {
                 CodeCache = new char[DigitsCount];
+                CurrentCode = new int[DigitsCount];
                 if (examineManager == null)
                 {
                     examineManager = GameObject.Find("SystemsManager").GetComponent("ExamineManager").Cast<ExamineManager>();
@@ -62,26 +63,26 @@ namespace VELROREL.Systems
         {
             int num = 9;
             float num2 = RotateSpeed;
-            if (CurrentCode <= 0)
+            if (CurrentCode[PartID] <= 0)
             {
-                CurrentCode = num;
+                CurrentCode[PartID] = num;
             }
             else
             {
-                CurrentCode--;
+                CurrentCode[PartID]--;
             }
             for (int i = 0; i < CodeCache.Length; i++)
             {
                 if (i == PartID)
                 {
-                    CodeCache[i] = CurrentCode.ToString()[0];
+                    CodeCache[i] = CurrentCode[PartID].ToString()[0];
                 }
             }
             AudioSource.PlayClipAtPoint(DigitTurnSound, base.gameObject.transform.GetChild(PartID).transform.position, num2);
             float num3 = DigitRotateAngle * -1f;
             isPlayed = true;
             Transform child = base.gameObject.transform.GetChild(PartID);
-            float y = child.transform.rotation.y + (float)Mathf.RoundToInt(num3);
+            float y = child.transform.rotation.eulerAngles.y + (float)Mathf.RoundToInt(num3);
             Vector3 eulerAngles = child.transform.rotation.eulerAngles;
             Vector3 val = new Vector3(0f, y, eulerAngles.z);
             child.transform.localRotation = Quaternion.Slerp(child.transform.rotation, Quaternion.Euler(val), RotateSpeed * Time.deltaTime);
