@@ -145,5 +145,153 @@ namespace Tests.Interactive
 			Assert.Equal(saved, trigger.OnSave().Pointer);
 			Assert.Equal(token.Pointer, loaded);
 		}
+
+		[Fact]
+		public void DamageAndNpcCallsReachTheObjectsOwnClassInTheGame()
+		{
+			// The game's NPCBodyPart class answers DamageBehaviour's IsAlive slot: alive while it has a health pool.
+			IntPtr health = Field<NPCBodyPart>("health");
+			Host.SetBody(Method<DamageBehaviour>(100665539), call => Host.Box(false));
+			Host.SetBody(Method<NPCBodyPart>(100665539), call => Host.Box(Host.GetField<IntPtr>(call.This, health) != IntPtr.Zero));
+			var part = new NPCBodyPart(New<NPCBodyPart>());
+			DamageBehaviour asDamage = new DamageBehaviour(part.Pointer);
+			Assert.False(asDamage.IsAlive());
+			IntPtr pool = New<NPCHealth>();
+			Host.SetField(part.Pointer, health, pool);
+			Assert.True(asDamage.IsAlive());
+			Assert.Equal(pool, part.health.Pointer);
+			Assert.False(new DamageBehaviour(New<DamageBehaviour>()).IsAlive());
+
+			var reached = new List<(string, IntPtr)>();
+			IntPtr zombieClass = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "VELROREL.NPC", "Zombie");
+			Host.SetBody(IL2CPP.GetIl2CppMethodByToken(zombieClass, 100666187), call => { reached.Add(("HitReaction", call.This)); return IntPtr.Zero; });
+			Host.SetBody(Method<NPCEntity>(100665547), call => { reached.Add(("OnDeath", call.This)); return IntPtr.Zero; });
+			IntPtr zombie = IL2CPP.il2cpp_object_new(zombieClass);
+			new INPCReaction(zombie).HitReaction();
+			IntPtr entity = New<NPCEntity>();
+			new NPCEntity(entity).OnDeath();
+			Assert.Equal(new[] { ("HitReaction", zombie), ("OnDeath", entity) }, reached);
+
+			var damage = new DamageOverTime(New<DamageOverTime>());
+			IntPtr player = New<HealthManager>();
+			Host.SetField(damage.Pointer, Field<DamageOverTime>("Damage"), 15);
+			Host.SetField(damage.Pointer, Field<DamageOverTime>("health"), player);
+			Assert.Equal(15, damage.Damage);
+			Assert.Equal(player, damage.health.Pointer);
+		}
+
+		[Fact]
+		public void SurfaceDetailsComeFromTheGameByTagTextureAndTextures()
+		{
+			IntPtr wood = New<SurfaceDetails>(), grass = New<SurfaceDetails>();
+			IntPtr grassTexture = New<Texture2D>(), stoneTexture = New<Texture2D>();
+			Host.SetBody(Method<SurfaceDetailsScriptable>(100666215), call => call.ArgString(0) == "Wood" ? wood : IntPtr.Zero);
+			Host.SetBody(Method<SurfaceDetailsScriptable>(100666216), call => call.ArgPointer(0) == grassTexture ? grass : IntPtr.Zero);
+			// With several textures the game answers for the first one it knows.
+			Host.SetBody(Method<SurfaceDetailsScriptable>(100666217), call =>
+			{
+				IntPtr* textures = (IntPtr*)Host.ArrayData(call.ArgPointer(0));
+				for (int i = 0; i < Host.ArrayLength(call.ArgPointer(0)); i++)
+				{
+					if (textures[i] == grassTexture)
+					{
+						return grass;
+					}
+				}
+				return IntPtr.Zero;
+			});
+			var surfaces = new SurfaceDetailsScriptable(New<SurfaceDetailsScriptable>());
+
+			Assert.Equal(wood, surfaces.GetSurfaceDetails("Wood").Pointer);
+			Assert.Null(surfaces.GetSurfaceDetails("Metal"));
+			Assert.Equal(grass, surfaces.GetSurfaceDetails(new Texture2D(grassTexture)).Pointer);
+			Assert.Equal(grass, surfaces.GetSurfaceDetails(new Il2CppReferenceArray<Texture2D>(new[] { new Texture2D(stoneTexture), new Texture2D(grassTexture) })).Pointer);
+			Assert.Null(surfaces.GetSurfaceDetails(new Il2CppReferenceArray<Texture2D>(new[] { new Texture2D(stoneTexture) })));
+		}
+
+		private static AmbienceZone Zone(string name)
+		{
+			var zoneObject = new GameObject(name);
+			zoneObject.SetActive(false);
+			var zone = zoneObject.AddComponent<AmbienceZone>();
+			zone.AmbienceSource = zoneObject.AddComponent<AudioSource>();
+			zone.Ambience = new AudioClip(New<AudioClip>());
+			zone.TargetVolume = 0.8f;
+			zone.FadeSpeed = 6f;
+			zoneObject.SetActive(true);
+			return zone;
+		}
+
+		[Fact]
+		public void EnteringAnAmbienceZoneFadesItInAndTheOthersOutUntilTheyStop()
+		{
+			AmbienceZone cellar = Zone("cellar"), hall = Zone("hall");
+			var player = new GameObject("player") { tag = "Player" }.AddComponent<BoxCollider>();
+			var rat = new GameObject("rat").AddComponent<BoxCollider>();
+			Assert.Equal(cellar.Ambience.Pointer, cellar.AmbienceSource.clip.Pointer);
+
+			Engine.Send(cellar, "OnTriggerEnter", player);
+			Engine.Run(120);
+			Assert.True(cellar.AmbienceSource.isPlaying);
+			Assert.Equal(0.8f, cellar.AmbienceSource.volume, 2);
+
+			Engine.Send(hall, "OnTriggerEnter", rat);
+			Engine.Run(5);
+			Assert.False(hall.AmbienceSource.isPlaying);
+
+			Engine.Send(hall, "OnTriggerEnter", player);
+			Engine.Run(120);
+			Assert.True(hall.AmbienceSource.isPlaying);
+			Assert.Equal(0.8f, hall.AmbienceSource.volume, 2);
+			Assert.False(cellar.AmbienceSource.isPlaying);
+			Assert.True(cellar.AmbienceSource.volume < 0.001f);
+			foreach (Component c in new Component[] { cellar, hall, player, rat })
+			{
+				UnityEngine.Object.Destroy(c.gameObject);
+			}
+		}
+
+		[Fact]
+		public void ObjectivesWaypointsTilingBlurDestroyAndTeleportReachTheGame()
+		{
+			var objective = new ObjectiveModel(New<ObjectiveModel>());
+			IntPtr objectiveEvent = New<ObjectiveEvent>();
+			Host.SetField(objective.Pointer, Field<ObjectiveModel>("objectiveText"), IL2CPP.ManagedStringToIl2Cpp("Find the key"));
+			Host.SetField(objective.Pointer, Field<ObjectiveModel>("toComplete"), 3);
+			Host.SetField(objective.Pointer, Field<ObjectiveModel>("objEvent"), objectiveEvent);
+			Assert.Equal("Find the key", objective.objectiveText);
+			Assert.Equal(3, objective.toComplete);
+			Assert.Equal(objectiveEvent, objective.objEvent.Pointer);
+
+			var reached = new List<(string, IntPtr)>();
+			void Record<T>(string name, long token) => Host.SetBody(Method<T>(token), call => { reached.Add((name, call.This)); return IntPtr.Zero; });
+			Record<WaypointGroup>("Waypoints", 100665550);
+			Record<BlurController>("Blur", 100666015);
+			Record<DestroyAfter>("Destroy", 100665479);
+			IntPtr tiling = New<AnimatedTiledTexture._UpdateTiling_d__9>();
+			Host.SetBody(Method<AnimatedTiledTexture>(100665468), call => tiling);
+			IntPtr offset = Field<OutOfBoundary>("objTeleportOffset");
+			Host.SetBody(Method<OutOfBoundary>(100665758), call =>
+			{
+				var other = new Collider(call.ArgPointer(0));
+				other.transform.position = Host.GetField<Vector3>(call.This, offset);
+				return IntPtr.Zero;
+			});
+			var group = new WaypointGroup(New<WaypointGroup>());
+			var blur = new BlurController(New<BlurController>());
+			var destroy = new DestroyAfter(New<DestroyAfter>());
+			var boundary = new OutOfBoundary(New<OutOfBoundary>()) { objTeleportOffset = new Vector3(1f, 2f, 3f) };
+			var fallen = new GameObject("fallen").AddComponent<BoxCollider>();
+
+			group.Update();
+			blur.Start();
+			destroy.Start();
+			boundary.OnTriggerEnter(fallen);
+
+			Assert.Equal(new[] { ("Waypoints", group.Pointer), ("Blur", blur.Pointer), ("Destroy", destroy.Pointer) }, reached);
+			Assert.Equal(2f, fallen.transform.position.y);
+			Assert.Equal(tiling, new AnimatedTiledTexture(New<AnimatedTiledTexture>()).UpdateTiling().Pointer);
+			UnityEngine.Object.Destroy(fallen.gameObject);
+		}
 	}
 }
