@@ -5,6 +5,18 @@ using Il2CppInterop.Runtime.InteropTypes.Arrays;
 
 namespace Il2CppSystem
 {
+	public class Func<TResult> : MulticastDelegate
+	{
+		static Func()
+		{
+			Il2CppClassPointerStore<Func<TResult>>.NativeClassPtr = IL2CPP.il2cpp_class_from_type(Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(IL2CPP.GetIl2CppClass("mscorlib.dll", "System", "Func`1"))).MakeGenericType(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TResult>.NativeClassPtr)) })).TypeHandle.value);
+		}
+
+		public Func(IntPtr pointer) : base(pointer)
+		{
+		}
+	}
+
 	public class Func<T, TResult> : MulticastDelegate
 	{
 		static Func()

@@ -21,17 +21,26 @@ namespace Tests.Interactive
 		private static IntPtr Field<T>(string name) => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<T>.NativeClassPtr, name);
 
 		[Fact]
-		public void KeypadButtonHandsItsNumberToTheGame()
+		public void KeycardLockAndKeypadButtonReachTheGame()
 		{
+			IntPtr granted = Field<KeycardLock>("granted");
+			Host.SetBody(Method<KeycardLock>(100665316), call => { Host.SetField(call.This, granted, Host.GetField<int>(call.This, Field<KeycardLock>("keycardID")) == 4); return IntPtr.Zero; });
+			IntPtr denial = New<KeycardLock._AccessDenied_d__20>();
+			Host.SetBody(Method<KeycardLock>(100665317), call => { Host.SetField(denial, Field<KeycardLock._AccessDenied_d__20>("<>4__this"), call.This); return denial; });
 			var pressed = new List<int>();
 			Host.SetBody(Method<KeypadButton>(100665343), call => { pressed.Add(Host.GetField<int>(call.This, Field<KeypadButton>("number"))); return IntPtr.Zero; });
+			var keycardLock = new KeycardLock(New<KeycardLock>()) { keycardID = 4 };
 			var button = new KeypadButton(New<KeypadButton>());
 			IntPtr keypad = New<Keypad>();
 			Host.SetField(button.Pointer, Field<KeypadButton>("keypad"), keypad);
 			button.number = 7;
 
+			keycardLock.UseObject();
+			Il2CppSystem.Collections.IEnumerator denied = keycardLock.AccessDenied();
 			button.UseObject();
 
+			Assert.True(keycardLock.granted);
+			Assert.Equal(keycardLock.Pointer, new KeycardLock._AccessDenied_d__20(denied.Pointer).__4__this.Pointer);
 			Assert.Equal(new[] { 7 }, pressed);
 			Assert.Equal(keypad, button.keypad.Pointer);
 		}
