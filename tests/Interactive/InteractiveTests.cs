@@ -97,16 +97,17 @@ namespace Tests.Interactive
 			Assert.False(PlayerPrefs.HasKey(name + "-wrong"));
 			Assert.False(right.GetComponent<BoxCollider>().enabled);
 			Assert.True(wrong.GetComponent<BoxCollider>().enabled);
-			// Three turns of 36 degrees about the digit's axis (Y).
-			Assert.Equal(360f - 108f, digits[1].transform.localRotation.eulerAngles.y, 2);
+			// Three turns of -36 degrees about the digit's axis (Y) count 0, 9, 8, 7.
+			float seven = digits[1].transform.localRotation.eulerAngles.y;
+			Assert.Equal(360f - 108f, seven, 2);
 
-			// A padlock opened before starts open, its digits set to the code.
+			// A padlock opened before starts open, its digits turned to the code as they were entered.
 			var (reloaded, reloadedDigits) = Padlock(name);
 			Engine.Run(1);
 			Assert.Equal(2, invoked.Count);
 			Assert.Equal(reloaded.UnlockEvent.Pointer, invoked[1]);
 			Assert.False(reloaded.GetComponent<BoxCollider>().enabled);
-			Assert.Equal(360f - 36f * 7, reloadedDigits[1].transform.localRotation.eulerAngles.y, 2);
+			Assert.Equal(seven, reloadedDigits[1].transform.localRotation.eulerAngles.y, 2);
 			foreach (NumberPadlock p in new[] { right, wrong, reloaded })
 			{
 				UnityEngine.Object.Destroy(p.gameObject);

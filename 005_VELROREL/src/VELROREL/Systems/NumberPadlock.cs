@@ -35,7 +35,7 @@ namespace VELROREL.Systems
 
                 for (int i = 0; i < DigitsCount; i++)
                 {
-                    float rotY = (DigitRotateAngle * (int.Parse(unlockCodeArray[i].ToString()) + num)) * -1;
+                    float rotY = DigitRotateAngle * (int.Parse(unlockCodeArray[i].ToString()) + num);
                     Vector3 newRot = new Vector3(0f, rotY, 0f);
                     transform.GetChild(i).localRotation = Quaternion.Euler(newRot);
                 }
