@@ -49,7 +49,14 @@ namespace UnityEngine
 
 		public bool activeSelf => EngineState.Active;
 
-		public void SetActive(bool value) => Engine.SetActive(this, value);
+		public void SetActive(bool value)
+		{
+			EngineState.Active = value;
+			if (value)
+			{
+				Engine.Activated(this);
+			}
+		}
 
 		/// <summary>Adds a script: the engine creates it, then runs its Awake and OnEnable.</summary>
 		public T AddComponent<T>() where T : Component, new()
@@ -158,6 +165,15 @@ namespace UnityEngine
 		public void StopCoroutine(Coroutine routine) => Engine.StopCoroutine(routine);
 
 		public void StopAllCoroutines() => Engine.StopCoroutines(this);
+
+		/// <summary>Calls the named method after the delay, as the engine does.</summary>
+		public void Invoke(string methodName, float time) => Engine.StartCoroutine(this, InvokeAfter(methodName, time));
+
+		private IEnumerator InvokeAfter(string methodName, float time)
+		{
+			yield return new WaitForSeconds(time);
+			Engine.Send(this, methodName);
+		}
 	}
 
 	public sealed class Coroutine

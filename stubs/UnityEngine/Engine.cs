@@ -13,8 +13,8 @@ namespace UnityEngine
 		private static readonly List<GameObject> Objects = new List<GameObject>();
 		private static readonly List<MonoBehaviour> Scripts = new List<MonoBehaviour>();
 		private static readonly List<MonoBehaviour> NotStarted = new List<MonoBehaviour>();
+		private static readonly List<MonoBehaviour> Sleeping = new List<MonoBehaviour>();
 		private static readonly List<Coroutine> Coroutines = new List<Coroutine>();
-		private static readonly HashSet<IntPtr> Awakened = new HashSet<IntPtr>();
 
 		public static int FrameCount { get; private set; }
 
@@ -28,24 +28,23 @@ namespace UnityEngine
 			component.EngineState.GameObject = gameObject.Pointer;
 			component.name = gameObject.name;
 			gameObject.EngineState.Components.Add(component);
+			Il2CppRuntime.Host.BindManaged(component.Pointer, component);
 			if (component is MonoBehaviour script)
 			{
 				Scripts.Add(script);
 				NotStarted.Add(script);
-				if (gameObject.activeSelf)
+				if (!gameObject.activeSelf)
 				{
-					Awaken(script);
+					// As in the engine, a script on an inactive object wakes when the object is activated.
+					Sleeping.Add(script);
+					return;
 				}
+				Wake(script);
 			}
 		}
 
-		/// <summary>Awake and OnEnable run once the script's object is active, as the engine does for an inactive object.</summary>
-		private static void Awaken(MonoBehaviour script)
+		private static void Wake(MonoBehaviour script)
 		{
-			if (!Awakened.Add(script.Pointer))
-			{
-				return;
-			}
 			Send(script, "Awake");
 			if (!script.EngineState.Destroyed)
 			{
@@ -53,17 +52,15 @@ namespace UnityEngine
 			}
 		}
 
-		internal static void SetActive(GameObject gameObject, bool value)
+		/// <summary>Wakes the scripts of an object that has been activated.</summary>
+		internal static void Activated(GameObject gameObject)
 		{
-			gameObject.EngineState.Active = value;
-			if (value)
+			foreach (MonoBehaviour script in Sleeping.ToArray())
 			{
-				foreach (Component c in gameObject.EngineState.Components.ToArray())
+				if (script.EngineState.GameObject == gameObject.Pointer)
 				{
-					if (c is MonoBehaviour script)
-					{
-						Awaken(script);
-					}
+					Sleeping.Remove(script);
+					Wake(script);
 				}
 			}
 		}

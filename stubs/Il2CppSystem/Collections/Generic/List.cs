@@ -1,5 +1,6 @@
 // Stand-in for the game's corlib proxy Il2CppSystem.Collections.Generic.List<T> (a native list, passed by pointer): one native class per argument list.
-// Its elements are read through the native get_Count and get_Item, so that plain code can enumerate it.
+// Its elements are read through the native get_Count and get_Item, so that plain code can enumerate it;
+// a list that plain code makes and adds to keeps its items with the native object, keyed by its pointer.
 using System;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
@@ -18,14 +19,42 @@ namespace Il2CppSystem.Collections.Generic
 			NativeMethodInfoPtr_get_Item = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<List<T>>.NativeClassPtr, false, "get_Item", "T", "System.Int32");
 		}
 
+		private static readonly System.Collections.Generic.Dictionary<IntPtr, System.Collections.Generic.List<T>> Items = new System.Collections.Generic.Dictionary<IntPtr, System.Collections.Generic.List<T>>();
+
 		public List(IntPtr pointer) : base(pointer)
 		{
 		}
+
+		public List() : base(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<List<T>>.NativeClassPtr))
+		{
+			lock (Items)
+			{
+				Items[Pointer] = new System.Collections.Generic.List<T>();
+			}
+		}
+
+		/// <summary>The items kept with a list that plain code made, or null for a list of the game's.</summary>
+		private System.Collections.Generic.List<T> Own
+		{
+			get
+			{
+				lock (Items)
+				{
+					return Items.TryGetValue(Pointer, out var items) ? items : null;
+				}
+			}
+		}
+
+		public void Add(T item) => Own.Add(item);
 
 		public unsafe int Count
 		{
 			get
 			{
+				if (Own != null)
+				{
+					return Own.Count;
+				}
 				IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Count, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out IntPtr exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 				return *(int*)IL2CPP.il2cpp_object_unbox(result);
@@ -36,6 +65,10 @@ namespace Il2CppSystem.Collections.Generic
 		{
 			get
 			{
+				if (Own != null)
+				{
+					return Own[index];
+				}
 				IntPtr* args = stackalloc IntPtr[1];
 				args[0] = (IntPtr)(&index);
 				IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Item, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out IntPtr exception);
