@@ -6,6 +6,13 @@ using Il2CppRuntime;
 
 namespace Il2CppInterop.Runtime
 {
+	public static class Il2CppClassPointerStore
+	{
+		/// <summary>The native class of a managed type known only at run time (the generic store's value).</summary>
+		public static IntPtr GetNativeClassPointer(Type type) =>
+			(IntPtr)typeof(Il2CppClassPointerStore<>).MakeGenericType(type).GetProperty(nameof(Il2CppClassPointerStore<object>.NativeClassPtr)).GetValue(null);
+	}
+
 	public static class Il2CppClassPointerStore<T>
 	{
 		private static IntPtr nativeClassPtr;
@@ -47,7 +54,7 @@ namespace Il2CppInterop.Runtime
 			if (typeof(InteropTypes.Il2CppObjectBase).IsAssignableFrom(type) && !type.IsAbstract)
 			{
 				// A plain class deriving from a proxy: the class the injector registers under its own name.
-				return Host.GetClass("Injected", type.Namespace ?? "", type.Name);
+				return Host.InjectedClass(type);
 			}
 			return IntPtr.Zero;
 		}

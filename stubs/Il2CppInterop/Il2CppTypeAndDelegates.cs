@@ -10,7 +10,7 @@ namespace Il2CppInterop.Runtime
 		/// <summary>The native System.Type of a managed proxy type.</summary>
 		public static Il2CppSystem.Type From(Type type)
 		{
-			IntPtr klass = (IntPtr)typeof(Il2CppClassPointerStore<>).MakeGenericType(type).GetProperty("NativeClassPtr").GetValue(null);
+			IntPtr klass = Il2CppClassPointerStore.GetNativeClassPointer(type);
 			return Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(klass));
 		}
 

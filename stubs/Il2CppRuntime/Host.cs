@@ -231,7 +231,7 @@ namespace Il2CppRuntime
 				IntPtr parent;
 				try
 				{
-					parent = (IntPtr)typeof(Il2CppInterop.Runtime.Il2CppClassPointerStore<>).MakeGenericType(t).GetProperty("NativeClassPtr").GetValue(null);
+					parent = Il2CppInterop.Runtime.Il2CppClassPointerStore.GetNativeClassPointer(t);
 				}
 				catch
 				{
@@ -507,13 +507,16 @@ namespace Il2CppRuntime
 
 		public static IntPtr ClassOfObject(IntPtr obj) => obj == IntPtr.Zero ? IntPtr.Zero : *(IntPtr*)obj;
 
-		/// <summary>A native object of a class registered under the plain type's own name, as the class injector gives.</summary>
-		public static IntPtr NewInjected(Type type)
+		/// <summary>The class registered under a plain type's own name, as the class injector gives it.</summary>
+		public static IntPtr InjectedClass(Type type)
 		{
 			IntPtr klass = GetClass("Injected", type.Namespace ?? "", type.Name);
 			BindManagedType(klass, type);
-			return NewObject(klass);
+			return klass;
 		}
+
+		/// <summary>A native object of the plain type's injected class.</summary>
+		public static IntPtr NewInjected(Type type) => NewObject(InjectedClass(type));
 
 		public static IntPtr Box(IntPtr klass, void* data)
 		{

@@ -13,7 +13,7 @@ namespace Il2CppSystem
 			var classes = new IntPtr[arguments.Length];
 			for (int i = 0; i < arguments.Length; i++)
 			{
-				classes[i] = (IntPtr)typeof(Il2CppClassPointerStore<>).MakeGenericType(arguments[i]).GetProperty("NativeClassPtr").GetValue(null);
+				classes[i] = Il2CppClassPointerStore.GetNativeClassPointer(arguments[i]);
 			}
 			return Host.MakeGenericClass(IL2CPP.GetIl2CppClass(assembly, ns, name), classes);
 		}
