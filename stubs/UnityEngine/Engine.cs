@@ -182,9 +182,7 @@ namespace UnityEngine
 			{
 				// Time advances in float steps of a frame: a wait of a whole number of frames ends on its
 				// last frame whatever the rounding (a slack well below one frame).
-				case WaitForSeconds _ when Time.time < coroutine.WaitUntilTime - TimeSlack:
-					return;
-				case WaitForSecondsRealtime _ when Time.time < coroutine.WaitUntilTime - TimeSlack:
+				case WaitForSeconds or WaitForSecondsRealtime when Time.time < coroutine.WaitUntilTime - TimeSlack:
 					return;
 				case WaitUntil until when !until.Predicate():
 					return;
