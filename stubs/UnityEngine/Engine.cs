@@ -105,9 +105,10 @@ namespace UnityEngine
 		{
 			foreach (MonoBehaviour script in NotStarted.ToArray())
 			{
-				NotStarted.Remove(script);
+				// As in the engine, a script on an inactive object, or disabled, starts when it first is live.
 				if (IsLive(script))
 				{
+					NotStarted.Remove(script);
 					Send(script, "Start");
 				}
 			}
