@@ -108,7 +108,7 @@ namespace Google.Protobuf
         {
             IntPtr __exception;
             IntPtr* __args = stackalloc IntPtr[3];
-            *(__args + 0) = IL2CPP.il2cpp_object_unbox(IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(buffer)));
+            *(__args + 0) = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(buffer));
             *(__args + 1) = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(state));
             *(__args + 2) = IL2CPP.ManagedStringToIl2Cpp(value);
 

@@ -45,6 +45,27 @@ namespace Tests.Protobuf
 		}
 
 		[Fact]
+		public void StringsAreWrittenIntoTheSpansData()
+		{
+			var arrived = new List<IntPtr>();
+			Host.SetBody(IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<WritingPrimitives>.NativeClassPtr, 100663750), call =>
+			{
+				arrived.Add(call.ArgPointer(1));
+				byte[] bytes = System.Text.Encoding.UTF8.GetBytes(call.ArgString(2));
+				int room = *(int*)call.ArgPointer(0);
+				System.Runtime.InteropServices.Marshal.Copy(bytes, 0, call.ArgPointer(0) + sizeof(int), Math.Min(room, bytes.Length));
+				return Host.Box(Math.Min(room, bytes.Length));
+			});
+			var span = new Il2CppSystem.Span<byte>(New<Il2CppSystem.Span<byte>>());
+			*(int*)IL2CPP.il2cpp_object_unbox(span.Pointer) = 8;
+			var state = new WriterInternalState(New<WriterInternalState>());
+
+			Assert.Equal(5, WritingPrimitives.WriteStringToBuffer(span, ref state, "hello"));
+			Assert.Equal((byte)'h', *((byte*)IL2CPP.il2cpp_object_unbox(span.Pointer) + sizeof(int)));
+			Assert.Equal(new[] { IL2CPP.il2cpp_object_unbox(state.Pointer) }, arrived);
+		}
+
+		[Fact]
 		public void WellKnownTypesReachTheGamesOperatorsConversionsAndFields()
 		{
 			IntPtr tsClass = Il2CppClassPointerStore<Timestamp>.NativeClassPtr;

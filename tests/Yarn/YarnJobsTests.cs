@@ -123,6 +123,33 @@ namespace Tests.YarnCore
 		}
 
 		[Fact]
+		public void TheGamesParsedAttributesAreReadBackWithTheirProperties()
+		{
+			IntPtr attributeClass = Il2CppClassPointerStore<MarkupAttribute>.NativeClassPtr;
+			IntPtr Field(string name) => IL2CPP.GetIl2CppField(attributeClass, name);
+			var weight = new Il2CppSystem.Collections.Generic.Dictionary<string, MarkupValue>();
+			weight.Add("weight", new MarkupValue(New<MarkupValue>()));
+			IntPtr bold = IL2CPP.il2cpp_object_new(attributeClass);
+			Host.SetField(bold, Field("<Position>k__BackingField"), 4);
+			Host.SetField(bold, Field("<Length>k__BackingField"), 5);
+			Host.SetField(bold, Field("<SourcePosition>k__BackingField"), 7);
+			Host.SetField(bold, Field("<Name>k__BackingField"), Host.NewString("b"));
+			Host.SetField(bold, Field("<Properties>k__BackingField"), weight.Pointer);
+			var boxes = new[] { bold };
+			IntPtr listClass = Il2CppClassPointerStore<Il2CppSystem.Collections.Generic.List<MarkupAttribute>>.NativeClassPtr;
+			Host.SetBody(IL2CPP.GetIl2CppMethod(listClass, false, "get_Count", "System.Int32"), call => Host.Box(boxes.Length));
+			Host.SetBody(IL2CPP.GetIl2CppMethod(listClass, false, "get_Item", "T", "System.Int32"), call => boxes[call.Arg<int>(0)]);
+			IntPtr result = New<MarkupParseResult>();
+			Host.SetField(result, IL2CPP.GetIl2CppField(Il2CppClassPointerStore<MarkupParseResult>.NativeClassPtr, "Attributes"), New<Il2CppSystem.Collections.Generic.List<MarkupAttribute>>());
+
+			MarkupAttribute attribute = Assert.Single(new MarkupParseResult(result).Attributes);
+
+			Assert.Equal((4, 5, "b"), (attribute.Position, attribute.Length, attribute.Name));
+			Assert.Equal(7, typeof(MarkupAttribute).GetProperty("SourcePosition", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(attribute));
+			Assert.Equal(weight["weight"].Pointer, attribute.Properties["weight"].Pointer);
+		}
+
+		[Fact]
 		public void ProgramHeaderIsParsedAndReadThroughTheGamesProtobufParser()
 		{
 			var keys = new Dictionary<IntPtr, string>();

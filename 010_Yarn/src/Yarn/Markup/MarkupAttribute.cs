@@ -18,6 +18,7 @@ namespace Yarn.Markup
         private static readonly System.IntPtr NativeFieldInfoPtr__Length_k__BackingField;
         private static readonly System.IntPtr NativeFieldInfoPtr__Name_k__BackingField;
         private static readonly System.IntPtr NativeFieldInfoPtr__SourcePosition_k__BackingField;
+        private static readonly System.IntPtr NativeFieldInfoPtr__Properties_k__BackingField;
 
         static MarkupAttribute()
         {
@@ -26,6 +27,7 @@ namespace Yarn.Markup
             NativeFieldInfoPtr__Length_k__BackingField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<MarkupAttribute>.NativeClassPtr, "<Length>k__BackingField");
             NativeFieldInfoPtr__Name_k__BackingField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<MarkupAttribute>.NativeClassPtr, "<Name>k__BackingField");
             NativeFieldInfoPtr__SourcePosition_k__BackingField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<MarkupAttribute>.NativeClassPtr, "<SourcePosition>k__BackingField");
+            NativeFieldInfoPtr__Properties_k__BackingField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<MarkupAttribute>.NativeClassPtr, "<Properties>k__BackingField");
         }
 
         /// <summary>
@@ -41,6 +43,29 @@ namespace Yarn.Markup
             System.IntPtr name = (System.IntPtr)((byte*)box + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Name_k__BackingField));
             IL2CPP.il2cpp_gc_wbarrier_set_field(box, name, IL2CPP.ManagedStringToIl2Cpp(Name));
             return box;
+        }
+
+        /// <summary>
+        /// The value that a native MarkupAttribute box holds (the game's lists hand these out).
+        /// </summary>
+        public unsafe MarkupAttribute(System.IntPtr box)
+        {
+            this.Position = *(int*)((byte*)box + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Position_k__BackingField));
+            this.Length = *(int*)((byte*)box + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Length_k__BackingField));
+            this.SourcePosition = *(int*)((byte*)box + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__SourcePosition_k__BackingField));
+            this.Name = IL2CPP.Il2CppStringToManaged(*(System.IntPtr*)((byte*)box + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Name_k__BackingField)));
+
+            Dictionary<string, MarkupValue> props = new Dictionary<string, MarkupValue>();
+            System.IntPtr properties = *(System.IntPtr*)((byte*)box + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Properties_k__BackingField));
+            if (properties != System.IntPtr.Zero)
+            {
+                foreach (var prop in new Il2CppSystem.Collections.Generic.Dictionary<string, MarkupValue>(properties))
+                {
+                    props[prop.Key] = prop.Value;
+                }
+            }
+
+            this.Properties = props;
         }
 
         internal MarkupAttribute(int position, int length, int sourcePosition, string name, IEnumerable<MarkupProperty> properties)

@@ -1,11 +1,11 @@
-// Stand-in for the game's corlib proxy Il2CppSystem.Collections.Generic.Dictionary<TKey, TValue> (a native dictionary, passed by pointer): one native class per argument list; the entries that plain code adds are kept with the native object, keyed by its pointer.
+// Stand-in for the game's corlib proxy Il2CppSystem.Collections.Generic.Dictionary<TKey, TValue> (a native dictionary, passed by pointer): one native class per argument list; the entries that plain code adds are kept with the native object, keyed by its pointer, and can be enumerated.
 using System;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 
 namespace Il2CppSystem.Collections.Generic
 {
-	public class Dictionary<TKey, TValue> : Il2CppSystem.Object
+	public class Dictionary<TKey, TValue> : Il2CppSystem.Object, System.Collections.Generic.IEnumerable<System.Collections.Generic.KeyValuePair<TKey, TValue>>
 	{
 		static Dictionary()
 		{
@@ -49,5 +49,9 @@ namespace Il2CppSystem.Collections.Generic
 		public bool ContainsKey(TKey key) => Own.ContainsKey(key);
 
 		public void Add(TKey key, TValue value) => Own.Add(key, value);
+
+		public System.Collections.Generic.IEnumerator<System.Collections.Generic.KeyValuePair<TKey, TValue>> GetEnumerator() => Own.GetEnumerator();
+
+		System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator() => GetEnumerator();
 	}
 }
