@@ -1,6 +1,7 @@
 // Stand-in for the Unity engine (not rebuilt): game objects and components as plain state.
 using System;
 using System.Collections;
+using System.Linq;
 using Il2CppInterop.Runtime;
 
 namespace UnityEngine
@@ -51,6 +52,13 @@ namespace UnityEngine
 
 		public void SetActive(bool value)
 		{
+			if (!value)
+			{
+				foreach (MonoBehaviour script in EngineState.Components.OfType<MonoBehaviour>().ToArray())
+				{
+					Engine.Disable(script);
+				}
+			}
 			EngineState.Active = value;
 			if (value)
 			{
@@ -182,7 +190,14 @@ namespace UnityEngine
 		public bool enabled
 		{
 			get => EngineState.Enabled;
-			set => EngineState.Enabled = value;
+			set
+			{
+				if (!value && this is MonoBehaviour script)
+				{
+					Engine.Disable(script);
+				}
+				EngineState.Enabled = value;
+			}
 		}
 	}
 

@@ -1,9 +1,10 @@
 // Stand-in for the Unity engine's player loop (not rebuilt): creates scripts, calls their
 // Awake, OnEnable and Start, then Update and LateUpdate once a frame, by name as the engine does (private or
-// public), and advances coroutines (null, WaitForSeconds(Realtime), WaitUntil, WaitWhile).
+// public), OnDisable and OnDestroy as they go, and advances coroutines (null, WaitForSeconds(Realtime), WaitUntil, WaitWhile).
 using System;
 using System.Collections;
 using System.Collections.Generic;
+using System.Linq;
 using System.Reflection;
 
 namespace UnityEngine
@@ -48,6 +49,7 @@ namespace UnityEngine
 
 		private static void Wake(MonoBehaviour script)
 		{
+			script.EngineState.Woke = true;
 			Send(script, "Awake");
 			if (!script.EngineState.Destroyed)
 			{
@@ -88,8 +90,26 @@ namespace UnityEngine
 			}
 		}
 
+		/// <summary>As the engine does: a live script that is disabled, or whose object is deactivated or destroyed, gets OnDisable.</summary>
+		internal static void Disable(MonoBehaviour script)
+		{
+			if (script.EngineState.Woke && IsLive(script))
+			{
+				Send(script, "OnDisable");
+			}
+		}
+
 		internal static void Destroy(Object obj)
 		{
+			// As the engine does: each script gets OnDisable if live, then OnDestroy if it woke.
+			foreach (MonoBehaviour script in (obj is GameObject owner ? owner.EngineState.Components.ToArray() : new[] { obj as Component }).OfType<MonoBehaviour>())
+			{
+				Disable(script);
+				if (script.EngineState.Woke && !script.EngineState.Destroyed)
+				{
+					Send(script, "OnDestroy");
+				}
+			}
 			obj.EngineState.Destroyed = true;
 			if (obj is GameObject gameObject)
 			{

@@ -29,6 +29,7 @@ namespace UnityEngine
 			public string Name = "";
 			public HideFlags HideFlags;
 			public bool Destroyed;
+			public bool Woke;
 			public bool DontDestroyOnLoad;
 			public IntPtr GameObject;
 			public readonly List<Component> Components = new List<Component>();

@@ -224,7 +224,11 @@ namespace Tests.UI
 
 			toggle.SetValue("True");
 			Assert.True(toggle.isOn);
-			Engine.Send(toggle, "OnDestroy");
+			// Hidden, the toggle is deselected; destroyed, it leaves the theme's input event.
+			toggle.OnSelect(null);
+			options.SetActive(false);
+			Assert.False(toggle.isSelected);
+			UnityEngine.Object.Destroy(options);
 			Assert.Empty(handlers);
 		}
 	}
