@@ -1,6 +1,7 @@
 // Stand-in for the Unity engine's player loop (not rebuilt): creates scripts, calls their
 // Awake, OnEnable and Start, then Update and LateUpdate once a frame, by name as the engine does (private or
-// public), OnDisable and OnDestroy as they go, and advances coroutines (null, WaitForSeconds(Realtime), WaitUntil, WaitWhile).
+// public), OnDisable and OnDestroy as they go, and advances coroutines, managed or the game's own
+// (null, WaitForSeconds(Realtime), WaitUntil, WaitWhile).
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -81,6 +82,10 @@ namespace UnityEngine
 				if (method != null)
 				{
 					object result = method.Invoke(script, args.Length == 0 ? null : args);
+					if (result is Il2CppSystem.Collections.IEnumerator native)
+					{
+						result = Advance(native);
+					}
 					if (result is IEnumerator routine && script is MonoBehaviour behaviour)
 					{
 						StartCoroutine(behaviour, routine);
@@ -96,6 +101,17 @@ namespace UnityEngine
 			if (script.EngineState.Woke && IsLive(script))
 			{
 				Send(script, "OnDisable");
+			}
+		}
+
+		/// <summary>The game's own routine (a native enumerator), advanced through its class's proxy: its MoveNext and Current run the host's bodies.</summary>
+		private static IEnumerator Advance(Il2CppSystem.Collections.IEnumerator routine)
+		{
+			Type type = Il2CppRuntime.Host.ClassOf(Il2CppRuntime.Host.ClassOfObject(routine.Pointer)).ManagedType;
+			object proxy = Activator.CreateInstance(type, routine.Pointer);
+			while ((bool)type.GetMethod("MoveNext").Invoke(proxy, null))
+			{
+				yield return type.GetProperty("System_Collections_IEnumerator_Current").GetValue(proxy);
 			}
 		}
 

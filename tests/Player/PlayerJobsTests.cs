@@ -22,7 +22,19 @@ namespace Tests.Player
 		{
 			var log = new List<(string, IntPtr, IntPtr)>();
 			IntPtr bulletClass = Il2CppClassPointerStore<Bullet>.NativeClassPtr;
-			Record(bulletClass, 100664535, "Bullet.Start", log);
+			// The game's Start returns its routine; each step of it counts the bullet's time alive, the third ends it.
+			IntPtr routineClass = Il2CppClassPointerStore<Bullet._Start_d__4>.NativeClassPtr;
+			Host.SetBody(IL2CPP.GetIl2CppMethodByToken(bulletClass, 100664535), call =>
+			{
+				log.Add(("Bullet.Start", call.This, IntPtr.Zero));
+				return new Bullet._Start_d__4(IL2CPP.il2cpp_object_new(routineClass)) { __4__this = new Bullet(call.This) }.Pointer;
+			});
+			Host.SetBody(IL2CPP.GetIl2CppMethodByToken(routineClass, 100664543), call =>
+			{
+				var routine = new Bullet._Start_d__4(call.This);
+				routine.__4__this.timeAlive = routine.__1__state++;
+				return Host.Box(routine.__1__state < 3);
+			});
 			Record(bulletClass, 100664539, "Bullet.OnParticleCollision", log, true);
 			// The game's OnCollisionEnter stops the raycast check of the bullet it hit.
 			Host.SetBody(IL2CPP.GetIl2CppMethodByToken(bulletClass, 100664538), call =>
@@ -56,6 +68,8 @@ namespace Tests.Player
 			Assert.Contains(("Bullet.OnParticleCollision", bullet.Pointer, holder.Pointer), log);
 			Assert.False(bullet.raycastCheck);
 			Assert.Equal(mouseLook.Pointer, delay.mouseLook.Pointer);
+			Engine.Run(3);
+			Assert.Equal(2f, bullet.timeAlive);
 		}
 
 		[Fact]
