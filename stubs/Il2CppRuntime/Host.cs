@@ -5,6 +5,7 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using System.Reflection;
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 using System.Text;
@@ -256,17 +257,27 @@ namespace Il2CppRuntime
 				return IntPtr.Zero;
 			}
 			StartFields(c);
+			int slot = SlotOf(c, name);
 			lock (Gate)
 			{
 				if (!c.Fields.TryGetValue(name, out NativeField f))
 				{
 					f = new NativeField { Class = c, Name = name, Offset = c.NextOffset, Handle = Alloc(16) };
-					c.NextOffset += FieldSlot;
+					c.NextOffset += slot;
 					c.Fields[name] = f;
 					Fields[f.Handle] = f;
 				}
 				return f.Handle;
 			}
+		}
+
+		/// <summary>A field's slot: wide enough for the struct that the proxy's property of that name reads in place.</summary>
+		private static int SlotOf(NativeClass c, string name)
+		{
+			Type type = c.ManagedType?.GetProperty(name, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly)?.PropertyType;
+			int size = type == null ? 0 : type.IsValueType ? SizeOf(type)
+				: typeof(Il2CppSystem.ValueType).IsAssignableFrom(type) ? ClassOf(Il2CppInterop.Runtime.Il2CppClassPointerStore.GetNativeClassPointer(type))?.ValueSize ?? 0 : 0;
+			return Math.Max(FieldSlot, size);
 		}
 
 		/// <summary>A class's own fields follow all of its parents' fields, also through parents that declare none.</summary>

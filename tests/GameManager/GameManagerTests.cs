@@ -26,6 +26,9 @@ namespace Tests.GameManager
 			IntPtr panelsField = IL2CPP.GetIl2CppField(klass, "gamePanels");
 			IntPtr pauseField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<VELROREL_GameManager.GamePanels>.NativeClassPtr, "PauseGamePanel");
 			*(IntPtr*)(manager + (int)Host.FieldOffset(panelsField) + (int)Host.FieldOffset(pauseField) - Host.HeaderSize) = panel;
+			// The panels' last field, in place: the manager's later fields (isLocked) lie past it.
+			IntPtr deadField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<VELROREL_GameManager.GamePanels>.NativeClassPtr, "DeadFirstButton");
+			*(IntPtr*)(manager + (int)Host.FieldOffset(panelsField) + (int)Host.FieldOffset(deadField) - Host.HeaderSize) = panel;
 			Host.SetBody(IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Singleton<VELROREL_GameManager>>.NativeClassPtr, 100663348), call => manager);
 			IntPtr player = IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<VELROREL.Player.PlayerController>.NativeClassPtr);
 			IntPtr sounds = IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<VELROREL.Player.GlobalSoundsPlayer>.NativeClassPtr);
@@ -49,6 +52,7 @@ namespace Tests.GameManager
 			Assert.Equal(0.03f, game.pauseTime);
 			Assert.Equal("EXAMINE", game.ExamineText);
 			Assert.Equal(panel, game.gamePanels.PauseGamePanel.Pointer);
+			Assert.Equal(panel, Host.GetField<IntPtr>(game.gamePanels.Pointer, deadField));
 			Assert.Equal(1, Host.GetField<byte>(manager, IL2CPP.GetIl2CppField(klass, "isLocked")));
 			Assert.Equal(player, game.GetPlayer().Pointer);
 			Assert.Equal(sounds, game.GetGlobalSounds().Pointer);
