@@ -151,7 +151,9 @@ namespace Tests.GameManager
 			};
 			MethodInfo onLocalization = typeof(TipsManager).GetMethod("OnLocalizationUpdate", BindingFlags.Instance | BindingFlags.NonPublic);
 
-			new GameObject("Loader").AddComponent<SceneLoader>().LoadLevelAsync("Level2");
+			SceneLoader loader = new GameObject("Loader").AddComponent<SceneLoader>();
+			Host.SetField(loader.Pointer, IL2CPP.GetIl2CppField(loaderClass, "TipsManager"), tips.Pointer);
+			loader.LoadLevelAsync("Level2");
 			Engine.Send(tips, "Awake");
 			Engine.Send(tips, "Start");
 			string first = text.text;
@@ -166,6 +168,7 @@ namespace Tests.GameManager
 			tips.StopAllCoroutines();
 
 			Assert.Equal(new[] { "Level2" }, loads);
+			Assert.Equal("TIP: ", loader.TipsManager.TipPrefix);
 			Assert.Equal("TIP: Hide", first);
 			Assert.Equal("TIP: Run", cycled);
 			Assert.Equal(new[] { "FadeIn", "FadeOut", "FadeIn", "FadeOut", "FadeIn" }, fades.GetRange(0, 5));

@@ -55,7 +55,8 @@ namespace VELROREL.Systems
                 }
                 else
                 {
-                    result = new TipsManager(intPtr);
+                    // A plain script: the managed object that the engine holds for it.
+                    result = IL2CPP.PointerToValueGeneric<TipsManager>(intPtr, false, false);
                 }
                 return result;
             }

@@ -10,14 +10,6 @@ namespace VELROREL.Systems
 {
 	public class TipsManager : MonoBehaviour
 	{
-		public TipsManager()
-		{
-		}
-
-		public TipsManager(IntPtr pointer) : base(pointer)
-		{
-		}
-
 		/// <summary>
 		/// The random pool is created only when Tips is not empty. Otherwise random stays null and
 		/// ChangeTip and the repeating loop do nothing.
