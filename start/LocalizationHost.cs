@@ -21,7 +21,16 @@ public static unsafe class LocalizationHost
 		IntPtr assetClass = Il2CppClassPointerStore<LocalizationSystemAsset>.NativeClassPtr;
 		IntPtr pairClass = Il2CppClassPointerStore<LocalizationPair>.NativeClassPtr;
 		Host.SetBody(IL2CPP.GetIl2CppMethod(file, false, "LoadMap", "FenbeNex.Localization.LocalizationMap"), call => IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<LocalizationMap>.NativeClassPtr));
-		Host.SetBody(IL2CPP.GetIl2CppMethod(file, false, "LoadCurrent", "System.Int32"), call => Host.Box(Current));
+		// The current language is the one the save holds (the first-boot pick saves it), read before SaveManager's Start.
+		Host.SetBody(IL2CPP.GetIl2CppMethod(file, false, "LoadCurrent", "System.Int32"), call =>
+		{
+			SaveManager save = SaveManager.Instance;
+			if (save != null && save.playerData == null)
+			{
+				save.LoadGame();
+			}
+			return Host.Box(save == null ? Current : Array.IndexOf(Languages, save.GetLanguage()));
+		});
 		Host.SetBody(IL2CPP.GetIl2CppMethod(file, false, "SaveCurrent", "System.Void", "System.String", "System.Collections.Generic.Dictionary<System.String,System.Object>&"), call =>
 		{
 			Current = Array.IndexOf(Languages, call.ArgString(0).Split('.')[^1]);

@@ -16,11 +16,12 @@ namespace Tests.Boot
 			{
 				SaveManager.Instance = null;
 				SaveManager made = Program.Boot(path, 2);
-				made.SaveLanguage("fr");
+				made.SaveLanguage("de");
 
 				SaveManager.Instance = null;
 				Assert.Equal(0, Program.Main(new[] { path }));
-				Assert.Equal("fr", SaveManager.Instance.GetLanguage());
+				Assert.Equal("de", SaveManager.Instance.GetLanguage());
+				Assert.Equal("de", FenbeNex.Localization.LocalizationSystem.GetLocalizationName());
 			}
 			finally
 			{
