@@ -1,9 +1,11 @@
 // Stand-in for the Unity engine's player loop (not rebuilt): creates scripts, calls their
 // Awake, OnEnable and Start, then Update and LateUpdate once a frame, by name as the engine does (private or
-// public), and advances coroutines (null, WaitForSeconds(Realtime), WaitUntil, WaitWhile).
+// public), OnDisable and OnDestroy as they go, and advances coroutines, managed or the game's own
+// (null, WaitForSeconds(Realtime), WaitUntil, WaitWhile).
 using System;
 using System.Collections;
 using System.Collections.Generic;
+using System.Linq;
 using System.Reflection;
 
 namespace UnityEngine
@@ -48,6 +50,7 @@ namespace UnityEngine
 
 		private static void Wake(MonoBehaviour script)
 		{
+			script.EngineState.Woke = true;
 			Send(script, "Awake");
 			if (!script.EngineState.Destroyed)
 			{
@@ -79,6 +82,10 @@ namespace UnityEngine
 				if (method != null)
 				{
 					object result = method.Invoke(script, args.Length == 0 ? null : args);
+					if (result is Il2CppSystem.Collections.IEnumerator native)
+					{
+						result = Advance(native);
+					}
 					if (result is IEnumerator routine && script is MonoBehaviour behaviour)
 					{
 						StartCoroutine(behaviour, routine);
@@ -88,8 +95,37 @@ namespace UnityEngine
 			}
 		}
 
+		/// <summary>As the engine does: a live script that is disabled, or whose object is deactivated or destroyed, gets OnDisable.</summary>
+		internal static void Disable(MonoBehaviour script)
+		{
+			if (script.EngineState.Woke && IsLive(script))
+			{
+				Send(script, "OnDisable");
+			}
+		}
+
+		/// <summary>The game's own routine (a native enumerator), advanced through its class's proxy: its MoveNext and Current run the host's bodies.</summary>
+		private static IEnumerator Advance(Il2CppSystem.Collections.IEnumerator routine)
+		{
+			Type type = Il2CppRuntime.Host.ClassOf(Il2CppRuntime.Host.ClassOfObject(routine.Pointer)).ManagedType;
+			object proxy = Activator.CreateInstance(type, routine.Pointer);
+			while ((bool)type.GetMethod("MoveNext").Invoke(proxy, null))
+			{
+				yield return type.GetProperty("System_Collections_IEnumerator_Current").GetValue(proxy);
+			}
+		}
+
 		internal static void Destroy(Object obj)
 		{
+			// As the engine does: each script gets OnDisable if live, then OnDestroy if it woke.
+			foreach (MonoBehaviour script in (obj is GameObject owner ? owner.EngineState.Components.ToArray() : new[] { obj as Component }).OfType<MonoBehaviour>())
+			{
+				Disable(script);
+				if (script.EngineState.Woke && !script.EngineState.Destroyed)
+				{
+					Send(script, "OnDestroy");
+				}
+			}
 			obj.EngineState.Destroyed = true;
 			if (obj is GameObject gameObject)
 			{
