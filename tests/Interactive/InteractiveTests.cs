@@ -59,7 +59,7 @@ namespace Tests.Interactive
 			padlock.m_animation = lockObject.AddComponent<Animation>();
 			padlock.unlockAnimation = "Unlock";
 			padlock.DigitsCount = 3;
-			padlock.UnlockCode = 975;
+			padlock.UnlockCode = 42;
 			padlock.DigitRotateAngle = 36f;
 			padlock.RotateSpeed = 60f;
 			padlock.examineManager = new ExamineManager(New<ExamineManager>());
@@ -79,8 +79,8 @@ namespace Tests.Interactive
 			var (wrong, _) = Padlock(name + "-wrong");
 			Engine.Run(1);
 
-			// Each digit keeps its own count: 9 after one turn, 7 after three, 5 after five.
-			int[] turns = { 1, 3, 5 };
+			// The code 042 (first digit 0): each digit keeps its own count, 0 after ten turns, 4 after six, 2 after eight.
+			int[] turns = { 10, 6, 8 };
 			for (int part = 0; part < turns.Length; part++)
 			{
 				for (int i = 0; i < turns[part]; i++)
@@ -97,9 +97,9 @@ namespace Tests.Interactive
 			Assert.False(PlayerPrefs.HasKey(name + "-wrong"));
 			Assert.False(right.GetComponent<BoxCollider>().enabled);
 			Assert.True(wrong.GetComponent<BoxCollider>().enabled);
-			// Three turns of -36 degrees about the digit's axis (Y) count 0, 9, 8, 7.
-			float seven = digits[1].transform.localRotation.eulerAngles.y;
-			Assert.Equal(360f - 108f, seven, 2);
+			// Six turns of -36 degrees about the digit's axis (Y) count 0, 9, 8, 7, 6, 5, 4.
+			float four = digits[1].transform.localRotation.eulerAngles.y;
+			Assert.Equal(360f - 216f, four, 2);
 
 			// A padlock opened before starts open, its digits turned to the code as they were entered.
 			var (reloaded, reloadedDigits) = Padlock(name);
@@ -107,7 +107,7 @@ namespace Tests.Interactive
 			Assert.Equal(2, invoked.Count);
 			Assert.Equal(reloaded.UnlockEvent.Pointer, invoked[1]);
 			Assert.False(reloaded.GetComponent<BoxCollider>().enabled);
-			Assert.Equal(seven, reloadedDigits[1].transform.localRotation.eulerAngles.y, 2);
+			Assert.Equal(four, reloadedDigits[1].transform.localRotation.eulerAngles.y, 2);
 			foreach (NumberPadlock p in new[] { right, wrong, reloaded })
 			{
 				UnityEngine.Object.Destroy(p.gameObject);

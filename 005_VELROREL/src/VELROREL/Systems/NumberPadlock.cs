@@ -31,7 +31,7 @@ namespace VELROREL.Systems
             if (PlayerPrefs.HasKey(base.gameObject.name))
             {
                 int num = 0;
-                char[] unlockCodeArray = UnlockCode.ToString().ToCharArray();
+                char[] unlockCodeArray = UnlockCode.ToString().PadLeft(DigitsCount, '0').ToCharArray();
 
                 for (int i = 0; i < DigitsCount; i++)
                 {
@@ -92,7 +92,7 @@ namespace VELROREL.Systems
         private void Update()
         {
             int[] NewArray = new int[DigitsCount];
-            char[] UnlockCodeString = UnlockCode.ToString().ToCharArray();
+            char[] UnlockCodeString = UnlockCode.ToString().PadLeft(DigitsCount, '0').ToCharArray();
 
             for (int i = 0; i < DigitsCount; i++)
             {
