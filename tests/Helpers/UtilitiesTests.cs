@@ -8,7 +8,11 @@ using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppRuntime;
 using UnityEngine;
 using WaterBuoyancy.Collections;
+using VELROREL.Systems;
 using Xunit;
+using FieldsEntry = __f__AnonymousType6<UnityEngine.MonoBehaviour, Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppStringArray>;
+using InstanceEntry = __f__AnonymousType5<UnityEngine.MonoBehaviour, string>;
+using KeyedEntry = __f__AnonymousType7<__f__AnonymousType6<UnityEngine.MonoBehaviour, Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppStringArray>, string>;
 
 namespace Tests.Helpers
 {
@@ -34,6 +38,27 @@ namespace Tests.Helpers
 			Assert.False("open the door".RegexMatchWord("window"));
 			Assert.Equal("World/Player", player.GameObjectPath());
 			Assert.Equal("lighter", items.Random());
+		}
+
+		[Fact]
+		public void SaveablesLambdasAreFoundByTheirOneAnonymousParameter()
+		{
+			const string instance = "<>f__AnonymousType5<UnityEngine.MonoBehaviour, string>", fields = "<>f__AnonymousType6<UnityEngine.MonoBehaviour, System.String[]>", keyed = "<>f__AnonymousType7<" + fields + ", string>";
+			IntPtr Lambda(string name, string returns, string parameter) => IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Utilities.Lambdas>.NativeClassPtr, false, name, returns, parameter);
+			bool Is<T>(IntPtr obj) => IL2CPP.il2cpp_object_get_class(obj) == Il2CppClassPointerStore<T>.NativeClassPtr;
+			IntPtr Pair(SaveableDataPair.DataBlockType type) => new SaveableDataPair(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<SaveableDataPair>.NativeClassPtr)) { BlockType = type }.Pointer;
+			// The game's lambdas: a behaviour's entry pairs as an ISaveable block; its fields entry is keyed, kept and pairs as an Attribute block.
+			Host.SetBody(Lambda("SaveablesInstancePairSelector", "VELROREL.Systems.SaveableDataPair", instance), call => Is<InstanceEntry>(call.ArgPointer(0)) ? Pair(SaveableDataPair.DataBlockType.ISaveable) : IntPtr.Zero);
+			Host.SetBody(Lambda("SaveablesFieldsKeySelector", keyed, fields), call => Is<FieldsEntry>(call.ArgPointer(0)) ? IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<KeyedEntry>.NativeClassPtr) : IntPtr.Zero);
+			Host.SetBody(Lambda("SaveablesFieldsKeyFilter", "System.Boolean", keyed), call => Host.Box(Is<KeyedEntry>(call.ArgPointer(0))));
+			Host.SetBody(Lambda("SaveablesFieldsPairSelector", "VELROREL.Systems.SaveableDataPair", keyed), call => Is<KeyedEntry>(call.ArgPointer(0)) ? Pair(SaveableDataPair.DataBlockType.Attribute) : IntPtr.Zero);
+			var lambdas = new Utilities.Lambdas(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Utilities.Lambdas>.NativeClassPtr));
+
+			KeyedEntry entry = lambdas.SaveablesFieldsKeySelector(new FieldsEntry(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<FieldsEntry>.NativeClassPtr)));
+
+			Assert.True(lambdas.SaveablesFieldsKeyFilter(entry));
+			Assert.Equal(SaveableDataPair.DataBlockType.Attribute, lambdas.SaveablesFieldsPairSelector(entry).BlockType);
+			Assert.Equal(SaveableDataPair.DataBlockType.ISaveable, lambdas.SaveablesInstancePairSelector(new InstanceEntry(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<InstanceEntry>.NativeClassPtr))).BlockType);
 		}
 
 		[Fact]
