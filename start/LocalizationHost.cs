@@ -46,7 +46,8 @@ public static unsafe class LocalizationHost
 		Host.SetBody(IL2CPP.GetIl2CppMethod(IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "FenbeNex.Localization", "LocalizationUtils"), false, "GetActiveLocalizationKeys", "System.String[]"), call => new Il2CppStringArray(keys).Pointer);
 		Host.SetBody(IL2CPP.GetIl2CppMethod(pairClass, false, ".ctor", "System.Void", "System.String", "System.String"), call =>
 		{
-			var pair = new LocalizationPair(call.This) { id = call.ArgString(0), localizationCode = call.ArgString(1) };
+			// A value type's ctor gets the unboxed value; the proxy reads its fields through the box, a header before it.
+			var pair = new LocalizationPair(call.This - Host.HeaderSize) { id = call.ArgString(0), localizationCode = call.ArgString(1) };
 			return IntPtr.Zero;
 		});
 		var system = new GameObject("LocalizationSystem").AddComponent<LocalizationSystem>();

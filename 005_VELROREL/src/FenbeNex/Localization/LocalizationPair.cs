@@ -47,7 +47,7 @@ public sealed partial class LocalizationPair : Il2CppSystem.ValueType
 		args[0] = IL2CPP.ManagedStringToIl2Cpp(id);
 		args[1] = IL2CPP.ManagedStringToIl2Cpp(localizationCode);
 		IntPtr exception;
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_String_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
