@@ -31,8 +31,8 @@ namespace Newtonsoft.Json.Linq
 		{
 		}
 
-		/// <summary>A token made by plain code: a native object that holds the served package's token.</summary>
-		internal JToken(NJ::Newtonsoft.Json.Linq.JToken token)
+		/// <summary>A token made by plain code: a native object of the token's own class (JObject, JArray, …) that holds the served package's token.</summary>
+		internal JToken(NJ::Newtonsoft.Json.Linq.JToken token) : base(IL2CPP.il2cpp_object_new(IL2CPP.GetIl2CppClass("Newtonsoft.Json.dll", "Newtonsoft.Json.Linq", token.GetType().Name)))
 		{
 			lock (Tokens)
 			{

@@ -141,19 +141,27 @@ namespace Tests.Interactive
 			Host.SetBody(Method<TriggerEvent>(100665737), call => { calls.Add("UseObject"); return IntPtr.Zero; });
 			IntPtr saved = New<Il2CppSystem.Collections.Generic.Dictionary<string, Il2CppSystem.Object>>();
 			Host.SetBody(Method<TriggerEvent>(100665740), call => saved);
-			IntPtr loaded = IntPtr.Zero;
-			Host.SetBody(Method<TriggerEvent>(100665741), call => { loaded = call.ArgPointer(0); return IntPtr.Zero; });
+			// The game reads the save token as a JObject: a token of another class fails its cast.
+			Host.SetBody(Method<TriggerEvent>(100665741), call =>
+			{
+				if (IL2CPP.il2cpp_object_get_class(call.ArgPointer(0)) != Il2CppClassPointerStore<JObject>.NativeClassPtr)
+				{
+					throw new InvalidCastException();
+				}
+				Host.SetField(call.This, count, new JToken(call.ArgPointer(0))["triggerCount"].ToObject<uint>());
+				return IntPtr.Zero;
+			});
 			var trigger = new TriggerEvent(New<TriggerEvent>());
-			var token = new JToken(New<JToken>());
+			var loaded = new TriggerEvent(New<TriggerEvent>());
 
 			trigger.Trigger();
 			trigger.UseObject();
-			trigger.OnLoad(token);
+			loaded.OnLoad(new JObject(new JProperty("triggerCount", 3)));
 
 			Assert.Equal(new[] { "Trigger", "UseObject" }, calls);
 			Assert.Equal(1u, trigger.triggerCount);
 			Assert.Equal(saved, trigger.OnSave().Pointer);
-			Assert.Equal(token.Pointer, loaded);
+			Assert.Equal(3u, loaded.triggerCount);
 		}
 
 		[Fact]
