@@ -175,6 +175,8 @@ public partial class VELROREL_GameManager : Singleton<VELROREL_GameManager>
 		NativeFieldInfoPtr_RotateText = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<VELROREL_GameManager>.NativeClassPtr, "RotateText");
 		NativeFieldInfoPtr_ThrowText = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<VELROREL_GameManager>.NativeClassPtr, "ThrowText");
 		NativeFieldInfoPtr_ShowCursorText = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<VELROREL_GameManager>.NativeClassPtr, "ShowCursorText");
+		NativeFieldInfoPtr_GlobalStorage = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<VELROREL_GameManager>.NativeClassPtr, "GlobalStorage");
+		NativeFieldInfoPtr_Controller = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<VELROREL_GameManager>.NativeClassPtr, "Controller");
 		NativeMethodInfoPtr_GetPlayer_Public_PlayerController_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<VELROREL_GameManager>.NativeClassPtr, false, "GetPlayer", "VELROREL.Player.PlayerController");
 		NativeMethodInfoPtr_UpdateObjective_Public_Void_Boolean_Int32_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<VELROREL_GameManager>.NativeClassPtr, false, "UpdateObjective", "System.Void", "System.Boolean", "System.Int32", "System.Boolean");
 		NativeMethodInfoPtr_GetGlobalSounds_Public_GlobalSoundsPlayer_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<VELROREL_GameManager>.NativeClassPtr, false, "GetGlobalSounds", "VELROREL.Player.GlobalSoundsPlayer");

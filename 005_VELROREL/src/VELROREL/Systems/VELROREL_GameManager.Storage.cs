@@ -8,9 +8,9 @@ namespace VELROREL.Systems
 	/// </summary>
 	public partial class VELROREL_GameManager : Singleton<VELROREL_GameManager>
 	{
-		private static IntPtr NativeFieldInfoPtr_GlobalStorage => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<VELROREL_GameManager>.NativeClassPtr, "GlobalStorage");
+		private static readonly IntPtr NativeFieldInfoPtr_GlobalStorage;
 
-		private static IntPtr NativeFieldInfoPtr_Controller => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<VELROREL_GameManager>.NativeClassPtr, "Controller");
+		private static readonly IntPtr NativeFieldInfoPtr_Controller;
 
 		public static unsafe Il2CppSystem.Collections.Generic.Dictionary<string, Il2CppSystem.Object> GlobalStorage
 		{
