@@ -112,15 +112,8 @@ namespace Tests.GameManager
 			var pools = new Dictionary<IntPtr, List<string>>();
 			int picks = 0;
 			IntPtr randomClass = Il2CppClassPointerStore<RandomHelper>.NativeClassPtr;
-			Host.SetBody(IL2CPP.GetIl2CppMethod(randomClass, false, "AddItems", "System.Void", "System.String[]"), call =>
-			{
-				if (!pools.TryGetValue(call.This, out List<string> pool))
-				{
-					pools[call.This] = pool = new List<string>();
-				}
-				pool.AddRange(new Il2CppStringArray(call.ArgPointer(0)));
-				return IntPtr.Zero;
-			});
+			Host.SetBody(IL2CPP.GetIl2CppMethodByToken(randomClass, 100666496), call => { pools[call.This] = new List<string>(); return IntPtr.Zero; });
+			Host.SetBody(IL2CPP.GetIl2CppMethod(randomClass, false, "AddItems", "System.Void", "System.String[]"), call => { pools[call.This].AddRange(new Il2CppStringArray(call.ArgPointer(0))); return IntPtr.Zero; });
 			Host.SetBody(IL2CPP.GetIl2CppMethod(randomClass, false, "Clear", "System.Void"), call => { pools[call.This].Clear(); return IntPtr.Zero; });
 			Host.SetBody(IL2CPP.GetIl2CppMethod(randomClass, false, "GetRandom", "System.String"), call => Host.NewString(pools[call.This][picks++ % pools[call.This].Count]));
 			var fades = new List<string>();

@@ -1,14 +1,13 @@
 using System;
 using System.Linq;
-using FenbeNex.Helpers;
 using FenbeNex.Scene;
 using FenbeNex.Utility;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppRuntime;
 using UnityEngine;
-using WaterBuoyancy.Collections;
 using VELROREL.Systems;
+using WaterBuoyancy.Collections;
 using Xunit;
 using FieldsEntry = __f__AnonymousType6<UnityEngine.MonoBehaviour, Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppStringArray>;
 using InstanceEntry = __f__AnonymousType5<UnityEngine.MonoBehaviour, string>;
@@ -62,30 +61,34 @@ namespace Tests.Helpers
 		}
 
 		[Fact]
-		public void RandomHelperMinHeapAndSerializationToolPassTheirArguments()
+		public void MinHeapCountsAndRemovesItsLeastItemInTheGame()
 		{
-			Host.SetBody(Method<RandomHelper>(100666494), call =>
+			IntPtr heapClass = Il2CppClassPointerStore<MinHeap<int>>.NativeClassPtr;
+			IntPtr arr = IL2CPP.GetIl2CppField(heapClass, "arr"), last = IL2CPP.GetIl2CppField(heapClass, "lastItemIndex");
+			int* Items(IntPtr heap) => (int*)Host.ArrayData(Host.GetField<IntPtr>(heap, arr));
+			// The game's heap keeps its items in arr up to lastItemIndex, the least first: a new one is empty; Remove takes the first and moves the last up.
+			Host.SetBody(Method<MinHeap<int>>(100663986), call => { Host.SetField(call.This, arr, new Il2CppStructArray<int>(new int[4]).Pointer); Host.SetField(call.This, last, -1); return IntPtr.Zero; });
+			Host.SetBody(Method<MinHeap<int>>(100663990), call => Host.Box(Host.GetField<int>(call.This, last) + 1));
+			Host.SetBody(Method<MinHeap<int>>(100663992), call =>
 			{
-				var list = new Il2CppSystem.Collections.Generic.List<int>();
-				for (int i = call.Arg<int>(0); i < call.Arg<int>(0) + call.Arg<int>(2); i++)
-				{
-					list.Add(i);
-				}
-				return list.Pointer;
+				int* items = Items(call.This);
+				int least = items[0], n = Host.GetField<int>(call.This, last);
+				items[0] = items[n];
+				Host.SetField(call.This, last, n - 1);
+				return Host.Box(least);
 			});
-			Host.SetBody(Method<RandomHelper>(100666495), call => Host.Box(call.Arg<int>(1) - 1));
-			var heap = new MinHeap<int>(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<MinHeap<int>>.NativeClassPtr));
-			int added = 0;
-			Host.SetBody(Method<MinHeap<int>>(100663991), call => { added = call.Arg<int>(0); return IntPtr.Zero; });
-			Host.SetBody(Method<MinHeap<int>>(100663992), call => Host.Box(added));
-			Host.SetBody(Method<SerializationTool>(100666539), call => Host.NewString(call.Arg<SerializationPath>(0) == SerializationPath.GameSavesPath ? "/game/saves" : "?"));
 
-			heap.Add(42);
+			var heap = new MinHeap<int>();
+			Assert.Equal(0, heap.Count);
+			// What the game's Add leaves for 8 and 3.
+			Items(heap.Pointer)[0] = 3;
+			Items(heap.Pointer)[1] = 8;
+			Host.SetField(heap.Pointer, last, 1);
 
-			Assert.Equal(new[] { 3, 4, 5 }, RandomHelper.RandomList(3, 10, 3));
-			Assert.Equal(9, new RandomHelper(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<RandomHelper>.NativeClassPtr)).Range(0, 10));
-			Assert.Equal(42, heap.Remove());
-			Assert.Equal("/game/saves", SerializationTool.GetSerializationPath(SerializationPath.GameSavesPath));
+			Assert.Equal(2, heap.Count);
+			Assert.Equal(3, heap.Remove());
+			Assert.Equal(8, heap.Remove());
+			Assert.Equal(0, heap.Count);
 		}
 
 		[Fact]

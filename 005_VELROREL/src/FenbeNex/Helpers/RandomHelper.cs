@@ -26,29 +26,6 @@ namespace FenbeNex.Helpers
 			Il2CppException.RaiseExceptionIfNecessary(ex);
 		}
 
-		public unsafe static Il2CppSystem.Collections.Generic.List<int> RandomList(int min, int max, int count)
-		{
-			IntPtr* args = stackalloc IntPtr[3];
-			args[0] = (IntPtr)(&min);
-			args[1] = (IntPtr)(&max);
-			args[2] = (IntPtr)(&count);
-			IntPtr ex;
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(RandomHelper.NativeMethodInfoPtr_RandomList_Public_Static_List_1_Int32_Int32_Int32_Int32_0, IntPtr.Zero, (void**)args, out ex);
-			Il2CppException.RaiseExceptionIfNecessary(ex);
-			return (intPtr == IntPtr.Zero) ? null : new Il2CppSystem.Collections.Generic.List<int>(intPtr);
-		}
-
-		public unsafe int Range(int min, int max)
-		{
-			IntPtr* args = stackalloc IntPtr[2];
-			args[0] = (IntPtr)(&min);
-			args[1] = (IntPtr)(&max);
-			IntPtr ex;
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(RandomHelper.NativeMethodInfoPtr_Range_Public_Int32_Int32_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out ex);
-			Il2CppException.RaiseExceptionIfNecessary(ex);
-			return *(int*)IL2CPP.il2cpp_object_unbox(intPtr);
-		}
-
 		public unsafe int _old
 		{
 			get

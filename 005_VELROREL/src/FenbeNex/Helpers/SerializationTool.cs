@@ -25,16 +25,6 @@ namespace FenbeNex.Helpers
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
-		public unsafe static string GetSerializationPath(SerializationPath path)
-		{
-			IntPtr* args = stackalloc IntPtr[1];
-			args[0] = (IntPtr)(&path);
-			IntPtr intPtr;
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(SerializationTool.NativeMethodInfoPtr_GetSerializationPath_Public_Static_String_SerializationPath_0, IntPtr.Zero, (void**)args, out intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
-			return IL2CPP.Il2CppStringToManaged(result);
-		}
-
 		static SerializationTool()
 		{
 			// The class pointer must be set and initialised before the token lookups below, which

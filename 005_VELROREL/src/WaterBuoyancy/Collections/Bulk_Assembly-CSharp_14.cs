@@ -49,16 +49,6 @@ namespace WaterBuoyancy.Collections
             }
         }
 
-        public unsafe void Add(T item)
-        {
-            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            nint exception;
-            IntPtr* ptr = stackalloc IntPtr[1];
-            *ptr = !typeof(T).IsValueType ? (typeof(T) == typeof(string) ? IL2CPP.ManagedStringToIl2Cpp(item as string) : IL2CPP.Il2CppObjectBaseToPtr(item as Il2CppObjectBase)) : (IntPtr)Unsafe.AsPointer(ref item);
-            IL2CPP.il2cpp_runtime_invoke(MinHeap<T>.NativeMethodInfoPtr_Add_Public_Void_T_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
-            Il2CppException.RaiseExceptionIfNecessary(exception);
-        }
-
         [CallerCount(1)]
         [CachedScanResults(RefRangeStart = 320383, RefRangeEnd = 320384, XrefRangeStart = 320382, XrefRangeEnd = 320383, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         public unsafe T Remove()
