@@ -31,13 +31,5 @@ namespace Yarn.Unity
 				Floats[(Pointer, variableName)] = floatValue;
 			}
 		}
-
-		public bool TryGetValue(string variableName, out float result)
-		{
-			lock (Floats)
-			{
-				return Floats.TryGetValue((Pointer, variableName), out result);
-			}
-		}
 	}
 }

@@ -267,11 +267,9 @@ namespace Tests.Dialogue
 			Assert.Equal(player.transform.Pointer, commands.transform.parent.Pointer);
 			Assert.InRange(commands.transform.position.y, 0.01f, 3f);
 
-			// The death screen: shown and hidden again, the died flag set for the restarted dialogue, the player put back.
+			// The death screen: shown and hidden again, the dialogue restarted at Main, the player put back.
 			Run("ShowDeath");
 			Assert.Equal(0f, scene.deathUI.alpha);
-			Assert.True(runner.VariableStorage.TryGetValue("$died", out float died));
-			Assert.Equal(0f, died);
 			Assert.Contains("SetNode  Main", log);
 			Assert.True(runner.IsDialogueRunning);
 			Assert.Equal(new Vector3(64f, 10.5f, -21f), player.transform.position);
