@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using FenbeNex.Input;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
@@ -28,9 +29,12 @@ namespace Tests.Helpers
 			var list = New<ActionBinding.BindingList>();
 			var up = New<ActionBinding.CompositePart>();
 			up.bindingPath = "<Keyboard>/w";
+			up.groups = new Il2CppStringArray(new[] { "Keyboard&Mouse" });
+			list.compositeParts = new Il2CppSystem.Collections.Generic.List<ActionBinding.CompositePart>();
+			list.compositeParts.Add(up);
 			Host.SetBody(Method<ActionSchemeList>(100666719), call => call.ArgString(0) == "Keyboard" ? scheme.Pointer : IntPtr.Zero);
 			Host.SetBody(Method<ActionScheme>(100666725), call => call.ArgString(0) == new ActionBinding(binding.Pointer).name ? binding.Pointer : IntPtr.Zero);
-			Host.SetBody(Method<ActionBinding.BindingList>(100666731), call => new Il2CppReferenceArray<ActionBinding.CompositePart>(call.ArgString(0) == "Keyboard&Mouse" ? new[] { up } : new ActionBinding.CompositePart[0]).Pointer);
+			Host.SetBody(Method<ActionBinding.BindingList>(100666731), call => new Il2CppReferenceArray<ActionBinding.CompositePart>(new ActionBinding.BindingList(call.This).compositeParts.Where(p => p.groups.Contains(call.ArgString(0))).ToArray()).Pointer);
 			Host.SetBody(Method<ActionBinding.CompositePart>(100666735), call => Host.NewString(new ActionBinding.CompositePart(call.This).bindingPath));
 
 			ActionBinding move = schemes["Keyboard"]["Move"];
