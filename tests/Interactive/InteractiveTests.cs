@@ -139,8 +139,12 @@ namespace Tests.Interactive
 			var calls = new List<string>();
 			Host.SetBody(Method<TriggerEvent>(100665735), call => { calls.Add("Trigger"); Host.SetField(call.This, count, Host.GetField<uint>(call.This, count) + 1); return IntPtr.Zero; });
 			Host.SetBody(Method<TriggerEvent>(100665737), call => { calls.Add("UseObject"); return IntPtr.Zero; });
-			IntPtr saved = New<Il2CppSystem.Collections.Generic.Dictionary<string, Il2CppSystem.Object>>();
-			Host.SetBody(Method<TriggerEvent>(100665740), call => saved);
+			Host.SetBody(Method<TriggerEvent>(100665740), call =>
+			{
+				var data = new Il2CppSystem.Collections.Generic.Dictionary<string, Il2CppSystem.Object>();
+				data["triggerCount"] = new Il2CppSystem.Object(Host.Box(Host.GetField<uint>(call.This, count)));
+				return data.Pointer;
+			});
 			// The game reads the save token as a JObject: a token of another class fails its cast.
 			Host.SetBody(Method<TriggerEvent>(100665741), call =>
 			{
@@ -156,12 +160,12 @@ namespace Tests.Interactive
 
 			trigger.Trigger();
 			trigger.UseObject();
-			loaded.OnLoad(new JObject(new JProperty("triggerCount", 3)));
+			uint saved = *(uint*)IL2CPP.il2cpp_object_unbox(trigger.OnSave()["triggerCount"].Pointer);
+			loaded.OnLoad(new JObject(new JProperty("triggerCount", saved)));
 
 			Assert.Equal(new[] { "Trigger", "UseObject" }, calls);
-			Assert.Equal(1u, trigger.triggerCount);
-			Assert.Equal(saved, trigger.OnSave().Pointer);
-			Assert.Equal(3u, loaded.triggerCount);
+			Assert.Equal(1u, saved);
+			Assert.Equal(1u, loaded.triggerCount);
 		}
 
 		[Fact]
@@ -189,13 +193,56 @@ namespace Tests.Interactive
 			IntPtr entity = New<NPCEntity>();
 			new NPCEntity(entity).OnDeath();
 			Assert.Equal(new[] { ("HitReaction", zombie), ("OnDeath", entity) }, reached);
+		}
 
-			var damage = new DamageOverTime(New<DamageOverTime>());
-			IntPtr player = New<HealthManager>();
-			Host.SetField(damage.Pointer, Field<DamageOverTime>("Damage"), 15);
-			Host.SetField(damage.Pointer, Field<DamageOverTime>("health"), player);
-			Assert.Equal(15, damage.Damage);
-			Assert.Equal(player, damage.health.Pointer);
+		[Fact]
+		public void DamageOverTimeHurtsThePlayerEveryIntervalWhileHeStaysInIt()
+		{
+			IntPtr damage = Field<DamageOverTime>("Damage"), every = Field<DamageOverTime>("DamageEvery"), health = Field<DamageOverTime>("health"), time = Field<DamageOverTime>("time");
+			var hits = new List<(IntPtr, int)>();
+			// The game's zone: while the player stays, it adds up the frame time and hurts his health every DamageEvery seconds; leaving starts the count again.
+			Host.SetBody(Method<DamageOverTime>(100665730), call =>
+			{
+				if (new Collider(call.ArgPointer(0)).CompareTag("Player"))
+				{
+					Host.SetField(call.This, time, Host.GetField<float>(call.This, time) + Time.deltaTime);
+					if (Host.GetField<float>(call.This, time) >= Host.GetField<float>(call.This, every))
+					{
+						Host.SetField(call.This, time, 0f);
+						hits.Add((Host.GetField<IntPtr>(call.This, health), Host.GetField<int>(call.This, damage)));
+					}
+				}
+				return IntPtr.Zero;
+			});
+			Host.SetBody(Method<DamageOverTime>(100665731), call => { Host.SetField(call.This, time, 0f); return IntPtr.Zero; });
+			var zone = new GameObject("acid").AddComponent<DamageOverTime>();
+			IntPtr playerHealth = New<HealthManager>();
+			Host.SetField(zone.Pointer, damage, 15);
+			Host.SetField(zone.Pointer, every, 0.24f);
+			Host.SetField(zone.Pointer, health, playerHealth);
+			var player = new GameObject("player") { tag = "Player" }.AddComponent<BoxCollider>();
+			var rat = new GameObject("rat").AddComponent<BoxCollider>();
+			// The engine stand-in keeps no trigger contacts: the test sends OnTriggerStay each frame, as physics does while a collider stays.
+			void Stay(Collider other, int frames)
+			{
+				for (int i = 0; i < frames; i++)
+				{
+					Engine.Send(zone, "OnTriggerStay", other);
+					Engine.Run(1);
+				}
+			}
+
+			Stay(rat, 15);
+			Stay(player, 35);
+			Engine.Send(zone, "OnTriggerExit", player);
+			Stay(player, 10);
+
+			// Hurt at 15 and 30 frames (0.25 s each); the 5 frames before leaving and the 10 after do not add up to a hit.
+			Assert.Equal(new[] { (playerHealth, 15), (playerHealth, 15) }, hits);
+			foreach (Component c in new Component[] { zone, player, rat })
+			{
+				UnityEngine.Object.Destroy(c.gameObject);
+			}
 		}
 
 		[Fact]
