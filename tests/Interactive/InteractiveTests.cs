@@ -59,7 +59,7 @@ namespace Tests.Interactive
 			padlock.m_animation = lockObject.AddComponent<Animation>();
 			padlock.unlockAnimation = "Unlock";
 			padlock.DigitsCount = 3;
-			padlock.UnlockCode = 975;
+			padlock.UnlockCode = 42;
 			padlock.DigitRotateAngle = 36f;
 			padlock.RotateSpeed = 60f;
 			padlock.examineManager = new ExamineManager(New<ExamineManager>());
@@ -79,8 +79,8 @@ namespace Tests.Interactive
 			var (wrong, _) = Padlock(name + "-wrong");
 			Engine.Run(1);
 
-			// Each digit keeps its own count: 9 after one turn, 7 after three, 5 after five.
-			int[] turns = { 1, 3, 5 };
+			// The code 042 (first digit 0): each digit keeps its own count, 0 after ten turns, 4 after six, 2 after eight.
+			int[] turns = { 10, 6, 8 };
 			for (int part = 0; part < turns.Length; part++)
 			{
 				for (int i = 0; i < turns[part]; i++)
@@ -97,9 +97,9 @@ namespace Tests.Interactive
 			Assert.False(PlayerPrefs.HasKey(name + "-wrong"));
 			Assert.False(right.GetComponent<BoxCollider>().enabled);
 			Assert.True(wrong.GetComponent<BoxCollider>().enabled);
-			// Three turns of -36 degrees about the digit's axis (Y) count 0, 9, 8, 7.
-			float seven = digits[1].transform.localRotation.eulerAngles.y;
-			Assert.Equal(360f - 108f, seven, 2);
+			// Six turns of -36 degrees about the digit's axis (Y) count 0, 9, 8, 7, 6, 5, 4.
+			float four = digits[1].transform.localRotation.eulerAngles.y;
+			Assert.Equal(360f - 216f, four, 2);
 
 			// A padlock opened before starts open, its digits turned to the code as they were entered.
 			var (reloaded, reloadedDigits) = Padlock(name);
@@ -107,7 +107,7 @@ namespace Tests.Interactive
 			Assert.Equal(2, invoked.Count);
 			Assert.Equal(reloaded.UnlockEvent.Pointer, invoked[1]);
 			Assert.False(reloaded.GetComponent<BoxCollider>().enabled);
-			Assert.Equal(seven, reloadedDigits[1].transform.localRotation.eulerAngles.y, 2);
+			Assert.Equal(four, reloadedDigits[1].transform.localRotation.eulerAngles.y, 2);
 			foreach (NumberPadlock p in new[] { right, wrong, reloaded })
 			{
 				UnityEngine.Object.Destroy(p.gameObject);
@@ -139,21 +139,33 @@ namespace Tests.Interactive
 			var calls = new List<string>();
 			Host.SetBody(Method<TriggerEvent>(100665735), call => { calls.Add("Trigger"); Host.SetField(call.This, count, Host.GetField<uint>(call.This, count) + 1); return IntPtr.Zero; });
 			Host.SetBody(Method<TriggerEvent>(100665737), call => { calls.Add("UseObject"); return IntPtr.Zero; });
-			IntPtr saved = New<Il2CppSystem.Collections.Generic.Dictionary<string, Il2CppSystem.Object>>();
-			Host.SetBody(Method<TriggerEvent>(100665740), call => saved);
-			IntPtr loaded = IntPtr.Zero;
-			Host.SetBody(Method<TriggerEvent>(100665741), call => { loaded = call.ArgPointer(0); return IntPtr.Zero; });
+			Host.SetBody(Method<TriggerEvent>(100665740), call =>
+			{
+				var data = new Il2CppSystem.Collections.Generic.Dictionary<string, Il2CppSystem.Object>();
+				data["triggerCount"] = new Il2CppSystem.Object(Host.Box(Host.GetField<uint>(call.This, count)));
+				return data.Pointer;
+			});
+			// The game reads the save token as a JObject: a token of another class fails its cast.
+			Host.SetBody(Method<TriggerEvent>(100665741), call =>
+			{
+				if (IL2CPP.il2cpp_object_get_class(call.ArgPointer(0)) != Il2CppClassPointerStore<JObject>.NativeClassPtr)
+				{
+					throw new InvalidCastException();
+				}
+				Host.SetField(call.This, count, new JToken(call.ArgPointer(0))["triggerCount"].ToObject<uint>());
+				return IntPtr.Zero;
+			});
 			var trigger = new TriggerEvent(New<TriggerEvent>());
-			var token = new JToken(New<JToken>());
+			var loaded = new TriggerEvent(New<TriggerEvent>());
 
 			trigger.Trigger();
 			trigger.UseObject();
-			trigger.OnLoad(token);
+			uint saved = *(uint*)IL2CPP.il2cpp_object_unbox(trigger.OnSave()["triggerCount"].Pointer);
+			loaded.OnLoad(new JObject(new JProperty("triggerCount", saved)));
 
 			Assert.Equal(new[] { "Trigger", "UseObject" }, calls);
-			Assert.Equal(1u, trigger.triggerCount);
-			Assert.Equal(saved, trigger.OnSave().Pointer);
-			Assert.Equal(token.Pointer, loaded);
+			Assert.Equal(1u, saved);
+			Assert.Equal(1u, loaded.triggerCount);
 		}
 
 		[Fact]
@@ -181,13 +193,56 @@ namespace Tests.Interactive
 			IntPtr entity = New<NPCEntity>();
 			new NPCEntity(entity).OnDeath();
 			Assert.Equal(new[] { ("HitReaction", zombie), ("OnDeath", entity) }, reached);
+		}
 
-			var damage = new DamageOverTime(New<DamageOverTime>());
-			IntPtr player = New<HealthManager>();
-			Host.SetField(damage.Pointer, Field<DamageOverTime>("Damage"), 15);
-			Host.SetField(damage.Pointer, Field<DamageOverTime>("health"), player);
-			Assert.Equal(15, damage.Damage);
-			Assert.Equal(player, damage.health.Pointer);
+		[Fact]
+		public void DamageOverTimeHurtsThePlayerEveryIntervalWhileHeStaysInIt()
+		{
+			IntPtr damage = Field<DamageOverTime>("Damage"), every = Field<DamageOverTime>("DamageEvery"), health = Field<DamageOverTime>("health"), time = Field<DamageOverTime>("time");
+			var hits = new List<(IntPtr, int)>();
+			// The game's zone: while the player stays, it adds up the frame time and hurts his health every DamageEvery seconds; leaving starts the count again.
+			Host.SetBody(Method<DamageOverTime>(100665730), call =>
+			{
+				if (new Collider(call.ArgPointer(0)).CompareTag("Player"))
+				{
+					Host.SetField(call.This, time, Host.GetField<float>(call.This, time) + Time.deltaTime);
+					if (Host.GetField<float>(call.This, time) >= Host.GetField<float>(call.This, every))
+					{
+						Host.SetField(call.This, time, 0f);
+						hits.Add((Host.GetField<IntPtr>(call.This, health), Host.GetField<int>(call.This, damage)));
+					}
+				}
+				return IntPtr.Zero;
+			});
+			Host.SetBody(Method<DamageOverTime>(100665731), call => { Host.SetField(call.This, time, 0f); return IntPtr.Zero; });
+			var zone = new GameObject("acid").AddComponent<DamageOverTime>();
+			IntPtr playerHealth = New<HealthManager>();
+			Host.SetField(zone.Pointer, damage, 15);
+			Host.SetField(zone.Pointer, every, 0.24f);
+			Host.SetField(zone.Pointer, health, playerHealth);
+			var player = new GameObject("player") { tag = "Player" }.AddComponent<BoxCollider>();
+			var rat = new GameObject("rat").AddComponent<BoxCollider>();
+			// The engine stand-in keeps no trigger contacts: the test sends OnTriggerStay each frame, as physics does while a collider stays.
+			void Stay(Collider other, int frames)
+			{
+				for (int i = 0; i < frames; i++)
+				{
+					Engine.Send(zone, "OnTriggerStay", other);
+					Engine.Run(1);
+				}
+			}
+
+			Stay(rat, 15);
+			Stay(player, 35);
+			Engine.Send(zone, "OnTriggerExit", player);
+			Stay(player, 10);
+
+			// Hurt at 15 and 30 frames (0.25 s each); the 5 frames before leaving and the 10 after do not add up to a hit.
+			Assert.Equal(new[] { (playerHealth, 15), (playerHealth, 15) }, hits);
+			foreach (Component c in new Component[] { zone, player, rat })
+			{
+				UnityEngine.Object.Destroy(c.gameObject);
+			}
 		}
 
 		[Fact]
