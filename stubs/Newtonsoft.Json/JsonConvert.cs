@@ -4,6 +4,7 @@
 extern alias NJ;
 using System;
 using Il2CppInterop.Runtime;
+using Il2CppRuntime;
 
 namespace Newtonsoft.Json
 {
@@ -34,22 +35,10 @@ namespace Newtonsoft.Json.Linq
 		/// <summary>A token made by plain code: a native object of the token's own class (JObject, JArray, …) that holds the served package's token.</summary>
 		internal JToken(NJ::Newtonsoft.Json.Linq.JToken token) : base(IL2CPP.il2cpp_object_new(IL2CPP.GetIl2CppClass("Newtonsoft.Json.dll", "Newtonsoft.Json.Linq", token.GetType().Name)))
 		{
-			lock (Tokens)
-			{
-				Tokens[Pointer] = token;
-			}
+			NativeState.Set(Tokens, Pointer, token);
 		}
 
-		internal NJ::Newtonsoft.Json.Linq.JToken Token
-		{
-			get
-			{
-				lock (Tokens)
-				{
-					return Tokens.TryGetValue(Pointer, out NJ::Newtonsoft.Json.Linq.JToken token) ? token : null;
-				}
-			}
-		}
+		internal NJ::Newtonsoft.Json.Linq.JToken Token => NativeState.Get(Tokens, Pointer, null);
 
 		/// <summary>The served package's form of plain content: a token stand-in gives its token.</summary>
 		internal static object Unwrap(object content) => content is JToken token ? token.Token : content;

@@ -3,6 +3,7 @@
 using System;
 using System.Collections.Generic;
 using Il2CppInterop.Runtime;
+using Il2CppRuntime;
 using UnityEngine;
 
 namespace TMPro
@@ -26,40 +27,14 @@ namespace TMPro
 
 		public string text
 		{
-			get
-			{
-				lock (Texts)
-				{
-					return Texts.TryGetValue(Pointer, out string value) ? value : "";
-				}
-			}
-			set
-			{
-				lock (Texts)
-				{
-					Texts[Pointer] = value;
-				}
-			}
+			get => NativeState.Get(Texts, Pointer, "");
+			set => NativeState.Set(Texts, Pointer, value);
 		}
 
 		private static readonly Dictionary<IntPtr, TMP_TextInfo> TextInfos = new Dictionary<IntPtr, TMP_TextInfo>();
 
 		/// <summary>The laid-out text, kept with the native object.</summary>
-		public TMP_TextInfo textInfo
-		{
-			get
-			{
-				lock (TextInfos)
-				{
-					if (!TextInfos.TryGetValue(Pointer, out TMP_TextInfo info))
-					{
-						info = new TMP_TextInfo();
-						TextInfos[Pointer] = info;
-					}
-					return info;
-				}
-			}
-		}
+		public TMP_TextInfo textInfo => NativeState.Of(TextInfos, Pointer);
 
 		/// <summary>Lays the text out again: the layout is the one kept here.</summary>
 		public void ForceMeshUpdate(bool ignoreActiveState = false, bool forceTextReparsing = false)

@@ -3,6 +3,7 @@
 using System;
 using System.Collections.Generic;
 using Il2CppInterop.Runtime;
+using Il2CppRuntime;
 
 namespace UnityEngine
 {
@@ -30,21 +31,7 @@ namespace UnityEngine
 		{
 		}
 
-		private Playback State
-		{
-			get
-			{
-				lock (States)
-				{
-					if (!States.TryGetValue(Pointer, out Playback state))
-					{
-						state = new Playback();
-						States[Pointer] = state;
-					}
-					return state;
-				}
-			}
-		}
+		private Playback State => NativeState.Of(States, Pointer);
 
 		public AudioClip clip
 		{

@@ -3,6 +3,7 @@
 using System;
 using System.Collections.Generic;
 using Il2CppInterop.Runtime;
+using Il2CppRuntime;
 
 namespace UnityEngine
 {
@@ -26,20 +27,8 @@ namespace UnityEngine
 		/// <summary>A copy of the vertices, as the engine hands them out.</summary>
 		public Vector3[] vertices
 		{
-			get
-			{
-				lock (Vertices)
-				{
-					return Vertices.TryGetValue(Pointer, out Vector3[] v) ? (Vector3[])v.Clone() : new Vector3[0];
-				}
-			}
-			set
-			{
-				lock (Vertices)
-				{
-					Vertices[Pointer] = (Vector3[])value?.Clone() ?? new Vector3[0];
-				}
-			}
+			get => (Vector3[])NativeState.Get(Vertices, Pointer, new Vector3[0]).Clone();
+			set => NativeState.Set(Vertices, Pointer, (Vector3[])value?.Clone() ?? new Vector3[0]);
 		}
 	}
 }

@@ -4,6 +4,7 @@
 using System;
 using System.Collections.Generic;
 using Il2CppInterop.Runtime;
+using Il2CppRuntime;
 
 namespace UnityEngine
 {
@@ -46,21 +47,7 @@ namespace UnityEngine
 
 		private static readonly Dictionary<IntPtr, State> States = new Dictionary<IntPtr, State>();
 
-		internal State EngineState
-		{
-			get
-			{
-				lock (States)
-				{
-					if (!States.TryGetValue(Pointer, out State state))
-					{
-						state = new State();
-						States[Pointer] = state;
-					}
-					return state;
-				}
-			}
-		}
+		internal State EngineState => NativeState.Of(States, Pointer);
 
 		static Object()
 		{

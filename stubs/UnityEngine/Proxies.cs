@@ -2,6 +2,7 @@
 // with an (IntPtr) constructor and their class registration.
 using System;
 using Il2CppInterop.Runtime;
+using Il2CppRuntime;
 
 namespace UnityEngine
 {
@@ -25,20 +26,8 @@ namespace UnityEngine
 		/// <summary>The group's opacity, kept with the native object.</summary>
 		public float alpha
 		{
-			get
-			{
-				lock (Alphas)
-				{
-					return Alphas.TryGetValue(Pointer, out float value) ? value : 1f;
-				}
-			}
-			set
-			{
-				lock (Alphas)
-				{
-					Alphas[Pointer] = value;
-				}
-			}
+			get => NativeState.Get(Alphas, Pointer, 1f);
+			set => NativeState.Set(Alphas, Pointer, value);
 		}
 	}
 
@@ -81,20 +70,8 @@ namespace UnityEngine.UI
 		/// <summary>The shown text, kept with the native object.</summary>
 		public string text
 		{
-			get
-			{
-				lock (Texts)
-				{
-					return Texts.TryGetValue(Pointer, out string value) ? value : "";
-				}
-			}
-			set
-			{
-				lock (Texts)
-				{
-					Texts[Pointer] = value;
-				}
-			}
+			get => NativeState.Get(Texts, Pointer, "");
+			set => NativeState.Set(Texts, Pointer, value);
 		}
 	}
 }

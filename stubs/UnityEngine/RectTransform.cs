@@ -3,6 +3,7 @@
 using System;
 using System.Collections.Generic;
 using Il2CppInterop.Runtime;
+using Il2CppRuntime;
 
 namespace UnityEngine
 {
@@ -21,20 +22,8 @@ namespace UnityEngine
 
 		public Vector2 sizeDelta
 		{
-			get
-			{
-				lock (Sizes)
-				{
-					return Sizes.TryGetValue(Pointer, out Vector2 size) ? size : default;
-				}
-			}
-			set
-			{
-				lock (Sizes)
-				{
-					Sizes[Pointer] = value;
-				}
-			}
+			get => NativeState.Get(Sizes, Pointer, default);
+			set => NativeState.Set(Sizes, Pointer, value);
 		}
 
 		/// <summary>The rectangle around the pivot (centred), of the size set.</summary>

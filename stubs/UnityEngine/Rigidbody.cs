@@ -3,6 +3,7 @@
 using System;
 using System.Collections.Generic;
 using Il2CppInterop.Runtime;
+using Il2CppRuntime;
 
 namespace UnityEngine
 {
@@ -25,20 +26,8 @@ namespace UnityEngine
 
 		public Vector3 velocity
 		{
-			get
-			{
-				lock (Velocities)
-				{
-					return Velocities.TryGetValue(Pointer, out Vector3 value) ? value : default;
-				}
-			}
-			set
-			{
-				lock (Velocities)
-				{
-					Velocities[Pointer] = value;
-				}
-			}
+			get => NativeState.Get(Velocities, Pointer, default);
+			set => NativeState.Set(Velocities, Pointer, value);
 		}
 	}
 }

@@ -3,6 +3,7 @@
 // kept with the native object.
 using System;
 using Il2CppInterop.Runtime;
+using Il2CppRuntime;
 
 namespace UnityEngine
 {
@@ -48,20 +49,8 @@ namespace UnityEngine
 
 		public Vector3 localScale
 		{
-			get
-			{
-				lock (Scales)
-				{
-					return Scales.TryGetValue(Pointer, out Vector3 scale) ? scale : Vector3.one;
-				}
-			}
-			set
-			{
-				lock (Scales)
-				{
-					Scales[Pointer] = value;
-				}
-			}
+			get => NativeState.Get(Scales, Pointer, Vector3.one);
+			set => NativeState.Set(Scales, Pointer, value);
 		}
 
 		public Vector3 right => rotation * Vector3.right;

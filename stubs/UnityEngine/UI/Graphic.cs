@@ -2,6 +2,7 @@
 // class registration and an (IntPtr) constructor.
 using System;
 using Il2CppInterop.Runtime;
+using Il2CppRuntime;
 
 namespace UnityEngine.UI
 {
@@ -27,20 +28,8 @@ namespace UnityEngine.UI
 		/// <summary>The graphic's tint, kept with the native object (white at first).</summary>
 		public Color color
 		{
-			get
-			{
-				lock (Colors)
-				{
-					return Colors.TryGetValue(Pointer, out Color value) ? value : new Color(1f, 1f, 1f, 1f);
-				}
-			}
-			set
-			{
-				lock (Colors)
-				{
-					Colors[Pointer] = value;
-				}
-			}
+			get => NativeState.Get(Colors, Pointer, new Color(1f, 1f, 1f, 1f));
+			set => NativeState.Set(Colors, Pointer, value);
 		}
 	}
 }

@@ -3,6 +3,7 @@
 using System;
 using System.Collections.Generic;
 using Il2CppInterop.Runtime;
+using Il2CppRuntime;
 
 namespace UnityEngine.UI
 {
@@ -30,21 +31,7 @@ namespace UnityEngine.UI
 		{
 		}
 
-		private Parts State
-		{
-			get
-			{
-				lock (States)
-				{
-					if (!States.TryGetValue(Pointer, out Parts state))
-					{
-						state = new Parts();
-						States[Pointer] = state;
-					}
-					return state;
-				}
-			}
-		}
+		private Parts State => NativeState.Of(States, Pointer);
 
 		public RectTransform content
 		{

@@ -2,6 +2,7 @@
 using System;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
+using Il2CppRuntime;
 
 namespace Il2CppSystem.Collections.Generic
 {
@@ -22,21 +23,7 @@ namespace Il2CppSystem.Collections.Generic
 		{
 		}
 
-		private System.Collections.Generic.Dictionary<TKey, TValue> Own
-		{
-			get
-			{
-				lock (Entries)
-				{
-					if (!Entries.TryGetValue(Pointer, out var entries))
-					{
-						entries = new System.Collections.Generic.Dictionary<TKey, TValue>();
-						Entries[Pointer] = entries;
-					}
-					return entries;
-				}
-			}
-		}
+		private System.Collections.Generic.Dictionary<TKey, TValue> Own => NativeState.Of(Entries, Pointer);
 
 		public int Count => Own.Count;
 

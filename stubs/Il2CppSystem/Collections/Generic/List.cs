@@ -4,6 +4,7 @@
 using System;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
+using Il2CppRuntime;
 
 namespace Il2CppSystem.Collections.Generic
 {
@@ -27,23 +28,11 @@ namespace Il2CppSystem.Collections.Generic
 
 		public List() : base(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<List<T>>.NativeClassPtr))
 		{
-			lock (Items)
-			{
-				Items[Pointer] = new System.Collections.Generic.List<T>();
-			}
+			NativeState.Set(Items, Pointer, new System.Collections.Generic.List<T>());
 		}
 
 		/// <summary>The items kept with a list that plain code made, or null for a list of the game's.</summary>
-		private System.Collections.Generic.List<T> Own
-		{
-			get
-			{
-				lock (Items)
-				{
-					return Items.TryGetValue(Pointer, out var items) ? items : null;
-				}
-			}
-		}
+		private System.Collections.Generic.List<T> Own => NativeState.Get(Items, Pointer, null);
 
 		public void Add(T item) => Own.Add(item);
 
