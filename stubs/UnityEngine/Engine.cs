@@ -109,9 +109,11 @@ namespace UnityEngine
 		{
 			Type type = Il2CppRuntime.Host.ClassOf(Il2CppRuntime.Host.ClassOfObject(routine.Pointer)).ManagedType;
 			object proxy = Activator.CreateInstance(type, routine.Pointer);
-			while ((bool)type.GetMethod("MoveNext").Invoke(proxy, null))
+			MethodInfo moveNext = type.GetMethod("MoveNext");
+			PropertyInfo current = type.GetProperty("System_Collections_IEnumerator_Current");
+			while ((bool)moveNext.Invoke(proxy, null))
 			{
-				yield return type.GetProperty("System_Collections_IEnumerator_Current").GetValue(proxy);
+				yield return current.GetValue(proxy);
 			}
 		}
 
