@@ -257,6 +257,14 @@ namespace Il2CppRuntime
 				return IntPtr.Zero;
 			}
 			StartFields(c);
+			lock (Gate)
+			{
+				if (c.Fields.TryGetValue(name, out NativeField known))
+				{
+					return known.Handle;
+				}
+			}
+			// Sized outside the lock: sizing may run the struct's static constructor.
 			int slot = SlotOf(c, name);
 			lock (Gate)
 			{
