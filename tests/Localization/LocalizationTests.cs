@@ -56,6 +56,29 @@ namespace Tests.Localization
 			Assert.Null(LocalizationSystem.OnLanguagesInit);
 			Assert.Equal(new[] { 1 }, listener.Languages);
 			Assert.Equal(2, LocalizationHost.Current);
+
+			// A language that no pair has changes nothing and saves nothing.
+			system.ChangeLocalizationFromOpt("xx");
+			system.ChangeLocalization("Language.xx");
+			Assert.Equal(2, LocalizationHost.Current);
+			Assert.Equal("fr", LocalizationSystem.GetLocalizationName());
+
+			// A later subscriber gets its own keys; the earlier one is not called again.
+			LocalizationSystem.Subscribe(new Action<Il2CppStringArray>(listener.OnKeys));
+			var late = new GameObject("LateListener").AddComponent<LanguageListener>();
+			LocalizationSystem.Subscribe(new Action<Il2CppStringArray>(late.OnKeys), "menu.start");
+			Assert.Equal(new[] { "menu.start" }, late.Keys);
+			Assert.Equal(3, listener.Keys.Count);
+
+			// Enabled with fromPrefs, a system loads its languages and switches to the one it names.
+			var prefsObject = new GameObject("PrefsLocalization");
+			prefsObject.SetActive(false);
+			var prefs = prefsObject.AddComponent<LocalizationSystem>();
+			prefs.fromPrefs = true;
+			prefs.localizationName = "en";
+			prefsObject.SetActive(true);
+			Assert.Equal(0, LocalizationHost.Current);
+			Assert.Equal("Language.en", prefs.localizationName);
 		}
 
 		[Fact]

@@ -45,8 +45,8 @@ namespace FenbeNex.Localization
         /// </summary>
         void OnEnable()
         {
-            if (!fromPrefs) InitLang();
-            else ChangeLocalizationFromOpt(localizationName);
+            InitLang();
+            if (fromPrefs) ChangeLocalizationFromOpt(localizationName);
             isInitialized = true;
         }
 
@@ -111,7 +111,7 @@ namespace FenbeNex.Localization
         {
             if (Keys == null) Keys = new Il2CppStringArray(0);
             if (OnLanguagesInit != null)
-                OnLanguagesInit.Invoke(Keys);
+                Action.Invoke(Keys);
             OnLanguagesInit += Action;
         }
 
@@ -190,6 +190,7 @@ namespace FenbeNex.Localization
             {
                 if (pair.localizationCode == value) { calcPair = pair; break; }
             }
+            if (calcPair == null) return;
             ChangeLocalization(calcPair.id);
         }
 
@@ -199,16 +200,18 @@ namespace FenbeNex.Localization
         /// <param name="localeName">Localization Language ID</param>
         public void ChangeLocalization(string localeName)
         {
-            localizationName = localeName;
-            var localizationData = new Il2CppSystem.Collections.Generic.Dictionary<string, Il2CppSystem.Object>(); LocalizationFile.SaveCurrent(localeName, out localizationData);
-            int current = int.Parse(localizationData["current"].Cast<Il2CppSystem.Int32>().ToString());
-            currentLocalization = current;
-
             LocalizationPair localePair = default;
             foreach (LocalizationPair pair in localizationPairs)
             {
                 if (pair.id == localeName) { localePair = pair; break; }
             }
+            if (localePair == null) return;
+
+            localizationName = localeName;
+            var localizationData = new Il2CppSystem.Collections.Generic.Dictionary<string, Il2CppSystem.Object>(); LocalizationFile.SaveCurrent(localeName, out localizationData);
+            int current = int.Parse(localizationData["current"].Cast<Il2CppSystem.Int32>().ToString());
+            currentLocalization = current;
+
             UpdateLocalization(localePair);
 
             OnChangeLanguage?.Invoke(current);
