@@ -69,12 +69,18 @@ public class SaveManager : MonoBehaviour
 		FileStream fileStream = new FileStream(saveFilePath, FileMode.Open);
 		DeflateStream deflateStream = new DeflateStream(fileStream, CompressionMode.Decompress, false);
 		int num;
-		while ((num = deflateStream.Read(array, 0, 65536)) > 0)
+		try
 		{
-			memoryStream.Write(array, 0, num);
+			while ((num = deflateStream.Read(array, 0, 65536)) > 0)
+			{
+				memoryStream.Write(array, 0, num);
+			}
 		}
-		deflateStream.Close();
-		fileStream.Close();
+		finally
+		{
+			deflateStream.Close();
+			fileStream.Close();
+		}
 		string text = Encoding.ASCII.GetString(memoryStream.ToArray());
 		memoryStream.Close();
 		playerData = JsonConvert.DeserializeObject<PlayerData>(text);
