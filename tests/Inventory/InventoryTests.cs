@@ -170,6 +170,18 @@ namespace Tests.Inventory
 			Assert.Equal(new[] { (1, 2), (2, 5) }, loaded.startingItems.Select(s => (s.item, s.amount)));
 			Assert.True(loaded.randomItems);
 			Assert.Equal(2, loaded.randomCount);
+
+			// The player stored a third item: loaded back, the container is stocked with all three, not shuffled and cut to its random count.
+			var third = New<ContainerItemData>();
+			Host.SetField(third.Pointer, IL2CPP.GetIl2CppField(dataClass, "item"), 0);
+			Host.SetField(third.Pointer, IL2CPP.GetIl2CppField(dataClass, "amount"), 4);
+			container.containerItems.Add(third);
+			json = new JObject(container.OnSave().Select(kv => new JProperty(kv.Key, kv.Value)).ToArray());
+			stored.Clear();
+			var restocked = new GameObject("LoadedLocker").AddComponent<InventoryContainer>();
+			restocked.OnLoad(json);
+			Engine.Run(12);
+			Assert.Equal(new[] { (items[1].Pointer, 2), (items[2].Pointer, 5), (items[0].Pointer, 4) }, stored);
 		}
 
 		[Fact]

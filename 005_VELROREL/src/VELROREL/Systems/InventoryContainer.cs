@@ -21,6 +21,7 @@ namespace VELROREL.Systems
 
 		private Inventory inventory => Inventory.Instance;
 		private ContainerItem selectedItem;
+		private bool loadedFromSave;
 
 		public List<ContainerItemData> containerItems = new List<ContainerItemData>(); // all container items
 
@@ -66,7 +67,7 @@ namespace VELROREL.Systems
 				StartingItem[] items = startingItems;
 				if (items != null && items.Length > 0)
 				{
-					if (randomItems)
+					if (randomItems && !loadedFromSave)
 						items = items.OrderBy(x => Guid.NewGuid()).Take(randomCount).ToArray();
 
 					foreach (StartingItem item in items)
@@ -145,6 +146,7 @@ namespace VELROREL.Systems
 			JObject locker_data = (JObject)token;
 
 			startingItems = VELROREL_SaveManager.Serializer.Deserialize<StartingItem[]>(locker_data["StartingItems"]);
+			loadedFromSave = true;
 			randomItems = locker_data["RandomItems"].ToObject<bool>();
 			randomCount = locker_data["RandomCount"].ToObject<int>();
 		}
