@@ -130,9 +130,9 @@ namespace VELROREL.Systems
         [CallerCount(1907)]
         public unsafe ObjectiveModel() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ObjectiveModel>.NativeClassPtr))
         {
-            IntPtr intPtr2;
+            IntPtr intPtr2 = IntPtr.Zero;
             void** array = null;
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, out intPtr2);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref intPtr2);
             Il2CppException.RaiseExceptionIfNecessary(intPtr2);
         }
         private static readonly IntPtr NativeFieldInfoPtr_objectiveText;
