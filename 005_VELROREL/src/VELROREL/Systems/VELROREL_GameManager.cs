@@ -256,7 +256,7 @@ namespace VELROREL.Systems
 			if (!isInstanceSetted) return;
 			if (currentScene == 1)
 			{
-				if (menuUI.activeState || gamePanels.alpha > 0.0f)
+				if ((menuUI.activeState || gamePanels.alpha > 0.0f) && controller.Pause.WasPressedThisFrame())
 					Unpause();
 			}
 
@@ -582,6 +582,7 @@ namespace VELROREL.Systems
 			{
 				// Show
 				CanvasGroup bufferZone = popups.GetComponent<CanvasGroup>();
+				bufferZone.gameObject.SetActive(true);
 				bufferZone.alpha = 1.0f;
 				// Hide
 				this.LateCall(delegate
@@ -743,6 +744,8 @@ namespace VELROREL.Systems
 			// If there is Loader enabled, start the scene with new custom loader
 			if(sceneLoaderName.ScenePath != null)
             {
+				if (LoaderSettings.Instance != null)
+					LoaderSettings.Instance.nextScene = name;
 				SceneManager.LoadScene(sceneLoaderName.ScenePath);
             }
 			else
