@@ -212,9 +212,9 @@ namespace Tests.UI
 			Assert.Equal("On", toggle.ToggleText.text);
 			Assert.True(*(bool*)IL2CPP.il2cpp_object_unbox(toggle.GetValue().Pointer));
 
-			// The legacy axis held right flips the toggle every frame; deselecting stops it.
+			// The legacy axis held right flips the toggle once; deselecting stops it.
 			UnityEngine.Input.SetAxis("Horizontal", 1f);
-			Engine.Run(3);
+			Engine.Run(2);
 			Assert.False(toggle.isOn);
 			Assert.Equal("Off", toggle.ToggleText.text);
 			toggle.OnDeselect(null);
@@ -224,6 +224,7 @@ namespace Tests.UI
 
 			toggle.SetValue("True");
 			Assert.True(toggle.isOn);
+			Assert.Equal("On", toggle.ToggleText.text);
 			// Hidden, the toggle is deselected; destroyed, it leaves the theme's input event.
 			toggle.OnSelect(null);
 			options.SetActive(false);

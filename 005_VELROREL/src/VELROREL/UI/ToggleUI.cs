@@ -16,6 +16,7 @@ namespace VELROREL.UI
         public string DisabledText;
 
         public bool isSelected;
+        private bool horizontalHeld;
 
         public void Awake()
         {
@@ -51,10 +52,12 @@ namespace VELROREL.UI
 
             if (isSelected && isActive)
             {
-                if (Input.GetAxis("Horizontal") > 0)
+                bool held = Input.GetAxis("Horizontal") > 0;
+                if (held && !horizontalHeld)
                 {
                     ChangeToggle();
                 }
+                horizontalHeld = held;
             }
         }
 
@@ -88,6 +91,7 @@ namespace VELROREL.UI
         public override void SetValue(string value)
         {
             isOn = Convert.ToBoolean(value);
+            OnChanged();
         }
 
         private void OnChanged()
