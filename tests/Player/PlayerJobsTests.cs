@@ -168,7 +168,10 @@ namespace Tests.Player
 			Engine.Run(5);
 			Assert.Null(spawner._lastPaper);
 			spawner.StartSpawn();
-			Engine.Run(30);
+			// Half a second of frames (the halved throw time) passes before the paper respawns.
+			Engine.Run(28);
+			Assert.Null(spawner._lastPaper);
+			Engine.Run(5);
 
 			GameObject paper = spawner._lastPaper;
 			Assert.NotNull(paper);

@@ -45,7 +45,7 @@ namespace _Code
 
                     _lastPaper.GetComponent<Rigidbody>().velocity = dragRigidbody.m_Rigidbody.GetComponent<Rigidbody>().velocity * 1;
                 }
-                _spawnTime += Time.fixedDeltaTime;
+                _spawnTime += Time.deltaTime;
             }
         }
 
