@@ -309,6 +309,13 @@ namespace Tests.Dialogue
 			Vector3[] shaken = mesh.vertices;
 			Assert.Contains(shaken.Take(4), v => v.x != 0f || v.y != 0f);
 			Assert.All(shaken.Skip(4), v => Assert.Equal(Vector3.zero, v));
+
+			// TextShake false stops the jitter.
+			Run("TextShake", false);
+			Engine.Run(3);
+			Vector3[] stopped = (Vector3[])mesh.vertices.Clone();
+			Engine.Run(5);
+			Assert.Equal(stopped, mesh.vertices);
 		}
 
 		[Fact]

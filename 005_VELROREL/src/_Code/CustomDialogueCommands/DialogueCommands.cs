@@ -147,6 +147,7 @@ namespace _Code.CustomDialogueCommands
             gameManager.UpdateObjective(false, id, true);
         }
         
+        private bool textShaking;
         [YarnCommand("TextShake")]
         private void TextShake(bool start)
         {
@@ -162,7 +163,7 @@ namespace _Code.CustomDialogueCommands
                 {
                     curMaterials.Add(textInfo.meshInfo[i].material);
                 }
-                while (start)
+                while (textShaking)
                 {
                     vertexJitter.TMProText.ForceMeshUpdate();
                     TMP_TextInfo newText = vertexJitter.TMProText.textInfo;
@@ -204,6 +205,12 @@ namespace _Code.CustomDialogueCommands
                 yield return StartCoroutine(Jitter(new Vector3(20, 20, 0), 2.5f));
             }
 
+            if (textShaking && !start)
+            {
+                textShaking = false;
+                return;
+            }
+            textShaking = start;
             StartCoroutine(Shaking());
         }
 
@@ -264,7 +271,9 @@ namespace _Code.CustomDialogueCommands
 
                 while (cameraShaker.canShake && elapsed < (fadeIn + fadeOut))
                 {
-                    cameraShaker.magnitude = Mathf.Lerp(oldMag, magnitude, elapsed);
+                    cameraShaker.magnitude = elapsed < fadeIn
+                        ? Mathf.Lerp(oldMag, magnitude, elapsed / fadeIn)
+                        : Mathf.Lerp(magnitude, oldMag, (elapsed - fadeIn) / fadeOut);
 
                     elapsed += Time.deltaTime;
 
@@ -294,7 +303,7 @@ namespace _Code.CustomDialogueCommands
                         Quaternion.Lerp(mouseLook.transform.rotation, lookRotation,
                             Time.deltaTime * 4f);
                     
-                    if (Quaternion.Euler(Vector3.zero) == mouseLook.transform.localRotation)
+                    if (lookRotation == mouseLook.transform.rotation)
                     {
                         animFinished = true;
                     }
@@ -308,7 +317,7 @@ namespace _Code.CustomDialogueCommands
 
                 if (lookingAt == true)
                 {
-                    var currZ = mouseLook.transform.rotation.z;
+                    var currZ = mouseLook.transform.rotation.eulerAngles.z;
                     var anim = lookRotation.eulerAngles + new Vector3(0, 0, currZ);
                     DOTween.To(() => mouseLook.transform.rotation.eulerAngles,
                         quat => mouseLook.transform.rotation= Quaternion.LerpUnclamped(mouseLook.transform.rotation,Quaternion.Euler(quat), 4 * Time.deltaTime),
