@@ -10,6 +10,9 @@ namespace Pathfinding
 		/// <summary>The agent's current velocity in world space.</summary>
 		Vector3 velocity { get; }
 
+		/// <summary>True once the agent has reached the end of its current path.</summary>
+		bool reachedEndOfPath { get; }
+
 		/// <summary>Called when the agent asks for a new path.</summary>
 		Action onSearchPath { get; set; }
 	}

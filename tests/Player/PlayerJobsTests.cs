@@ -122,6 +122,8 @@ namespace Tests.Player
 		{
 			public Vector3 velocity { get; set; }
 
+			public bool reachedEndOfPath { get; set; }
+
 			public Action onSearchPath { get; set; }
 		}
 
@@ -143,6 +145,23 @@ namespace Tests.Player
 			agent.velocity = new Vector3(0f, 0f, 2f);
 			agent.onSearchPath();
 			Assert.Equal(2f, walking.anim.GetFloat("Speed"), 3);
+
+			// The agent reaches the end of its path away from its last target: it is at its destination, and the completion music plays once.
+			IntPtr gameClass = Il2CppClassPointerStore<_Game.Scripts.Manager.GameManager>.NativeClassPtr, musicClass = Il2CppClassPointerStore<_Game.Scripts.Manager.MusicManager>.NativeClassPtr;
+			var game = new _Game.Scripts.Manager.GameManager(IL2CPP.il2cpp_object_new(gameClass));
+			IntPtr music = IL2CPP.il2cpp_object_new(musicClass);
+			var events = new List<int>();
+			Host.SetBody(IL2CPP.GetIl2CppMethod(gameClass, false, "get_Instance", "_Game.Scripts.Manager.GameManager"), call => game.Pointer);
+			Host.SetBody(IL2CPP.GetIl2CppMethod(gameClass, false, "get_CurrentLevel", "System.Int32"), call => Host.Box(3));
+			Host.SetBody(IL2CPP.GetIl2CppMethod(musicClass, false, "get_Instance", "_Game.Scripts.Manager.MusicManager"), call => music);
+			Host.SetBody(IL2CPP.GetIl2CppMethod(musicClass, false, "OnEvent", "System.Void", "_Game.Scripts.Manager.EVariant"), call => { events.Add(*(int*)call.ArgPointer(0)); return IntPtr.Zero; });
+			walking.endOfPathEffect = new GameObject("Dust");
+			walker.transform.position = new Vector3(4f, 0f, 0f);
+			agent.reachedEndOfPath = true;
+			Engine.Run(2);
+
+			Assert.True(walking.isAtDestination);
+			Assert.Equal(new[] { (int)_Game.Scripts.Manager.EVariant.Complete }, events);
 		}
 
 		[Fact]

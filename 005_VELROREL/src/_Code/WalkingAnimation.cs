@@ -48,6 +48,7 @@ namespace _Code
         /// <summary>Update is called once per frame</summary>
         protected void Update()
         {
+            if (ai.reachedEndOfPath && !isAtDestination) OnTargetReached();
             if (anim != null) anim.SetFloat("Speed", ai.velocity.magnitude);
         }
     }
