@@ -5,13 +5,13 @@ namespace Microsoft.CSharp.RuntimeBinder.Semantics
     internal struct BindingContext
     {
         /// <summary>
-        /// Only the overflow-check setting comes from the parent; this() zeroes the rest, so
-        /// ContextForMemberLookup stays null.
+        /// The overflow-check setting and the member lookup context come from the parent.
         /// </summary>
         public BindingContext(BindingContext parent)
             : this()
         {
             Checked = parent.Checked;
+            ContextForMemberLookup = parent.ContextForMemberLookup;
         }
 
         // The context to use when bindings a member lookup. Used if we expect
