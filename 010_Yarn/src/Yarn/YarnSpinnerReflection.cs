@@ -25,6 +25,7 @@ namespace Yarn
         static YarnSpinnerReflection()
         {
             Il2CppClassPointerStore<YarnSpinnerReflection>.NativeClassPtr = IL2CPP.GetIl2CppClass("YarnSpinner.dll", "Yarn", "YarnSpinnerReflection");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<YarnSpinnerReflection>.NativeClassPtr);
             NativeFieldInfoPtr_descriptor = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<YarnSpinnerReflection>.NativeClassPtr, "descriptor");
             NativeMethodInfoPtr_get_Descriptor_Public_Static_get_FileDescriptor_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<YarnSpinnerReflection>.NativeClassPtr, 100663665);
         }
