@@ -41,6 +41,7 @@ public abstract class DescriptorReflection : Il2CppSystem.Object
     static DescriptorReflection()
     {
         Il2CppClassPointerStore<DescriptorReflection>.NativeClassPtr = IL2CPP.GetIl2CppClass("Yarn.Google.Protobuf.dll", "Google.Protobuf.Reflection", "DescriptorReflection");
+        IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<DescriptorReflection>.NativeClassPtr);
         NativeFieldInfoPtr_descriptor = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DescriptorReflection>.NativeClassPtr, "descriptor");
         NativeMethodInfoPtr_get_Descriptor_Public_Static_get_FileDescriptor_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<DescriptorReflection>.NativeClassPtr, 100664220);
     }
