@@ -120,8 +120,8 @@ namespace Google.Protobuf.Reflection
 
 		private static unsafe IntPtr Invoke(IntPtr method, IntPtr instance, IntPtr* args)
 		{
-			IntPtr exception;
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(method, instance, (void**)args, out exception);
+			IntPtr exception = IntPtr.Zero;
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(method, instance, (void**)args, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return result;
 		}
