@@ -18,6 +18,7 @@ namespace Google.Protobuf.WellKnownTypes
             // The class pointer must be resolved first, because the field and method lookups below
             // take it.
             Il2CppClassPointerStore<AnyReflection>.NativeClassPtr = IL2CPP.GetIl2CppClass("Yarn.Google.Protobuf.dll", "Google.Protobuf.WellKnownTypes", "AnyReflection");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<AnyReflection>.NativeClassPtr);
             AnyReflection.NativeFieldInfoPtr_descriptor = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AnyReflection>.NativeClassPtr, "descriptor");
             // The getter is found by metadata token, not by name.
             AnyReflection.NativeMethodInfoPtr_get_Descriptor_Public_Static_get_FileDescriptor_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<AnyReflection>.NativeClassPtr, 100663771);

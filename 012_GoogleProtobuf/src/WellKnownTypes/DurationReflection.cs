@@ -45,6 +45,7 @@ public abstract class DurationReflection : Il2CppSystem.Object
 	static DurationReflection()
 	{
 		Il2CppClassPointerStore<DurationReflection>.NativeClassPtr = IL2CPP.GetIl2CppClass("Yarn.Google.Protobuf.dll", "Google.Protobuf.WellKnownTypes", "DurationReflection");
+		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<DurationReflection>.NativeClassPtr);
 		NativeFieldInfoPtr_descriptor = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DurationReflection>.NativeClassPtr, "descriptor");
 		NativeMethodInfoPtr_get_Descriptor_Public_Static_get_FileDescriptor_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<DurationReflection>.NativeClassPtr, 100663805);
 	}

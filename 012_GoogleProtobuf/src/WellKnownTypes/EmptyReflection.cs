@@ -45,6 +45,7 @@ public abstract class EmptyReflection : Il2CppSystem.Object
 	static EmptyReflection()
 	{
 		Il2CppClassPointerStore<EmptyReflection>.NativeClassPtr = IL2CPP.GetIl2CppClass("Yarn.Google.Protobuf.dll", "Google.Protobuf.WellKnownTypes", "EmptyReflection");
+		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<EmptyReflection>.NativeClassPtr);
 		NativeFieldInfoPtr_descriptor = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<EmptyReflection>.NativeClassPtr, "descriptor");
 		NativeMethodInfoPtr_get_Descriptor_Public_Static_get_FileDescriptor_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<EmptyReflection>.NativeClassPtr, 100663842);
 	}

@@ -31,6 +31,7 @@ namespace Google.Protobuf.WellKnownTypes
 		static FieldMaskReflection()
 		{
 			Il2CppInterop.Runtime.Il2CppClassPointerStore<FieldMaskReflection>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("Yarn.Google.Protobuf.dll", "Google.Protobuf.WellKnownTypes", "FieldMaskReflection");
+			Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(Il2CppInterop.Runtime.Il2CppClassPointerStore<FieldMaskReflection>.NativeClassPtr);
 			FieldMaskReflection.NativeFieldInfoPtr_descriptor = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<FieldMaskReflection>.NativeClassPtr, "descriptor");
 			FieldMaskReflection.NativeMethodInfoPtr_get_Descriptor_Public_Static_get_FileDescriptor_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<FieldMaskReflection>.NativeClassPtr, 100663864);
 		}

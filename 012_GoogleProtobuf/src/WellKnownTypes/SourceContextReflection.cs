@@ -42,6 +42,7 @@ public abstract class SourceContextReflection : Il2CppSystem.Object
 	static SourceContextReflection()
     {
         Il2CppClassPointerStore<SourceContextReflection>.NativeClassPtr = IL2CPP.GetIl2CppClass("Yarn.Google.Protobuf.dll", "Google.Protobuf.WellKnownTypes", "SourceContextReflection");
+        IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<SourceContextReflection>.NativeClassPtr);
         NativeFieldInfoPtr_descriptor = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SourceContextReflection>.NativeClassPtr, "descriptor");
         NativeMethodInfoPtr_get_Descriptor_Public_Static_get_FileDescriptor_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SourceContextReflection>.NativeClassPtr, 100663909);
     }

@@ -57,6 +57,7 @@ public abstract class StructReflection : Il2CppSystem.Object
 	static StructReflection()
 	{
 		Il2CppClassPointerStore<StructReflection>.NativeClassPtr = IL2CPP.GetIl2CppClass("Yarn.Google.Protobuf.dll", "Google.Protobuf.WellKnownTypes", "StructReflection");
+		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<StructReflection>.NativeClassPtr);
 		NativeFieldInfoPtr_descriptor = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<StructReflection>.NativeClassPtr, "descriptor");
 		NativeMethodInfoPtr_get_Descriptor_Public_Static_get_FileDescriptor_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<StructReflection>.NativeClassPtr, 100663933);
 	}

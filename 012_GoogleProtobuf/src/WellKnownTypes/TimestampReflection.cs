@@ -61,6 +61,7 @@ public abstract class TimestampReflection : Il2CppSystem.Object
 	static TimestampReflection()
 	{
 		Il2CppClassPointerStore<TimestampReflection>.NativeClassPtr = IL2CPP.GetIl2CppClass("Yarn.Google.Protobuf.dll", "Google.Protobuf.WellKnownTypes", "TimestampReflection");
+		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<TimestampReflection>.NativeClassPtr);
 		NativeFieldInfoPtr_descriptor = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<TimestampReflection>.NativeClassPtr, "descriptor");
 		NativeMethodInfoPtr_get_Descriptor_Public_Static_get_FileDescriptor_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<TimestampReflection>.NativeClassPtr, 100664025);
 	}

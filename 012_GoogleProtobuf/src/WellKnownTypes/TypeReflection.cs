@@ -47,6 +47,7 @@ namespace Google.Protobuf.WellKnownTypes
 		static TypeReflection()
 		{
 			Il2CppClassPointerStore<TypeReflection>.NativeClassPtr = IL2CPP.GetIl2CppClass("Yarn.Google.Protobuf.dll", "Google.Protobuf.WellKnownTypes", "TypeReflection");
+		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<TypeReflection>.NativeClassPtr);
 			NativeFieldInfoPtr_descriptor = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<TypeReflection>.NativeClassPtr, "descriptor");
 			NativeMethodInfoPtr_get_Descriptor_Public_Static_get_FileDescriptor_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<TypeReflection>.NativeClassPtr, 100664069);
 		}
