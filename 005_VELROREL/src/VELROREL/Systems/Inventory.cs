@@ -368,7 +368,7 @@ namespace VELROREL.Systems
     	}
 
         /// <summary>
-        /// The native form that the params overload in Inventory.2.cs forwards to.
+        /// The native form that the params overload in Inventory.ParamsOverloads.cs forwards to.
         /// </summary>
         public unsafe string IsSpecificActionPressed(Il2CppStringArray specificActions)
     	{
@@ -382,7 +382,7 @@ namespace VELROREL.Systems
     	}
     
         /// <summary>
-        /// The native form that the params overload in Inventory.2.cs forwards to.
+        /// The native form that the params overload in Inventory.ParamsOverloads.cs forwards to.
         /// </summary>
         public unsafe void SetSlotsState(bool state, Il2CppReferenceArray<GameObject> except)
     	{
