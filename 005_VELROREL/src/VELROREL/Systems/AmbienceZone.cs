@@ -56,8 +56,8 @@ namespace VELROREL.Systems
         {
             if (other.CompareTag("Player"))
             {
-                var ambLastFirst = Array.FindAll(FindObjectsOfType<AmbienceZone>(), x => x != this);
-                Array.ForEach(ambLastFirst, x => { x.triggerEnter = false; x.fadedOut = true; x.fadedIn = false; });
+                var otherZones = Array.FindAll(FindObjectsOfType<AmbienceZone>(), x => x != this);
+                Array.ForEach(otherZones, x => { x.triggerEnter = false; x.fadedOut = true; x.fadedIn = false; });
 
                 triggerEnter = true;
                 AmbienceSource.Play();
