@@ -39,16 +39,16 @@ public class SaveManager : MonoBehaviour
 
 	public void SaveGame()
 	{
-		string text = JsonConvert.SerializeObject(playerData);
-		byte[] bytes = Encoding.ASCII.GetBytes(text);
-		byte[] array = new byte[65536];
+		string json = JsonConvert.SerializeObject(playerData);
+		byte[] bytes = Encoding.ASCII.GetBytes(json);
+		byte[] buffer = new byte[65536];
 		MemoryStream memoryStream = new MemoryStream(bytes);
 		FileStream fileStream = new FileStream(saveFilePath, FileMode.Create);
 		DeflateStream deflateStream = new DeflateStream(fileStream, CompressionMode.Compress, false);
-		int num;
-		while ((num = memoryStream.Read(array, 0, 65536)) > 0)
+		int count;
+		while ((count = memoryStream.Read(buffer, 0, buffer.Length)) > 0)
 		{
-			deflateStream.Write(array, 0, num);
+			deflateStream.Write(buffer, 0, count);
 		}
 		deflateStream.Flush();
 		fileStream.Flush();
@@ -64,16 +64,16 @@ public class SaveManager : MonoBehaviour
 			playerData = new PlayerData();
 			return;
 		}
-		byte[] array = new byte[65536];
+		byte[] buffer = new byte[65536];
 		MemoryStream memoryStream = new MemoryStream();
 		FileStream fileStream = new FileStream(saveFilePath, FileMode.Open);
 		DeflateStream deflateStream = new DeflateStream(fileStream, CompressionMode.Decompress, false);
-		int num;
+		int count;
 		try
 		{
-			while ((num = deflateStream.Read(array, 0, 65536)) > 0)
+			while ((count = deflateStream.Read(buffer, 0, buffer.Length)) > 0)
 			{
-				memoryStream.Write(array, 0, num);
+				memoryStream.Write(buffer, 0, count);
 			}
 		}
 		finally
@@ -81,9 +81,9 @@ public class SaveManager : MonoBehaviour
 			deflateStream.Close();
 			fileStream.Close();
 		}
-		string text = Encoding.ASCII.GetString(memoryStream.ToArray());
+		string json = Encoding.ASCII.GetString(memoryStream.ToArray());
 		memoryStream.Close();
-		playerData = JsonConvert.DeserializeObject<PlayerData>(text);
+		playerData = JsonConvert.DeserializeObject<PlayerData>(json);
 		if (playerData == null)
 		{
 			playerData = new PlayerData();
