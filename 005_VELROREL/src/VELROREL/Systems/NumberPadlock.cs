@@ -30,12 +30,12 @@ namespace VELROREL.Systems
         {
             if (PlayerPrefs.HasKey(base.gameObject.name))
             {
-                int num = 0;
+                int digitOffset = 0;
                 char[] unlockCodeArray = UnlockCode.ToString().PadLeft(DigitsCount, '0').ToCharArray();
 
                 for (int i = 0; i < DigitsCount; i++)
                 {
-                    float rotY = DigitRotateAngle * (int.Parse(unlockCodeArray[i].ToString()) + num);
+                    float rotY = DigitRotateAngle * (int.Parse(unlockCodeArray[i].ToString()) + digitOffset);
                     Vector3 newRot = new Vector3(0f, rotY, 0f);
                     transform.GetChild(i).localRotation = Quaternion.Euler(newRot);
                 }
@@ -61,11 +61,11 @@ namespace VELROREL.Systems
 
         public void InteractDigit(int PartID)
         {
-            int num = 9;
-            float num2 = RotateSpeed;
+            int maxDigit = 9;
+            float volume = RotateSpeed;
             if (CurrentCode[PartID] <= 0)
             {
-                CurrentCode[PartID] = num;
+                CurrentCode[PartID] = maxDigit;
             }
             else
             {
@@ -78,28 +78,28 @@ namespace VELROREL.Systems
                     CodeCache[i] = CurrentCode[PartID].ToString()[0];
                 }
             }
-            AudioSource.PlayClipAtPoint(DigitTurnSound, base.gameObject.transform.GetChild(PartID).transform.position, num2);
-            float num3 = DigitRotateAngle * -1f;
+            AudioSource.PlayClipAtPoint(DigitTurnSound, base.gameObject.transform.GetChild(PartID).transform.position, volume);
+            float turnAngle = DigitRotateAngle * -1f;
             isPlayed = true;
             Transform child = base.gameObject.transform.GetChild(PartID);
-            float y = child.transform.rotation.eulerAngles.y + (float)Mathf.RoundToInt(num3);
+            float y = child.transform.rotation.eulerAngles.y + (float)Mathf.RoundToInt(turnAngle);
             Vector3 eulerAngles = child.transform.rotation.eulerAngles;
-            Vector3 val = new Vector3(0f, y, eulerAngles.z);
-            child.transform.localRotation = Quaternion.Slerp(child.transform.rotation, Quaternion.Euler(val), RotateSpeed * Time.deltaTime);
+            Vector3 targetEuler = new Vector3(0f, y, eulerAngles.z);
+            child.transform.localRotation = Quaternion.Slerp(child.transform.rotation, Quaternion.Euler(targetEuler), RotateSpeed * Time.deltaTime);
             child.transform.hasChanged = false;
         }
 
         private void Update()
         {
-            int[] NewArray = new int[DigitsCount];
-            char[] UnlockCodeString = UnlockCode.ToString().PadLeft(DigitsCount, '0').ToCharArray();
+            int[] unlockDigits = new int[DigitsCount];
+            char[] unlockCodeChars = UnlockCode.ToString().PadLeft(DigitsCount, '0').ToCharArray();
 
             for (int i = 0; i < DigitsCount; i++)
             {
-                NewArray[i] = int.Parse(UnlockCodeString[i].ToString());
+                unlockDigits[i] = int.Parse(unlockCodeChars[i].ToString());
             }
             char[] cachedCode = CodeCache;
-            if (cachedCode != null && NewArray.SequenceEqual(cachedCode.Select(c => (int)char.GetNumericValue(c))) && isPlayed && !isUnlocked)
+            if (cachedCode != null && unlockDigits.SequenceEqual(cachedCode.Select(c => (int)char.GetNumericValue(c))) && isPlayed && !isUnlocked)
             {
                 StartCoroutine(WaitUnlock());
                 isUnlocked = true;
