@@ -51,9 +51,9 @@ namespace VELROREL.Systems
 			StartingItem[] items = startingItems;
 			if (items != null && items.Length > 0)
 			{
-				string[] array = items.Select(x => ItemDatabase.Instance.Items[x.item].Name).ToArray();
-				if (array.Length != 0)
-					containerSpace = array.Length;
+				string[] itemNames = items.Select(x => ItemDatabase.Instance.Items[x.item].Name).ToArray();
+				if (itemNames.Length != 0)
+					containerSpace = itemNames.Length;
 			}
 #endif
 		}
@@ -70,11 +70,11 @@ namespace VELROREL.Systems
 					if (randomItems && !loadedFromSave)
 						items = items.OrderBy(x => Guid.NewGuid()).Take(randomCount).ToArray();
 
-					foreach (StartingItem item in items)
+					foreach (StartingItem startingItem in items)
 					{
-						Item iitem = ItemDatabase.Instance.Items[item.item];
-						InventorySystem.SetupInventoryItem(iitem, inventory, false);
-						Store(iitem, item.amount, default);
+						Item item = ItemDatabase.Instance.Items[startingItem.item];
+						InventorySystem.SetupInventoryItem(item, inventory, false);
+						Store(item, startingItem.amount, default);
 					}
 				}
 			}
@@ -121,13 +121,13 @@ namespace VELROREL.Systems
 			JArray citems = new JArray();
 			foreach (ContainerItemData citem in containerItems)
 			{
-				JObject container = new JObject(
+				JObject citem_data = new JObject(
 					new JProperty("Id", citem.id),
 					new JProperty("ItemIndex", new JValue(citem.item)),
 					new JProperty("Amount", new JValue(citem.amount))
 				);
 
-				citems.Add(container);
+				citems.Add(citem_data);
 			}
 
 			container_data.Add("ContainerItems", citems); // container items
@@ -143,12 +143,12 @@ namespace VELROREL.Systems
 
 		public virtual void OnLoad(JToken token)
 		{
-			JObject locker_data = (JObject)token;
+			JObject container_data = (JObject)token;
 
-			startingItems = VELROREL_SaveManager.Serializer.Deserialize<StartingItem[]>(locker_data["StartingItems"]);
+			startingItems = VELROREL_SaveManager.Serializer.Deserialize<StartingItem[]>(container_data["StartingItems"]);
 			loadedFromSave = true;
-			randomItems = locker_data["RandomItems"].ToObject<bool>();
-			randomCount = locker_data["RandomCount"].ToObject<int>();
+			randomItems = container_data["RandomItems"].ToObject<bool>();
+			randomCount = container_data["RandomCount"].ToObject<int>();
 		}
 
 		#endregion
