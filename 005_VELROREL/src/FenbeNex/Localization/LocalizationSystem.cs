@@ -185,13 +185,13 @@ namespace FenbeNex.Localization
         /// <param name="value">Localization language code</param>
         public void ChangeLocalizationFromOpt(string value)
         {
-            LocalizationPair calcPair = default;
+            LocalizationPair matchingPair = default;
             foreach (LocalizationPair pair in Instance.localizationPairs)
             {
-                if (pair.localizationCode == value) { calcPair = pair; break; }
+                if (pair.localizationCode == value) { matchingPair = pair; break; }
             }
-            if (calcPair == null) return;
-            ChangeLocalization(calcPair.id);
+            if (matchingPair == null) return;
+            ChangeLocalization(matchingPair.id);
         }
 
         /// <summary>
