@@ -81,10 +81,10 @@ namespace _Code.CustomDialogueCommands
         
         //To call builds into the frontgate loop
         [YarnCommand("UseTrigger")]
-        private void UseTrigger(string obj)
+        private void UseTrigger(string objName)
         {
-            GameObject buildObj = GameObject.Find(obj);
-            buildObj.GetComponent<TriggerObj>().InteractObjectTrigger();
+            GameObject triggerObj = GameObject.Find(objName);
+            triggerObj.GetComponent<TriggerObj>().InteractObjectTrigger();
         }
         
         //Gets triggered and changes the current arm item
@@ -104,9 +104,9 @@ namespace _Code.CustomDialogueCommands
         IEnumerator MoveObject(GameObject obj, string targetName, string moveObjName, float distanceMove)
         {
             GameObject lookAtObj = GameObject.Find(targetName);
-            GameObject move = GameObject.Find(moveObjName);
+            GameObject moveObj = GameObject.Find(moveObjName);
 
-            Vector3 moved = move.transform.position + move.transform.right * distanceMove;
+            Vector3 destination = moveObj.transform.position + moveObj.transform.right * distanceMove;
             while (lookAtObj != null)
             {
                 obj.transform.LookAt(lookAtObj.transform);
@@ -118,7 +118,7 @@ namespace _Code.CustomDialogueCommands
                 {
                     obj.transform.rotation = Quaternion.Slerp(objLook, newObjLook, value); 
                 });
-                move.transform.position = Vector3.Lerp(move.transform.position, moved, 4 * Time.deltaTime);
+                moveObj.transform.position = Vector3.Lerp(moveObj.transform.position, destination, 4 * Time.deltaTime);
                 yield return new WaitForFixedUpdate();
             }
         }
@@ -166,13 +166,13 @@ namespace _Code.CustomDialogueCommands
                 while (textShaking)
                 {
                     vertexJitter.TMProText.ForceMeshUpdate();
-                    TMP_TextInfo newText = vertexJitter.TMProText.textInfo;
+                    TMP_TextInfo newTextInfo = vertexJitter.TMProText.textInfo;
                     int counter = 0;
                     float[] tempRand = Enumerable.Repeat(0f, textInfo.characterCount).ToArray();
                     for (int i = 0; i < textInfo.characterCount; ++i)
                     {
                         TMP_CharacterInfo curCharInfo = textInfo.characterInfo[i];
-                        TMP_MeshInfo curM = vertexJitter.TMProText.textInfo.meshInfo[curCharInfo.materialReferenceIndex];
+                        TMP_MeshInfo curMeshInfo = vertexJitter.TMProText.textInfo.meshInfo[curCharInfo.materialReferenceIndex];
                         Func<Vector3> curRand = () =>
                         {
                             return new Vector3(
@@ -185,19 +185,19 @@ namespace _Code.CustomDialogueCommands
                         };
                         if (curCharInfo.pointSize < 50) continue;
                         int curIndex = curCharInfo.vertexIndex;
-                        Vector3[] vs = curM.vertices;
-                        vs[curIndex + 0] = cachedMeshInfo[curCharInfo.materialReferenceIndex].vertices[curIndex + 0] + curRand();
-                        vs[curIndex + 1] = cachedMeshInfo[curCharInfo.materialReferenceIndex].vertices[curIndex + 1] + curRand();
-                        vs[curIndex + 2] = cachedMeshInfo[curCharInfo.materialReferenceIndex].vertices[curIndex + 2] + curRand();
-                        vs[curIndex + 3] = cachedMeshInfo[curCharInfo.materialReferenceIndex].vertices[curIndex + 3] + curRand();
+                        Vector3[] vertices = curMeshInfo.vertices;
+                        vertices[curIndex + 0] = cachedMeshInfo[curCharInfo.materialReferenceIndex].vertices[curIndex + 0] + curRand();
+                        vertices[curIndex + 1] = cachedMeshInfo[curCharInfo.materialReferenceIndex].vertices[curIndex + 1] + curRand();
+                        vertices[curIndex + 2] = cachedMeshInfo[curCharInfo.materialReferenceIndex].vertices[curIndex + 2] + curRand();
+                        vertices[curIndex + 3] = cachedMeshInfo[curCharInfo.materialReferenceIndex].vertices[curIndex + 3] + curRand();
 
                         counter++;
                     }
                     
-                    for (int i = 0; i < newText.meshInfo.Length; ++i)
+                    for (int i = 0; i < newTextInfo.meshInfo.Length; ++i)
                     {
-                        newText.meshInfo[i].mesh.vertices = newText.meshInfo[i].vertices;
-                        vertexJitter.TMProText.UpdateGeometry(newText.meshInfo[i].mesh, i);
+                        newTextInfo.meshInfo[i].mesh.vertices = newTextInfo.meshInfo[i].vertices;
+                        vertexJitter.TMProText.UpdateGeometry(newTextInfo.meshInfo[i].mesh, i);
                     }
                     
                     yield return new WaitForSeconds(0.025f);
@@ -318,10 +318,10 @@ namespace _Code.CustomDialogueCommands
                 if (lookingAt == true)
                 {
                     var currZ = mouseLook.transform.rotation.eulerAngles.z;
-                    var anim = lookRotation.eulerAngles + new Vector3(0, 0, currZ);
+                    var targetEuler = lookRotation.eulerAngles + new Vector3(0, 0, currZ);
                     DOTween.To(() => mouseLook.transform.rotation.eulerAngles,
-                        quat => mouseLook.transform.rotation= Quaternion.LerpUnclamped(mouseLook.transform.rotation,Quaternion.Euler(quat), 4 * Time.deltaTime),
-                        anim, 2f);
+                        euler => mouseLook.transform.rotation= Quaternion.LerpUnclamped(mouseLook.transform.rotation,Quaternion.Euler(euler), 4 * Time.deltaTime),
+                        targetEuler, 2f);
                 }
             }
             
