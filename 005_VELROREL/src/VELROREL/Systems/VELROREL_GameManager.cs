@@ -516,17 +516,17 @@ namespace VELROREL.Systems
 			StringBuilder stringBuilder = new StringBuilder(target.GetChild(0).GetComponent<TextMeshProUGUI>().text);
 			if (target.Find(holderName) == null)
 			{
-				ExamineItem examineKey = VELROREL_ItemList.Instance.GetExamineObject(key);
-				GameObject go = Instantiate(examineKey.ExamineTextItem, target);
+				ExamineItem examineItem = VELROREL_ItemList.Instance.GetExamineObject(key);
+				GameObject go = Instantiate(examineItem.ExamineTextItem, target);
 				go.name = holderName;
 				// Scale and localposition
-				float targetScale = examineKey.ItemScale / 25;
+				float targetScale = examineItem.ItemScale / 25;
 				go.transform.localScale = new Vector3(targetScale, targetScale, targetScale);
 				go.transform.localPosition = new Vector3(0, int.MaxValue, 0);
 				// Create item model icon
-				MenuItemModelIcon iconScrpt = go.GetComponent<MenuItemModelIcon>();
-				iconScrpt.enableTurning = false;
-				iconScrpt.SetItem(examineKey, 0, false);
+				MenuItemModelIcon iconScript = go.GetComponent<MenuItemModelIcon>();
+				iconScript.enableTurning = false;
+				iconScript.SetItem(examineItem, 0, false);
 				go.SetActive(true);
 			}
 			stringBuilder.Replace("$Key", holderName);
@@ -581,14 +581,14 @@ namespace VELROREL.Systems
 			this.LateCall(delegate
 			{
 				// Show
-				CanvasGroup bufferZone = popups.GetComponent<CanvasGroup>();
-				bufferZone.gameObject.SetActive(true);
-				bufferZone.alpha = 1.0f;
+				CanvasGroup popupsGroup = popups.GetComponent<CanvasGroup>();
+				popupsGroup.gameObject.SetActive(true);
+				popupsGroup.alpha = 1.0f;
 				// Hide
 				this.LateCall(delegate
 				{
-					bufferZone.alpha = 0.0f;
-					bufferZone.gameObject.SetActive(false);
+					popupsGroup.alpha = 0.0f;
+					popupsGroup.gameObject.SetActive(false);
 				}, saveShowTime);
 			}, pauseTime);
 		}
