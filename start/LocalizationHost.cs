@@ -17,12 +17,12 @@ public static unsafe class LocalizationHost
 	/// <summary>Sets the game's bodies and creates the localization system; the first-boot pick switches its language and saves it.</summary>
 	public static LocalizationSystem Join()
 	{
-		IntPtr file = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "FenbeNex.Localization.Data", "LocalizationFile");
+		IntPtr fileClass = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "FenbeNex.Localization.Data", "LocalizationFile");
 		IntPtr assetClass = Il2CppClassPointerStore<LocalizationSystemAsset>.NativeClassPtr;
 		IntPtr pairClass = Il2CppClassPointerStore<LocalizationPair>.NativeClassPtr;
-		Host.SetBody(IL2CPP.GetIl2CppMethod(file, false, "LoadMap", "FenbeNex.Localization.LocalizationMap"), call => IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<LocalizationMap>.NativeClassPtr));
+		Host.SetBody(IL2CPP.GetIl2CppMethod(fileClass, false, "LoadMap", "FenbeNex.Localization.LocalizationMap"), call => IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<LocalizationMap>.NativeClassPtr));
 		// The current language is the one the save holds (the first-boot pick saves it), read before SaveManager's Start.
-		Host.SetBody(IL2CPP.GetIl2CppMethod(file, false, "LoadCurrent", "System.Int32"), call =>
+		Host.SetBody(IL2CPP.GetIl2CppMethod(fileClass, false, "LoadCurrent", "System.Int32"), call =>
 		{
 			SaveManager save = SaveManager.Instance;
 			if (save != null && save.playerData == null)
@@ -31,7 +31,7 @@ public static unsafe class LocalizationHost
 			}
 			return Host.Box(save == null ? Current : Array.IndexOf(Languages, save.GetLanguage()));
 		});
-		Host.SetBody(IL2CPP.GetIl2CppMethod(file, false, "SaveCurrent", "System.Void", "System.String", "System.Collections.Generic.Dictionary<System.String,System.Object>&"), call =>
+		Host.SetBody(IL2CPP.GetIl2CppMethod(fileClass, false, "SaveCurrent", "System.Void", "System.String", "System.Collections.Generic.Dictionary<System.String,System.Object>&"), call =>
 		{
 			Current = Array.IndexOf(Languages, call.ArgString(0).Split('.')[^1]);
 			var data = new Il2CppSystem.Collections.Generic.Dictionary<string, Il2CppSystem.Object>();
