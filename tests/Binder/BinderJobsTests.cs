@@ -14,7 +14,7 @@ namespace Tests.Binder
 {
 	public unsafe class BinderJobsTests
 	{
-		private const string S = "Microsoft.CSharp.RuntimeBinder.Semantics.";
+		private const string SemanticsPrefix = "Microsoft.CSharp.RuntimeBinder.Semantics.";
 
 		private static IntPtr New<T>() => IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<T>.NativeClassPtr);
 
@@ -118,10 +118,10 @@ namespace Tests.Binder
 		{
 			IntPtr binderClass = Il2CppClassPointerStore<ExpressionBinder>.NativeClassPtr;
 			// The binder keeps its context in its first bytes; the host copies it in and boxes it out.
-			Host.SetBody(IL2CPP.GetIl2CppMethod(binderClass, false, ".ctor", "System.Void", S + "BindingContext"), call => { *(long*)call.This = *(long*)call.ArgPointer(0); return IntPtr.Zero; });
-			Host.SetBody(IL2CPP.GetIl2CppMethod(binderClass, false, "get_Context", S + "BindingContext"), call => IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<BindingContext>.NativeClassPtr, call.This));
-			Host.SetBody(IL2CPP.GetIl2CppMethod(binderClass, false, "canConvert", "System.Boolean", S + "CType", S + "CType"), call => Host.Box(*(long*)call.This == 7 && call.ArgPointer(0) == call.ArgPointer(1)));
-			Host.SetBody(IL2CPP.GetIl2CppMethod(binderClass, false, "WhichTypeIsBetter", S + "BetterType", S + "CType", S + "CType", S + "CType"), call => Host.Box(call.ArgPointer(2) == call.ArgPointer(0) ? 1 : 2));
+			Host.SetBody(IL2CPP.GetIl2CppMethod(binderClass, false, ".ctor", "System.Void", SemanticsPrefix + "BindingContext"), call => { *(long*)call.This = *(long*)call.ArgPointer(0); return IntPtr.Zero; });
+			Host.SetBody(IL2CPP.GetIl2CppMethod(binderClass, false, "get_Context", SemanticsPrefix + "BindingContext"), call => IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<BindingContext>.NativeClassPtr, call.This));
+			Host.SetBody(IL2CPP.GetIl2CppMethod(binderClass, false, "canConvert", "System.Boolean", SemanticsPrefix + "CType", SemanticsPrefix + "CType"), call => Host.Box(*(long*)call.This == 7 && call.ArgPointer(0) == call.ArgPointer(1)));
+			Host.SetBody(IL2CPP.GetIl2CppMethod(binderClass, false, "WhichTypeIsBetter", SemanticsPrefix + "BetterType", SemanticsPrefix + "CType", SemanticsPrefix + "CType", SemanticsPrefix + "CType"), call => Host.Box(call.ArgPointer(2) == call.ArgPointer(0) ? 1 : 2));
 			var context = new BindingContext(New<BindingContext>());
 			*(long*)IL2CPP.il2cpp_object_unbox(context.Pointer) = 7;
 			CType a = new CType(New<CType>()), b = new CType(New<CType>());
