@@ -82,7 +82,7 @@ namespace VELROREL.Systems
             float turnAngle = DigitRotateAngle * -1f;
             isPlayed = true;
             Transform child = base.gameObject.transform.GetChild(PartID);
-            float y = child.transform.rotation.eulerAngles.y + (float)Mathf.RoundToInt(turnAngle);
+            float y = child.transform.rotation.eulerAngles.y + Mathf.RoundToInt(turnAngle);
             Vector3 eulerAngles = child.transform.rotation.eulerAngles;
             Vector3 targetEuler = new Vector3(0f, y, eulerAngles.z);
             child.transform.localRotation = Quaternion.Slerp(child.transform.rotation, Quaternion.Euler(targetEuler), RotateSpeed * Time.deltaTime);
