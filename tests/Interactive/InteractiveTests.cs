@@ -103,7 +103,12 @@ namespace Tests.Interactive
 
 			// A padlock opened before starts open, its digits turned to the code as they were entered.
 			var (reloaded, reloadedDigits) = Padlock(name);
+			reloaded.m_animation["Unlock"].length = 2f;
 			Engine.Run(1);
+			// Its unlock animation is set at its end and plays on forward, so it stays in the open pose.
+			Assert.Equal(2f, reloaded.m_animation["Unlock"].time);
+			Assert.Equal(1f, reloaded.m_animation["Unlock"].speed);
+			Assert.True(reloaded.m_animation.isPlaying);
 			Assert.Equal(2, invoked.Count);
 			Assert.Equal(reloaded.UnlockEvent.Pointer, invoked[1]);
 			Assert.False(reloaded.GetComponent<BoxCollider>().enabled);

@@ -41,7 +41,7 @@ namespace VELROREL.Systems
                 }
 
                 m_animation[unlockAnimation].time = m_animation[unlockAnimation].length;
-                m_animation[unlockAnimation].speed = -1f;
+                m_animation[unlockAnimation].speed = 1f;
                 m_animation.Play();
                 isUnlocked = !isUnlocked;
                 UnlockEvent.Invoke();
